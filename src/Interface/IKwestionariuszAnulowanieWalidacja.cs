@@ -1,0 +1,10 @@
+namespace dorbenor.kwestionariusze.Interface
+{
+    /// <summary>
+    /// Checks run before a questionnaire is cancelled.
+    /// </summary>
+    public interface IKwestionariuszAnulowanieWalidacja
+    {
+        void WalidacjaAnuluj();
+    }
+}

@@ -1,0 +1,10 @@
+namespace dorbenor.kwestionariusze.Interface
+{
+    /// <summary>
+    /// Action that sends a questionnaire for acceptance.
+    /// </summary>
+    public interface IKwestionariuszDoAkceptacji
+    {
+        void AkcjaDoAkceptacji();
+    }
+}

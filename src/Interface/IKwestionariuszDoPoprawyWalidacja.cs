@@ -1,0 +1,10 @@
+namespace dorbenor.kwestionariusze.Interface
+{
+    /// <summary>
+    /// Checks run before a questionnaire is sent back for correction.
+    /// </summary>
+    public interface IKwestionariuszDoPoprawyWalidacja
+    {
+        void WalidacjaDoPoprawy();
+    }
+}

@@ -1,0 +1,10 @@
+namespace dorbenor.kwestionariusze.Interface
+{
+    /// <summary>
+    /// Action that rejects a questionnaire.
+    /// </summary>
+    public interface IKwestionariuszOdrzucenie
+    {
+        void AkcjaOdrzuc();
+    }
+}

@@ -1,0 +1,10 @@
+namespace dorbenor.kwestionariusze.Interface
+{
+    /// <summary>
+    /// Action that confirms a questionnaire.
+    /// </summary>
+    public interface IKwestionariuszPotwierdz
+    {
+        void AkcjaPotwierdz();
+    }
+}

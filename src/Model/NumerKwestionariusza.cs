@@ -1,0 +1,135 @@
+using Soneta.Business;
+using Soneta.Core;
+using Soneta.Deklaracje;
+using Soneta.Kadry;
+using Soneta.Types;
+using System;
+using System.Collections;
+using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+
+namespace dorbenor.kwestionariusze.Model
+{
+    /// <summary>
+    /// Builds a document's number symbol from the components of its numbering definition and keeps
+    /// the marker at the end.
+    /// </summary>
+    public class NumerKwestionariusza
+    {
+        public static readonly string Marker = "*";
+
+
+        /// <summary>
+        /// Detached documents are skipped; the symbol is only recomputed when the component named
+        /// by symbol is part of the numbering.
+        /// </summary>
+        public static void PrzeliczSymbol(IDokument wniosek, string symbol)
+        {
+            if (wniosek.State == Soneta.Business.RowState.Detached)
+            {
+                return;
+            }
+            string text = LiczSymbol(symbol, wniosek);
+            if (text != null)
+            {
+                SetSymbol(wniosek, text);
+            }
+        }
+        private static void SetSymbol(IDokument wniosek, string value)
+        {
+            value = RemoveDupSlash(value);
+            if (value.Length > 0 && -1 == value.IndexOf(NumerKwestionariusza.Marker, StringComparison.Ordinal))
+            {
+                if (value[value.Length - 1] != '/')
+                {
+                    value += "/";
+                }
+                value += NumerKwestionariusza.Marker;
+            }
+            if (wniosek.Numer.Symbol == value)
+            {
+                return;
+            }
+            // Zeroing the number before setting the new symbol lets the number be assigned again
+            // for that symbol.
+            wniosek.Numer.Numer = 0;
+            wniosek.Numer.Symbol = value;
+        }
+        /// <summary>
+        /// Turns backslashes into slashes, then collapses runs of slashes into one, so "A//\B"
+        /// becomes "A/B".
+        /// </summary>
+        private static string RemoveDupSlash(string ss)
+        {
+            int i = 0;
+            bool flag = false;
+            ss = ss.Replace('\\', '/');
+            while (i < ss.Length)
+            {
+                if (ss[i] == '/')
+                {
+                    if (!flag)
+                    {
+                        flag = true;
+                        i++;
+                    }
+                    else
+                    {
+                        // The index is not advanced after a removal, so the next character is
+                        // checked at the same position.
+                        ss = ss.Remove(i, 1);
+                    }
+                }
+                else
+                {
+                    flag = false;
+                    i++;
+                }
+            }
+            return ss;
+        }
+        /// <summary>
+        /// Returns null when the component is not in the numbering; otherwise joins the non-empty
+        /// parts with "/", which may give an empty string.
+        /// </summary>
+        private static string LiczSymbol(string component, IDokument wniosek)
+        {
+            DefinicjaNumeracji numeracja = wniosek.Definicja.Numeracja;
+            if (!numeracja.IsComponent(component))
+            {
+                return null;
+            }
+            string text = "";
+            foreach (string text2 in (IEnumerable)numeracja)
+            {
+                string text3 = "";
+                if (text2 != "")
+                {
+                    if (text2[0] == '*')
+                    {
+                        text3 = "*";
+                    }
+                    else
+                    {
+                        // A part of the form "expr:n" evaluates expr on the document, and n sets
+                        // the width applied to integer results.
+                        string[] array = text2.Split(':');
+                        object obj = Tools.Execute(wniosek, array[0]);
+                        text3 = ((obj == null) ? "" : obj.ToString());
+                        if (array.Length > 1 && text3 != "" && obj is int)
+                        {
+                            int num = int.Parse(array[1]);
+                            // Integers are left-padded with zeros or cut to their last n digits,
+                            // so 7 with width 3 gives "007" and 12345 gives "345".
+                            text3 = ((text3.Length <= num) ? text3.PadLeft(num, '0') : text3.Substring(text3.Length - num, num));
+                        }
+                    }
+                }
+                if (!(text3 == ""))
+                {
+                    text = ((text != "") ? (text + "/" + text3) : text3);
+                }
+            }
+            return text;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Soneta.Business;
+using Soneta.Business.UI;
+using dorbenor.kwestionariusze.enums;
+using Soneta.Kadry;
+using dorbenor.kwestionariusze.core.Model;
+
+namespace dorbenor.kwestionariusze.Model
+{
+    /// <summary>
+    /// Table class for bank account change requests; adds nothing to the generated base table.
+    /// </summary>
+    public class ZmianyRachunku : KwestionariuszModuleModule.ZmianaRachunkuTable
+    {
+
+
+        public ZmianyRachunku()
+        {
+
+        }
+
+
+
+    }
+}

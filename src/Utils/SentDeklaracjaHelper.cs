@@ -1,0 +1,129 @@
+using System.IO;
+using System.Linq;
+using dorbenor.kwestionariusze.enums;
+using dorbenor.kwestionariusze.Model;
+using Soneta.Business;
+using Soneta.Business.Db;
+using Soneta.Deklaracje;
+using Soneta.Kadry;
+using Soneta.Tools;
+using static Soneta.Business.Db.BusinessModule;
+using static Soneta.Deklaracje.DeklaracjeModule;
+using static Soneta.Kadry.KadryModule;
+
+namespace dorbenor.kwestionariusze.Utils;
+
+public class SentDeklaracjaHelper
+{
+	/// <summary>
+	/// Deletes every attachment of the declaration, for example before a regenerated one is
+	/// attached.
+	/// </summary>
+	public static void ClearAttachment(Soneta.Deklaracje.Deklaracja deklaracja)
+	{
+		foreach (Soneta.Business.Db.Attachment attachment in ((GuidedRow)deklaracja).Attachments)
+		{
+			((Row)(object)attachment).Delete();
+		}
+	}
+
+	/// <summary>
+	/// Builds "&lt;employee code&gt;_PIT11_&lt;year&gt;.pdf" for type 1100 and "&lt;code&gt;_ZUS
+	/// IMIR_&lt;year&gt;.pdf" for type 5400; other types get an empty name.
+	/// </summary>
+	public static string GetNameAttachment(Soneta.Deklaracje.Deklaracja deklaracja)
+	{
+		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
+		{
+			return $"{pracownik.Kod}_PIT11_{deklaracja.Rok}.pdf";
+		}
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
+		{
+			return $"{pracownik.Kod}_ZUS IMIR_{deklaracja.Rok}.pdf";
+		}
+		return "";
+	}
+
+	/// <summary>
+	/// Picks the protection value from the employee's record as of the declaration date: PESEL
+	/// first, then the document series and number, then a fixed fallback; sposobHaslowania reports
+	/// which one was used.
+	/// </summary>
+	public static string GetEncrypt(Soneta.Deklaracje.Deklaracja deklaracja, out SposobHaslowania sposobHaslowania)
+	{
+		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
+		if (((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL != "")
+		{
+			sposobHaslowania = SposobHaslowania.PESEL;
+			return ((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL;
+		}
+		if (((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer != "")
+		{
+			sposobHaslowania = SposobHaslowania.Dokumen;
+			return ((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer;
+		}
+		sposobHaslowania = SposobHaslowania.Otherw;
+		return "<FALLBACK_PASSWORD>";
+	}
+
+	/// <summary>
+	/// True when GetEncrypt would not fall back, i.e. the employee has a PESEL or a document number
+	/// on the declaration date.
+	/// </summary>
+	public static bool JestPeselNumerSeria(Soneta.Deklaracje.Deklaracja deklaracja)
+	{
+		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
+		if (((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL != "")
+		{
+			return true;
+		}
+		if (((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer != "")
+		{
+			return true;
+		}
+		return false;
+	}
+
+	public static void SaveOnDisk(Stream streamW)
+	{
+		FileStream fileOutputStream = File.Create("C:\\Work\\Srodowiska\\2104.2.7\\DLL\\Klient\\TEST\\TEST_123.pdf");
+		streamW.Seek(0L, SeekOrigin.Begin);
+		CoreTools.StreamCopy(streamW, (Stream)(object)fileOutputStream);
+		fileOutputStream.Flush();
+	}
+
+	/// <summary>
+	/// For type 1100 the report name takes two characters from index 6 of the version string, so a
+	/// version string shorter than 8 characters throws.
+	/// </summary>
+	public static string GetNameRaport(Soneta.Deklaracje.Deklaracja deklaracja)
+	{
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
+		{
+			string raport = ((DeklaracjaRow)deklaracja).Wersja.ToString().Substring(6, 2);
+			return "pit_11_" + raport + ".aspx";
+		}
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
+		{
+			return "rmua_dorbenor.aspx";
+		}
+		return "";
+	}
+
+	public static void CopyAttachment(SentTextDeklar sentTextDeklar)
+	{
+		// Copies only the first declaration attachment; FirstOrDefault gives null when there is
+		// none, and the next line then throws.
+		Soneta.Business.Db.Attachment sourceAttachment = Enumerable.FirstOrDefault(Enumerable.Cast<Soneta.Business.Db.Attachment>((System.Collections.IEnumerable)((GuidedRow)sentTextDeklar.SentDeklaracja.Deklaracja).Attachments));
+		Stream attachmentStream = ((AttachmentRow)sourceAttachment).SaveToStream();
+		// The row must be added to the Attachments table before LoadFromStream fills its content.
+		Soneta.Business.Db.Attachment attachment = new Soneta.Business.Db.Attachment((GuidedRow)(object)sentTextDeklar, (AttachmentType)1);
+		((AttachmentRow)attachment).Name = ((AttachmentRow)sourceAttachment).Name;
+		Soneta.Business.Db.Attachment attachment2 = attachment;
+		((Table)BusinessModule.GetInstance((ISessionable)((Row)sentTextDeklar).Session).Attachments).AddRow((Row)(object)attachment2);
+		// The stream is rewound because SaveToStream may leave its position at the end.
+		attachmentStream.Seek(0L, SeekOrigin.Begin);
+		attachment2.LoadFromStream(attachmentStream);
+	}
+}

@@ -1,0 +1,38 @@
+using Soneta.Business;
+using Soneta.Core;
+using Soneta.Kadry;
+using Soneta.Types;
+using dorbenor.kwestionariusze.Enums;
+using dorbenor.kwestionariusze.Model;
+
+namespace dorbenor.kwestionariusze.Verifier
+{
+  /// <summary>
+  /// First name of entry 2 is required as soon as any field of that entry is filled.
+  /// </summary>
+  public class Czlonki2IMIEVeryfik : ColVerifier<ZgloszenieRodziny> {
+    private string Desc = "";
+    public Czlonki2IMIEVeryfik(ZgloszenieRodziny row) : base(row, "Imie2") { }
+    public override string Description => Desc;
+
+    protected override bool IsValid() {
+      var row = Row;
+      if (row == null) return true;
+
+      // Blank-entry rule as in the other entry 2 checks, with Adres1 included.
+      if (row.DataZgloszenia2 == Date.Empty && row.Imie2 == "" && row.Nazwisko2 == "" && row.DataUro2 == Date.Empty &&
+          row.PESEL2 == "" && row.InnyTypDok2 == KodRodzajuDokumentu.Empty && row.NumerInnyDok2 == "" &&
+          row.StPokrewienstwa2 == KodStPokrewienstwa.Empty && row.StNiepl2 == KodStNiepelnosprawnosci.Empty &&
+          row.Adres1.IsEmpty())
+        return true;
+
+      if (row.Imie2 == "") {
+        Desc = Strings.VerCzlonkiImie;
+        return false;
+      }
+      return true;
+    }
+
+    public override VerifierType Type => VerifierType.Normal;
+  }
+}

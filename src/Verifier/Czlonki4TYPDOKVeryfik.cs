@@ -1,0 +1,69 @@
+using Soneta.Business;
+using Soneta.Types;
+using System;
+using ComponentModel = System.ComponentModel;
+using Soneta.Kadry;
+using Soneta.Core;
+using Soneta.Handel;
+using Soneta.Deklaracje;
+using Soneta.Workflow;
+using Soneta.Business.App;
+using Soneta.CRM;
+using Soneta.Kasa;
+using dorbenor.kwestionariusze.Model;
+
+#region VER_BirthDateVerifier
+
+namespace dorbenor.kwestionariusze.Verifier
+{
+    /// <summary>
+    /// Soft check bound to InnyTypDok4, the other document type of family member 4. Its Description
+    /// stays empty.
+    /// </summary>
+    public class Czlonki4TYPDOKVeryfik: ColVerifier<ZgloszenieRodziny>
+    {
+        private string Desc = "";
+
+        public Czlonki4TYPDOKVeryfik(ZgloszenieRodziny row) : base(row, "InnyTypDok4") { }
+        public override string Description
+        {
+            get
+            {
+                return Desc;
+            }
+        }
+
+        protected override bool IsValid()
+        {
+            #region VER_BirthDateVerifier
+            ZgloszenieRodziny e = Row;
+            if (e == null)
+                return true; // Brak pracownika = brak wymagań
+
+            // Member 4 counts as empty only when every field holds its empty value: Date.Empty for
+            // dates, "" for text and 0 for the numeric fields. A null string is not equal to "",
+            // so it does not count as empty here.
+            if (e.DataZgloszenia4 == Date.Empty &&
+                e.Imie4 == "" &&
+                e.Nazwisko4 == "" &&
+                e.DataUro4 == Date.Empty &&
+                e.PESEL4 == "" &&
+                e.InnyTypDok4 ==0 &&
+                e.NumerInnyDok4 == "" &&
+                e.StPokrewienstwa4 == 0 &&
+                e.StNiepl4 == 0)
+            {
+                e.Adres3.IsEmpty();
+                return true;
+                 // Wszystkie pola puste
+            }
+
+            // Filled and empty members give the same result, so this check always passes.
+            return true;
+            #endregion
+        }
+
+        public override VerifierType Type => VerifierType.Soft;
+    }
+}
+#endregion
