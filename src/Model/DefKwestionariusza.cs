@@ -1,6 +1,6 @@
 using dorbenor.kwestionariusze;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Model.Oswiadczenia;
+using dorbenor.kwestionariusze.core.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +23,7 @@ namespace dorbenor.kwestionariusze.Model
     /// <summary>
     /// Table of questionnaire definitions. Its initializer seeds the standard definitions.
     /// </summary>
-    public class DefKwestionary : KwestionariuszModuleModule.DefKwestionariuszaTable
+    public class DefKwestionary : KwestionariuszCoreModule.DefKwestionariuszaTable
     {
         /// <summary>
         /// Runs only for databases below version 229. Each definition is added only when its symbol
@@ -290,12 +290,12 @@ namespace dorbenor.kwestionariusze.Model
     /// Questionnaire definition. Besides the mail settings, it exposes the role as a Guid string
     /// and visibility flags tied to fixed symbols.
     /// </summary>
-    public class DefKwestionariusza : KwestionariuszModuleModule.DefKwestionariuszaRow, IDefinicjaDokumentu
+    public class DefKwestionariusza : KwestionariuszCoreModule.DefKwestionariuszaRow, IDefinicjaDokumentu
     {
         /// <summary>Documet type</summary>
         public TypDokumentu Typ
         {
-            get { return TypDokumentu.Kwestionariusz; }
+            get { return Soneta.Core.TypDokumentu.Kwestionariusz; }
         }
 
         /// <summary>Kind of document</summary>

@@ -199,7 +199,7 @@ namespace dorbenor.kwestionariusze.Model
             {
                 // Only Polish gets the Polish statement. Every other language falls back to the
                 // English template.
-                if (this.Session.GetJezykPracownika() == CoreTools.CulturePL)
+                if (Tools.GetJezykPracownika(this.Pracownik) == CoreTools.CulturePL)
                     return PathDescriptorInfo.Format(this.Definicja.OswiadczenieDeklaracjaOpieki, this);
                 else
                     return PathDescriptorInfo.Format(this.Definicja.OswiadczenieDeklaracjaOpiekiEN, this);
@@ -226,7 +226,7 @@ namespace dorbenor.kwestionariusze.Model
         public bool IsVisibleKoment()
         {
             var status = this.StatusKwestionariusza;
-            if (status == StatusKwestionariusza.DoPoprawki)
+            if (status == StatusKwestionariusza.DoPoprawy)
                 return true;
             return false;
         }
@@ -268,7 +268,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction transaction = Session.Logout(true))
             {
-                this.StatusKwestionariusza = enums.StatusKwestionariusza.DoPoprawki;
+                this.StatusKwestionariusza = enums.StatusKwestionariusza.DoPoprawy;
                 this.KomentarzSave();
                 transaction.Commit();
 
@@ -293,7 +293,7 @@ namespace dorbenor.kwestionariusze.Model
                 // History is updated before the status changes, so both are committed in the same
                 // transaction.
                 DodajLimity();
-                this.StatusKwestionariusza = enums.StatusKwestionariusza.ZaakceptowanyPrzezHR;
+                this.StatusKwestionariusza = enums.StatusKwestionariusza.Zaakceptowany;
                 this.KomentarzSave();
                 transaction.Commit();
             }
@@ -308,7 +308,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction transaction = Session.Logout(true))
             {
-                this.StatusKwestionariusza = enums.StatusKwestionariusza.OdrzuconyPrzezHR;
+                this.StatusKwestionariusza = enums.StatusKwestionariusza.Odrzucony;
                 this.KomentarzSave();
                 transaction.Commit();
             }
@@ -328,7 +328,7 @@ namespace dorbenor.kwestionariusze.Model
             using (ITransaction transaction = Session.Logout(true))
             {
                 DodajLimity();
-                this.StatusKwestionariusza = enums.StatusKwestionariusza.ZaakceptowanyPrzezHR;
+                this.StatusKwestionariusza = enums.StatusKwestionariusza.Zaakceptowany;
                 this.KomentarzSave();
                 transaction.Commit();
             }

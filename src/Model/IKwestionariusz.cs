@@ -2,6 +2,7 @@ using dorbenor.kwestionariusze.enums;
 using Soneta.Business;
 using Soneta.Core;
 using Soneta.Kadry;
+using Soneta.Types;
 using Soneta.Workflow;
 using System;
 
@@ -15,8 +16,6 @@ namespace dorbenor.kwestionariusze.Model
     {
         Pracownik Pracownik { get; }
 
-        Guid DefGuid { get; }
-
         StatusKwestionariusza StatusKwestionariusza { get; set; }
 
         MemoText Komentarz { get; set; }
@@ -26,9 +25,11 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         MemoText HistoriaKomentarzy { get; set; }
 
-        SubTable Attachments { get; }
+        SubTable Attachments { get; set; }
 
         DefKwestionariusza Definicja { get; }
+
+        Date Data { get; }
 
         WFWorkflow WFWorkflow { get; set; }
 

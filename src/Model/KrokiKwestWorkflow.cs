@@ -3,27 +3,29 @@ using Soneta.Types;
 namespace dorbenor.kwestionariusze.Model
 {
     /// <summary>
-    /// Workflow steps of a questionnaire. The values are explicit and there is no 3, so steps must
-    /// not be renumbered.
+    /// Workflow steps of a questionnaire. The values are explicit, so steps must not be
+    /// renumbered.
     /// </summary>
     public enum KrokiKwestWorkflow
     {
         [Caption("Brak")]
-        Brak = 0,
+        NieDotyczy = 0,
         [Caption("Do akceptacji")]
         DoAkceptacji = 1,
         [Caption("Akceptacja")]
-        Akceptacja = 2,
+        Zaakceptowane = 2,
         /// <summary>
-        /// Jumps from 2 to 4, so values cannot be taken as positions.
+        /// Acceptance of a form whose definition needs no acceptance (KwestionariuszeBezAkceptacji).
         /// </summary>
+        [Caption("Akceptacja bez akceptacji HR")]
+        ZaakceptowaneMail = 3,
         [Caption("Odrzucenie")]
-        Odrzucenie = 4,
+        Odrzucone = 4,
         [Caption("Do poprawy")]
         DoPoprawy = 5,
         [Caption("Potwierdzenie")]
         Potwierdzenie = 6,
         [Caption("Anulowanie")]
-        Anulowanie = 7
+        Anulowane = 7
     }
 }

@@ -1,4 +1,4 @@
-using dorbenor.kwestionariusze.Model;
+using dorbenor.kwestionariusze.core.Model;
 #region Podstawowe składowe modułu
 
 using Soneta.Business;
@@ -13,7 +13,7 @@ namespace dorbenor.kwestionariusze.Model
     /// <summary>
     /// Table access for the module's configuration rows.
     /// </summary>
-    public class KwestConfig : KwestionariuszModuleModule.KwestionaConfigTable
+    public class KwestConfig : KwestionariuszCoreModule.KwestionaConfigTable
     {
         /// <summary>
         /// Returns the first configuration row, or null when there is none.
@@ -28,7 +28,7 @@ namespace dorbenor.kwestionariusze.Model
     /// <summary>
     /// The module uses only the first row of this table as its configuration.
     /// </summary>
-    public class KwestionaConfig : KwestionariuszModuleModule.KwestionaConfigRow
+    public class KwestionaConfig : KwestionariuszCoreModule.KwestionaConfigRow
     {
         public static KwestionaConfig GetKwestionaConfig(Session session)
         {

@@ -1,4 +1,3 @@
-using dorbenor.kwestionariusze.Model.Oswiadczenia;
 using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Web.Business.Db;
@@ -20,7 +19,7 @@ namespace dorbenor.kwestionariusze.Model
 
             KwestionaConfig config = KwestionaConfig.GetKwestionaConfig(kwestionariusz.Session);
 
-            if (config.WielkoscLiter == enums.WielkoscLiter.Brak)
+            if (config.WielkoscLiter == enums.WielkoscLiter.BrakZmiany)
             {
                 return tekst;
             }

@@ -3,7 +3,6 @@ using System;
 namespace dorbenor.kwestionariusze.Model
 {
     #region Delegates
-    [System.CodeDom.Compiler.GeneratedCode("Soneta.CodeGenerators", "4")]
     public partial class KwestionariuszModuleModule : Soneta.Business.Module
     {
         public static partial class ObywatelstwoQuestSchema

@@ -10,7 +10,6 @@ using dorbenor.kwestionariusze.core;
 using Soneta.Core;
 using Soneta.CRM;
 using Soneta.Kadry;
-using dorbenor.kwestionariusze.kwestionariusz.Model;
 using Soneta.Tools;
 using Soneta.Workflow;
 using Soneta.Deklaracje;

@@ -17,7 +17,6 @@ using dorbenor.kwestionariusze;
 using dorbenor.kwestionariusze.core;
 using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze.enums;
-using dorbenor.timetracking.core;
 
 namespace dorbenor.kwestionariusze.Model {
     public partial class KwestionariuszModuleModule : Module {

@@ -26,7 +26,6 @@ using Soneta.Zadania;
 
 namespace dorbenor.kwestionariusze.Model
 {
-  [GeneratedCode("Soneta.CodeGenerators", "4")]
   public partial class KwestionariuszModuleModule : Module
   {
     public static partial class ZaswiadczenieSchema

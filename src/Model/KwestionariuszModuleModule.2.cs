@@ -1,11 +1,6 @@
 using System.CodeDom.Compiler;
 using Soneta.Business;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Workflow;
-using dorbenor.kwestionariusze.core.BusinessLoad;
-using dorbenor.kwestionariusze.core.Core;
-using dorbenor.kwestionariusze.core.Offset;
-using dorbenor.timetracking.core.Helper;
 using System.Linq.Expressions;
 
 

@@ -557,7 +557,7 @@ namespace dorbenor.kwestionariusze.Model {
     [Soneta.Types.CaptionAttribute("Wniosek o wyrejestrowanie członka rodziny")]
     public abstract partial class WyrejestrRodzinyRow : Soneta.Business.GuidedRow, Soneta.Business.IRowInvoker {
       
-      private WyrejestrRodzinyRecord _WyrejestrRodzinyRecord;
+      private WyrejestrRodzinyRecord record;
       
       /// <summary>
       /// Called whenever the backing record is attached or replaced; the nested Numer must be
@@ -565,8 +565,8 @@ namespace dorbenor.kwestionariusze.Model {
       /// record gives Numer a null as well.
       /// </summary>
       protected override void AssignRecord(Soneta.Business.Record rec) {
-        this._WyrejestrRodzinyRecord = ((WyrejestrRodzinyRecord)(rec));
-        this.Numer.AssignRecord(this._WyrejestrRodzinyRecord?.Numer);
+        this.record = ((WyrejestrRodzinyRecord)(rec));
+        this.Numer.AssignRecord(this.record?.Numer);
       }
       
       /// <summary>
@@ -604,10 +604,10 @@ namespace dorbenor.kwestionariusze.Model {
         }
         this.initializer();
         // GetRecord must run before the record fields are written; without it
-        // _WyrejestrRodzinyRecord would still be null.
+        // record would still be null.
         this.GetRecord();
-        this._WyrejestrRodzinyRecord.Definicja = definicja;
-        this._WyrejestrRodzinyRecord.Pracownik = pracownik;
+        this.record.Definicja = definicja;
+        this.record.Pracownik = pracownik;
       }
       
       /// <summary>
@@ -622,10 +622,10 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Types.MaxLengthAttribute(10)]
       public string Symbol {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return this._WyrejestrRodzinyRecord.Symbol;
+          return this.record.Symbol;
         }
         set {
           // The before-edit hook runs first and may replace the value by ref, so trimming and the
@@ -642,8 +642,8 @@ namespace dorbenor.kwestionariusze.Model {
           if ((value.Length > SymbolLength)) {
             throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
           }
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
-          this._WyrejestrRodzinyRecord.Symbol = value;
+          this.GetEdit((this.record == null), false);
+          this.record.Symbol = value;
           KwestionariuszModuleModule.WyrejestrRodzinySchema.SymbolAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
         }
       }
@@ -654,10 +654,10 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Business.RequiredAttribute()]
       public Soneta.Types.Date Data {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return this._WyrejestrRodzinyRecord.Data;
+          return this.record.Data;
         }
         set {
           KwestionariuszModuleModule.WyrejestrRodzinySchema.DataBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
@@ -666,8 +666,8 @@ namespace dorbenor.kwestionariusze.Model {
           if ((value == Soneta.Types.Date.MinValue)) {
             throw new Soneta.Business.RequiredException(this, "Data");
           }
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
-          this._WyrejestrRodzinyRecord.Data = value;
+          this.GetEdit((this.record == null), false);
+          this.record.Data = value;
           KwestionariuszModuleModule.WyrejestrRodzinySchema.DataAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
         }
       }
@@ -677,10 +677,10 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Types.CaptionAttribute("Definicja kwestionariusza")]
       public DefKwestionariusza Definicja {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return ((DefKwestionariusza)(this.GetRowReference(ref this._WyrejestrRodzinyRecord.Definicja)));
+          return ((DefKwestionariusza)(this.GetRowReference(ref this.record.Definicja)));
         }
       }
       
@@ -690,10 +690,10 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Business.RequiredAttribute()]
       public virtual Soneta.Kadry.Pracownik Pracownik {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return ((Soneta.Kadry.Pracownik)(this.GetRowReference(ref this._WyrejestrRodzinyRecord.Pracownik)));
+          return ((Soneta.Kadry.Pracownik)(this.GetRowReference(ref this.record.Pracownik)));
         }
       }
       
@@ -703,20 +703,20 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Business.RequiredAttribute()]
       public virtual Soneta.Workflow.WFWorkflow WFWorkflow {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return ((Soneta.Workflow.WFWorkflow)(this.GetRowReference(ref this._WyrejestrRodzinyRecord.WFWorkflow)));
+          return ((Soneta.Workflow.WFWorkflow)(this.GetRowReference(ref this.record.WFWorkflow)));
         }
         set {
           KwestionariuszModuleModule.WyrejestrRodzinySchema.WFWorkflowBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
+          this.GetEdit((this.record == null), false);
           // The null check comes after GetEdit, so the row is already switched into edit mode when
           // a null workflow is rejected.
           if ((value == null)) {
             throw new Soneta.Business.RequiredException(this, "WFWorkflow");
           }
-          this._WyrejestrRodzinyRecord.WFWorkflow = value;
+          this.record.WFWorkflow = value;
           // A detached row is in no key index yet, so resyncing is only needed once the row
           // belongs to a table. Every key that includes WFWorkflow must be listed here; leaving
           // one out would keep it on the old value.
@@ -734,15 +734,15 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Types.CaptionAttribute("Status")]
       public dorbenor.kwestionariusze.enums.StatusKwestionariusza StatusKwestionariusza {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return this._WyrejestrRodzinyRecord.StatusKwestionariusza;
+          return this.record.StatusKwestionariusza;
         }
         set {
           KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
-          this._WyrejestrRodzinyRecord.StatusKwestionariusza = value;
+          this.GetEdit((this.record == null), false);
+          this.record.StatusKwestionariusza = value;
           KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
         }
       }
@@ -752,15 +752,15 @@ namespace dorbenor.kwestionariusze.Model {
       [Soneta.Types.CaptionAttribute("Przyczyna aktualizacji danych")]
       public virtual dorbenor.kwestionariusze.core.Model.PrzyczynaAkt PrzyczynaAkt {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
-          return ((dorbenor.kwestionariusze.core.Model.PrzyczynaAkt)(this.GetRowReference(ref this._WyrejestrRodzinyRecord.PrzyczynaAkt)));
+          return ((dorbenor.kwestionariusze.core.Model.PrzyczynaAkt)(this.GetRowReference(ref this.record.PrzyczynaAkt)));
         }
         set {
           KwestionariuszModuleModule.WyrejestrRodzinySchema.PrzyczynaAktBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
-          this._WyrejestrRodzinyRecord.PrzyczynaAkt = value;
+          this.GetEdit((this.record == null), false);
+          this.record.PrzyczynaAkt = value;
           // Only the PrzyczynaAkt key uses this field, so it is the one resynced.
           if ((this.State != RowState.Detached)) {
             this.ResyncSet(KwestionariuszModuleModule.keyInfoWyrejestrRodzinyPrzyczynaAkt);
@@ -771,20 +771,20 @@ namespace dorbenor.kwestionariusze.Model {
       
       public Soneta.Business.MemoText Komentarz {
         get {
-          if ((this._WyrejestrRodzinyRecord == null)) {
+          if ((this.record == null)) {
             this.GetRecord();
           }
           // The memo object is created on first read, so this getter never returns null even for a
           // row that has never stored a comment.
-          if ((this._WyrejestrRodzinyRecord.Komentarz == null)) {
-            this._WyrejestrRodzinyRecord.Komentarz = this.CreateMemoText("Komentarz");
+          if ((this.record.Komentarz == null)) {
+            this.record.Komentarz = this.CreateMemoText("Komentarz");
           }
-          return this._WyrejestrRodzinyRecord.Komentarz;
+          return this.record.Komentarz;
         }
         set {
           KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
-          this.GetEdit((this._WyrejestrRodzinyRecord == null), false);
-          this._WyrejestrRodzinyRecord.Komentarz = value;
+          this.GetEdit((this.record == null), false);
+          this.record.Komentarz = value;
           KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
         }
       }

@@ -10,7 +10,6 @@ using Soneta.Workflow;
 using Soneta.Core;
 using Soneta.Kasa;
 using Soneta.Zadania;
-using dorbenor.timetracking.core.Model;
 using Soneta.Langs;
 using Soneta.Calendars;
 using Soneta.Tasks;

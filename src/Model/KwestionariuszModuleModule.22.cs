@@ -21,7 +21,6 @@ using Soneta.Zadania;
 using dorbenor.kwestionariusze.Verifier; 
 using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze.enums;
-using dorbenor.timetracking.core;
 using System.Diagnostics.CodeAnalysis;
 
 namespace dorbenor.kwestionariusze.Model

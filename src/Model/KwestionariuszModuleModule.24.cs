@@ -1,5 +1,4 @@
 using dorbenor.kwestionariusze.core.Model;
-using dorbenor.timetracking.core.Model;
 using Soneta.Business;
 using Soneta.Core;
 using Soneta.Deklaracje;
@@ -1039,8 +1038,8 @@ namespace dorbenor.kwestionariusze.Model {
         // The verifiers are registered only for added rows, so the session checks that Data and
         // WFWorkflow are set before it accepts new statements. Rows loaded from storage are not
         // given these verifiers.
-        this.Session.Verifiers.Add((Verifier)new OswiadczeniePIT2Row.DataRequiredVerifier(this));
-        this.Session.Verifiers.Add((Verifier)new OswiadczeniePIT2Row.WFWorkflowRequiredVerifier(this));
+        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OswiadczeniePIT2Row.DataRequiredVerifier(this));
+        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OswiadczeniePIT2Row.WFWorkflowRequiredVerifier(this));
         // The subscriber hook runs after the base handling and after the verifiers are registered,
         // so handlers see a fully added row.
         KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnAdded?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);

@@ -16,7 +16,6 @@ using dorbenor.kwestionariusze;
 using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Verifier;
-using dorbenor.timetracking.core.Model;
 using Date = Soneta.Types.Date;
 
 namespace dorbenor.kwestionariusze.Model;

@@ -11,7 +11,6 @@ using Soneta.Types;
 using Soneta.Web.Business;
 using Soneta.Workflow;
 using dorbenor.kwestionariusze.Verifier;
-using dorbenor.timetracking;
 
 namespace dorbenor.kwestionariusze.Model
 {

@@ -21,7 +21,7 @@ namespace dorbenor.kwestionariusze.Model {
     using dorbenor.kwestionariusze.Model;
     using Soneta.Core;
 
-    public partial class KwestionariuszModuleModule : Module {
+    public partial class KwestionariuszModuleModule : Soneta.Business.Module {
 
         #region ZmianaRachunku
         public abstract partial class ZmianaRachunkuRow : GuidedRow, IRowInvoker {

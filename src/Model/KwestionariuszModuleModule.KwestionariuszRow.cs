@@ -1,6 +1,5 @@
 namespace dorbenor.kwestionariusze.Model;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("Soneta.CodeGenerators", "4")]
 public partial class KwestionariuszModuleModule : Soneta.Business.Module
 {
   public abstract partial class TypRozliczenieTable : Soneta.Business.GuidedTable

@@ -554,5 +554,39 @@ namespace dorbenor.kwestionariusze.Model
       }
     }
     #endregion
+
+    #region Tables of the KwestionariuszCore module
+    public DefKwestionary DefKwestionary
+    {
+      get
+      {
+        return this.KwestionariuszCore.DefKwestionary;
+      }
+    }
+
+    public KwestConfig KwestConfig
+    {
+      get
+      {
+        return this.KwestionariuszCore.KwestConfig;
+      }
+    }
+
+    public PowiadomKwest PowiadomKwest
+    {
+      get
+      {
+        return this.KwestionariuszCore.PowiadomKwest;
+      }
+    }
+
+    public PrzyczynyDef PrzyczynyDef
+    {
+      get
+      {
+        return this.KwestionariuszCore.PrzyczynyDef;
+      }
+    }
+    #endregion
   }
 }

@@ -18,14 +18,10 @@ using Soneta.Workflow;
 using Soneta.Razem;
 using Soneta.Work;
 using dorbenor.kwestionariusze.core;
-using static dorbenor.kwestionariusze.core.Model.WybranyPodmiot;
-using static dorbenor.kwestionariusze.core.Web.KwestionariuszePodmiotyStart;
 using Soneta.KadryPlace.OdbiorcyKwestionariuszy;
 using Soneta.Kadry.OdbiorcyKwestionariuszy;
 using dorbenor.kwestionariusze.core.Model;
-using dorbenor.kwestionariusze.core.Web;
 
-using WersjaKwestionariusza = dorbenor.kwestionariusze.core.WersjaKwestionariusza.Model.WersjaKwestionariusza;
 
 namespace dorbenor.kwestionariusze.Model
 {

@@ -7,7 +7,7 @@ using Soneta.Core;
 using dorbenor.kwestionariusze.core.Model;
 using Soneta.Kadry.OddzialNFZ;
 using dorbenor.kwestionariusze.enums;
-using Soneta.Business.LookupInfo;
+using static Soneta.Business.LookupInfo;
 using Soneta.Business;
 using Soneta.Business.UI;
 using Soneta.Web.Business.Workers;
@@ -431,7 +431,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction scope = Session.Logout(true))
             {
-                StatusKwestionariusza=StatusKwestionariusza.DoUzupelnienia;
+                StatusKwestionariusza=StatusKwestionariusza.DoPoprawy;
                 this.KomentarzSave();
                 scope.Commit();
             }

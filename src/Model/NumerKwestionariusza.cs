@@ -5,7 +5,7 @@ using Soneta.Kadry;
 using Soneta.Types;
 using System;
 using System.Collections;
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using Tools = dorbenor.kwestionariusze.Utils.Tools;
 
 namespace dorbenor.kwestionariusze.Model
 {

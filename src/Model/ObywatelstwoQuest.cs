@@ -15,7 +15,6 @@ using Soneta.CRM;
 using Soneta.Technology;
 using Soneta.Ewidencja;
 using dorbenor.kwestionariusze.core.Model;
-using dorbenor.kwestionariusze.Entities;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Interface;
 using dorbenor.kwestionariusze.Utils;
@@ -201,7 +200,7 @@ namespace dorbenor.kwestionariusze.Model
           set
           {
             if (this.DataZmiany == Date.Empty)
-              throw new ReadOnlyException((Soneta.Business.IRow) this, (object) this.PodstawaPrawnaZmiany);
+              throw new Soneta.Business.ReadOnlyException((Soneta.Business.IRow) this, (object) this.PodstawaPrawnaZmiany);
             base.PodstawaPrawnaZmiany = value;
           }
         }

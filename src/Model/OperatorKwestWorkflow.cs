@@ -10,8 +10,13 @@ namespace dorbenor.kwestionariusze.Model
         [Caption("Pracownik")]
         Pracownik = 0,
         [Caption("HR")]
-        Hr,
+        SpecjalistaHR,
         [Caption("Kierownik")]
-        Kierownik
+        Kierownik,
+        /// <summary>
+        /// The name workflow task routing uses for SpecjalistaHR: the role in Definicja.Rola.
+        /// </summary>
+        [Hidden]
+        Rola = SpecjalistaHR
     }
 }

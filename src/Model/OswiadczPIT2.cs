@@ -2,7 +2,6 @@ using Soneta.Business;
 using Soneta.Types;
 using Soneta.Business.App;
 using dorbenor.kwestionariusze.core.Model;
-using dorbenor.kwestionariusze.Entities;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Interface;
 using dorbenor.kwestionariusze.Utils;

@@ -18,8 +18,6 @@ using System.IO.Compression;
 using Microsoft.Extensions.DependencyInjection;
 using Soneta.Business.Licence;
 using Soneta.Business.Db;
-using dorbenor.timetracking.Core;
-using dorbenor.timetracking.Enums;
 
 namespace dorbenor.kwestionariusze.Model
 {
@@ -191,7 +189,7 @@ namespace dorbenor.kwestionariusze.Model
                     trans.Commit();
                 }
                 // The status changes only after all history records are updated.
-                StatusKwestionariusza = StatusKwestionariusza.Zaakceptowane;
+                StatusKwestionariusza = StatusKwestionariusza.Zaakceptowany;
                 this.KomentarzSave();
                 trans.Commit();
             }
@@ -218,7 +216,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction trans = Session.Logout(true))
             {
-                StatusKwestionariusza = StatusKwestionariusza.Odrzucone;
+                StatusKwestionariusza = StatusKwestionariusza.Odrzucony;
                 this.KomentarzSave();
                 trans.Commit();
             }
@@ -239,7 +237,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction trans = Session.Logout(true))
             {
-                StatusKwestionariusza = StatusKwestionariusza.Anulowane;
+                StatusKwestionariusza = StatusKwestionariusza.Anulowany;
                 this.KomentarzSave();
                 trans.Commit();
             }

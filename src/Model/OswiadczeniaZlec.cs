@@ -13,7 +13,6 @@ using Soneta.Zadania;
 using Soneta.CRM;
 using Soneta.Technology;
 using Soneta.Ewidencja;
-using Mapi;
 
 namespace dorbenor.kwestionariusze.Model
 {

@@ -14,19 +14,15 @@ using Soneta.CRM;
 using Soneta.Zadania;
 using Soneta.Workflow;
 using dorbenor.kwestionariusze.core.Model;
-using dorbenor.kwestionariusze.Entities;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Interface;
 using dorbenor.kwestionariusze.Utils;
 using dorbenor.kwestionariusze.Verifier;
 using Soneta.KadryPlace.ReportExtensions;
-using Polska.Kadry;
-using pl.dorbenor.timetracking.Tools;
 using Soneta.Handel;
 using dorbenor.kwestionariusze.Model;
 using System.Linq.Expressions;
 using Soneta.Handel;
-using Polska.Kadry.Formularze.ReportExtenders;
 
 namespace dorbenor.kwestionariusze.Model
 {

@@ -3,8 +3,6 @@ using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Interface;
 using dorbenor.kwestionariusze.Utils;
 using dorbenor.kwestionariusze.Verifier;
-using dorbenor.kwestionariusze.Views;
-using dorbenor.timetracking.core.Model;
 using Soneta.Business;
 using Soneta.Business.UI;
 using Soneta.CRM;
@@ -23,7 +21,7 @@ using Soneta.Web.Business.Workers;
 
 namespace dorbenor.kwestionariusze.Model
 {
-    public class OswiadczenieZlec : KwestionariuszModuleModule.OswiadczenieZlecRow, IAdresHost, IKwestionariusz,
+    public class OswiadczenieZlec : KwestionariuszModuleModule.OswiadczenieZlecRow, IAdresHost, IKwestionariusz, IPeselHost, IEuVatHost,
         IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
         IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja,
         IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja,
@@ -504,7 +502,7 @@ namespace dorbenor.kwestionariusze.Model
 
         public bool IsVisibleKoment()
         {
-            if(StatusKwestionariusza == StatusKwestionariusza.ZwrotDoPoprawy)
+            if(StatusKwestionariusza == StatusKwestionariusza.DoPoprawy)
             {
                 return true;
             }
@@ -593,7 +591,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             using (ITransaction t = this.Session.Logout(true))
             {
-                StatusKwestionariusza = StatusKwestionariusza.ZwrotDoPoprawy;
+                StatusKwestionariusza = StatusKwestionariusza.DoPoprawy;
                 this.KomentarzSave();
                 t.Commit();
             }

@@ -1,11 +1,11 @@
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using dorbenor.kwestionariusze.core.Model;
 
 namespace dorbenor.kwestionariusze.Model
 {
 	/// <summary>
 	/// Table class for questionnaire notifications, with no members of its own.
 	/// </summary>
-	public class PowiadomKwest : global::dorbenor.kwestionariusze.KwestionariuszModuleModule.PowiadomienieKwestTable
+	public class PowiadomKwest : KwestionariuszCoreModule.PowiadomienieKwestTable
 	{
 	}
 }

@@ -1,4 +1,5 @@
 using dorbenor.kwestionariusze.core.Model;
+using dorbenor.kwestionariusze.enums;
 using dorbenor.timetracking.Core;
 using dorbenor.timetracking.Enums;
 using Soneta.Business;
@@ -132,17 +133,17 @@ namespace dorbenor.kwestionariusze.Model
                 // ZaakceptowaneMail handles the other definitions, so one accepted form triggers
                 // at most one of them.
                 case KrokiKwestWorkflow.Zaakceptowane:
-                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Zaakceptowane)
+                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Zaakceptowany)
                         return true;
                     if (wniosek.Definicja.KwestionariuszeBezAkceptacji)
                         return true;
                     break;
                 case KrokiKwestWorkflow.Anulowane:
-                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Anulowane)
+                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Anulowany)
                         return true;
                     break;
                 case KrokiKwestWorkflow.Odrzucone:
-                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Odrzucone)
+                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Odrzucony)
                         return true;
                     break;
                 case KrokiKwestWorkflow.DoPoprawy:
@@ -150,7 +151,7 @@ namespace dorbenor.kwestionariusze.Model
                         return true;
                     break;
                 case KrokiKwestWorkflow.ZaakceptowaneMail:
-                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Zaakceptowane)
+                    if (wniosek.StatusKwestionariusza != StatusKwestionariusza.Zaakceptowany)
                         return true;
                     if (!wniosek.Definicja.KwestionariuszeBezAkceptacji)
                         return true;

@@ -1,14 +1,14 @@
 using Soneta.Business;
 using Soneta.Business.App;
 using dorbenor.kwestionariusze.Utils;
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using dorbenor.kwestionariusze.Model;
 
-namespace dorbenor.kwestionariusze.Model
+namespace dorbenor.kwestionariusze.core.Model
 {
 	/// <summary>
 	/// Update reason row whose display name follows the session culture.
 	/// </summary>
-	public class PrzyczynaAkt : global::dorbenor.kwestionariusze.KwestionariuszModuleModule.PrzyczynaAktRow
+	public class PrzyczynaAkt : KwestionariuszCoreModule.PrzyczynaAktRow
 	{
 		private ViewInfo definicje;
 

@@ -1,12 +1,12 @@
 using Soneta.Business;
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using dorbenor.kwestionariusze.core.Model;
 
 namespace dorbenor.kwestionariusze.Model
 {
     /// <summary>
     /// Definition row linked to an update reason.
     /// </summary>
-    public class PrzyczynaDef : global::dorbenor.kwestionariusze.KwestionariuszModuleModule.PrzyczynaDefRow
+    public class PrzyczynaDef : KwestionariuszCoreModule.PrzyczynaDefRow
     {
         public PrzyczynaDef(RowCreator creator) : base(creator)
         {

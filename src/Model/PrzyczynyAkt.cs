@@ -1,11 +1,11 @@
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using dorbenor.kwestionariusze.core.Model;
 
 namespace dorbenor.kwestionariusze.Model
 {
 	/// <summary>
 	/// Table class for update reasons, with no members of its own.
 	/// </summary>
-	public class PrzyczynyAkt : global::dorbenor.kwestionariusze.KwestionariuszModuleModule.PrzyczynaAktTable
+	public class PrzyczynyAkt : KwestionariuszCoreModule.PrzyczynaAktTable
 	{
 	}
 }

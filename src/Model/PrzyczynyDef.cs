@@ -1,12 +1,12 @@
 using Soneta.Business;
-using KwestionariuszModuleModule = dorbenor.kwestionariusze.KwestionariuszModuleModule;
+using dorbenor.kwestionariusze.core.Model;
 
 namespace dorbenor.kwestionariusze.Model
 {
     /// <summary>
     /// Table class for reason definitions, with no members of its own.
     /// </summary>
-    public class PrzyczynyDef : global::dorbenor.kwestionariusze.KwestionariuszModuleModule.PrzyczynaDefTable
+    public class PrzyczynyDef : KwestionariuszCoreModule.PrzyczynaDefTable
     {
     }
 }

@@ -26,7 +26,7 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         protected override void OnAdded()
         {
-            StatusWyslaniaDeklaracji = StatusWyslaniaDeklaracji.Nieprzekazana;
+            StatusWyslaniaDeklaracji = StatusWyslaniaDeklaracji.DoWyslania;
         }
 
         public TypDeklaracji TypDeklaracji => Deklaracja.Typ;
@@ -47,9 +47,9 @@ namespace dorbenor.kwestionariusze.Model
             {
                 switch (SposobHaslowania)
                 {
-                    case SposobHaslowania.PESEL:
+                    case SposobHaslowania.Pesel:
                         return "PESEL";
-                    case SposobHaslowania.Paszport:
+                    case SposobHaslowania.SeriaNumer:
                         return "paszportu";
                     default:
                         return "";
@@ -66,9 +66,9 @@ namespace dorbenor.kwestionariusze.Model
             {
                 switch (SposobHaslowania)
                 {
-                    case SposobHaslowania.PESEL:
+                    case SposobHaslowania.Pesel:
                         return "PESEL";
-                    case SposobHaslowania.Paszport:
+                    case SposobHaslowania.SeriaNumer:
                         return "passport";
                     default:
                         return "";

@@ -4,7 +4,6 @@ using Soneta.Kadry;
 using Soneta.Workflow;
 using Soneta.Business.Db;
 using Soneta.Types;
-using dorbenor.kwestionariusze.Controls.Raports;
 namespace dorbenor.kwestionariusze.Model
 {
 

@@ -5,7 +5,6 @@ using Soneta.Business;
 using Soneta.Business.Db;
 using Soneta.Kadry;
 using Soneta.Workflow;
-using dorbenor.kwestionariusze.Controls.Raports;
 using System;
 using System.Collections.Generic;
 using System.Linq;

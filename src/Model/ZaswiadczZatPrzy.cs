@@ -21,7 +21,7 @@ namespace dorbenor.kwestionariusze.Model
     /// Employment certificate request; same workflow as Zaswiadczenie, but submitting for
     /// acceptance also checks the once-a-year rule.
     /// </summary>
-    public class ZaswiadczZatPrzy : ZaswiadczZatPrzyRow, IKwestionariusz,
+    public class ZaswiadczZatPrzy : KwestionariuszModuleModule.ZaswiadczZatPrzyRow, IKwestionariusz,
         IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
         IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja,
         IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja,
@@ -118,7 +118,7 @@ namespace dorbenor.kwestionariusze.Model
 
             using (var t = Session.Logout(true))
             {
-                this.StatusKwestionariusza = StatusKwestionariusza.DoPoprawienia;
+                this.StatusKwestionariusza = StatusKwestionariusza.DoPoprawy;
                 this.KomentarzSave();
 
                 t.Commit();

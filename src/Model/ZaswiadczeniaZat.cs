@@ -6,6 +6,7 @@ using Soneta.Business.UI;
 using Soneta.CRM;
 using Soneta.Kadry;
 using Soneta.Workflow;
+using Soneta.Core;
 using System;
 using dorbenor.kwestionariusze;
 using Soneta.Web.Business;

@@ -22,7 +22,7 @@ namespace dorbenor.kwestionariusze.Model
     /// StatusKwestionariusza in its own transaction and each Walidacja method runs the checks for
     /// that transition.
     /// </summary>
-    public class Zaswiadczenie : ZaswiadczenieRow, IKwestionariusz,
+    public class Zaswiadczenie : KwestionariuszModuleModule.ZaswiadczenieRow, IKwestionariusz,
         IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
         IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja,
         IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja,
@@ -177,7 +177,7 @@ namespace dorbenor.kwestionariusze.Model
 
             using (var t = Session.Logout(true))
             {
-                this.StatusKwestionariusza = StatusKwestionariusza.DoPoprawienia;
+                this.StatusKwestionariusza = StatusKwestionariusza.DoPoprawy;
                 this.KomentarzSave();
 
                 t.Commit();

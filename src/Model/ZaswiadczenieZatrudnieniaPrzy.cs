@@ -7,7 +7,6 @@ using dorbenor.kwestionariusze.enums;
 using Soneta.Handel;
 using Soneta.Kadry;
 using dorbenor.kwestionariusze.Verifier;
-using dorbenor.kwestionariusze.core.Model.Service;
 
 namespace dorbenor.kwestionariusze.Model
 {

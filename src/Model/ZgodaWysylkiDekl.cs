@@ -107,13 +107,13 @@ namespace dorbenor.kwestionariusze.Model
     }
     public bool IsReadOnlyPrywatnyEmail()
     {
-        // The address is editable only while consent is given and the form is still in Edycja.
-        return !Zgoda || StatusKwestionariusza != StatusKwestionariusza.Edycja; 
+        // The address is editable only while consent is given and the form is still Nowy (not yet submitted).
+        return !Zgoda || StatusKwestionariusza != StatusKwestionariusza.Nowy; 
     }
      
         public bool WniosekIsReadOnly
         {
-            get { return StatusKwestionariusza != StatusKwestionariusza.Edycja; }
+            get { return StatusKwestionariusza != StatusKwestionariusza.Nowy; }
         }
         public string AdresUrl
         {

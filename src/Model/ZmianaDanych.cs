@@ -6,7 +6,7 @@ using dorbenor.kwestionariusze.Utils;
 using dorbenor.kwestionariusze.Verifier;
 using Soneta.Business;
 using Soneta.Business.Db;
-using Soneta.Business.LookupInfo;
+using static Soneta.Business.LookupInfo;
 using Soneta.Business.UI;
 using Soneta.Core;
 using Soneta.Core.DocEngine;
@@ -14,6 +14,7 @@ using Soneta.Kadry;
 using Soneta.Kadry.OddzialNFZ;
 using Soneta.Tools;
 using Soneta.Types;
+using Soneta.Workflow;
 using Soneta.Web.Business.Workers;
 using System;
 using System.Collections.Generic;
@@ -344,13 +345,13 @@ namespace dorbenor.kwestionariusze.Model
     {
       // Accepted and rejected forms are locked; otherwise the number is editable only when a
       // document type is chosen.
-      if(this.StatusKwestionariusza == StatusKwestionariusza.Zaakceptowane || this.StatusKwestionariusza == StatusKwestionariusza.Odrzucone)
+      if(this.StatusKwestionariusza == StatusKwestionariusza.Zaakceptowany || this.StatusKwestionariusza == StatusKwestionariusza.Odrzucony)
         return true;
       return this.InnyTypDok == KodRodzajuDokumentu.Nieokreslony;
     }
     public bool IsReadOnlyNiePosiadaPESEL()
     {
-      if (this.StatusKwestionariusza == StatusKwestionariusza.Zaakceptowane || this.StatusKwestionariusza == StatusKwestionariusza.Odrzucone)
+      if (this.StatusKwestionariusza == StatusKwestionariusza.Zaakceptowany || this.StatusKwestionariusza == StatusKwestionariusza.Odrzucony)
         return true;
       return this.NiePosiadaPESEL;
     }
@@ -471,7 +472,7 @@ namespace dorbenor.kwestionariusze.Model
           this.Aktualizuj(x);
           t.Commit();
         }
-        this.StatusKwestionariusza = StatusKwestionariusza.Zaakceptowane;
+        this.StatusKwestionariusza = StatusKwestionariusza.Zaakceptowany;
         KwestionariuszExt.KomentarzSave(this);
         t.Commit();
       }
@@ -609,7 +610,7 @@ namespace dorbenor.kwestionariusze.Model
     {
       using (ITransaction t = this.Session.Logout(true))
       {
-        this.StatusKwestionariusza = StatusKwestionariusza.Odrzucone;
+        this.StatusKwestionariusza = StatusKwestionariusza.Odrzucony;
         KwestionariuszExt.KomentarzSave(this);
         t.Commit();
       }
@@ -631,7 +632,7 @@ namespace dorbenor.kwestionariusze.Model
     {
       using (ITransaction t = this.Session.Logout(true))
       {
-        this.StatusKwestionariusza = StatusKwestionariusza.Anulowane;
+        this.StatusKwestionariusza = StatusKwestionariusza.Anulowany;
         KwestionariuszExt.KomentarzSave(this);
         t.Commit();
       }

@@ -1,3 +1,4 @@
+using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.Interface;
 using dorbenor.kwestionariusze.Verifier;
@@ -92,13 +93,13 @@ namespace dorbenor.kwestionariusze.Model
 
 
         /// <summary>
-        /// The amount stays read-only once the request is accepted or closed, when DrugiRach is
+        /// The amount stays read-only once the request is accepted or rejected, when DrugiRach is
         /// empty, or when DrugiRach does not pass the IBAN check.
         /// </summary>
         public bool IsReadOnlyKwoata()
         {
 
-            if (StatusKwestionariusza == StatusKwestionariusza.Zaakceptowany || StatusKwestionariusza == StatusKwestionariusza.Zamkniety)
+            if (StatusKwestionariusza == StatusKwestionariusza.Zaakceptowany || StatusKwestionariusza == StatusKwestionariusza.Odrzucony)
             {
                 return true;
 
@@ -132,7 +133,7 @@ namespace dorbenor.kwestionariusze.Model
         public bool IsVisiblePrac()
         {
 
-            if (TypZatrudnienia == TypZatru.Prac)
+            if (TypZatrudnienia == TypZatru.Pracownik)
             {
                 return true;
 
@@ -231,13 +232,13 @@ namespace dorbenor.kwestionariusze.Model
         }
 
         /// <summary>
-        /// Rejecting sets the status to Zamkniety, the same status that makes the amount read-only.
+        /// Rejecting sets the status to Odrzucony, which also makes the amount read-only.
         /// </summary>
         public void AkcjaOdrzuc()
         {
             using (ITransaction trans = this.Session.Logout(true))
             {
-                StatusKwestionariusza = StatusKwestionariusza.Zamkniety;
+                StatusKwestionariusza = StatusKwestionariusza.Odrzucony;
                 KwestionariuszExt.KomentarzSave(this);
                  
                 trans.Commit();

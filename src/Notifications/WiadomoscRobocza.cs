@@ -4,7 +4,6 @@ using Soneta.Tools;
 using Soneta.Business;
 using Soneta.Business.Db;
 using Soneta.CRM;
-using Soneta.CRM.CRMModule;
 using Soneta.CRM.Config;
 using Soneta.CRM.Config.Interfaces;
 using Soneta.Business.Compiler;

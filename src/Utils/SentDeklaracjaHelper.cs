@@ -55,15 +55,15 @@ public class SentDeklaracjaHelper
 		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
 		if (((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL != "")
 		{
-			sposobHaslowania = SposobHaslowania.PESEL;
+			sposobHaslowania = SposobHaslowania.Pesel;
 			return ((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL;
 		}
 		if (((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer != "")
 		{
-			sposobHaslowania = SposobHaslowania.Dokumen;
+			sposobHaslowania = SposobHaslowania.SeriaNumer;
 			return ((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer;
 		}
-		sposobHaslowania = SposobHaslowania.Otherw;
+		sposobHaslowania = SposobHaslowania.Tajne;
 		return "<FALLBACK_PASSWORD>";
 	}
 
@@ -87,7 +87,7 @@ public class SentDeklaracjaHelper
 
 	public static void SaveOnDisk(Stream streamW)
 	{
-		FileStream fileOutputStream = File.Create("C:\\Work\\Srodowiska\\2104.2.7\\DLL\\Klient\\TEST\\TEST_123.pdf");
+		using FileStream fileOutputStream = File.Create(Path.Combine(Path.GetTempPath(), "TEST_123.pdf"));
 		streamW.Seek(0L, SeekOrigin.Begin);
 		CoreTools.StreamCopy(streamW, (Stream)(object)fileOutputStream);
 		fileOutputStream.Flush();

@@ -233,6 +233,27 @@ namespace dorbenor.kwestionariusze.Utils
             }
         }
 
+        /// <summary>
+        /// Evaluates a numbering component, a dotted property path such as "Data.Year", on the
+        /// document. A null on the way or a name the object has no property for gives null.
+        /// </summary>
+        public static object Execute(object obj, string path)
+        {
+            foreach (string name in path.Split('.'))
+            {
+                if (obj == null)
+                    return null;
+                System.Reflection.PropertyInfo property = null;
+                // The most derived declaration wins, so a property hidden with "new" is not ambiguous.
+                for (Type type = obj.GetType(); type != null && property == null; type = type.BaseType)
+                    property = type.GetProperty(name.Trim(), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                if (property == null || property.GetIndexParameters().Length > 0)
+                    return null;
+                obj = property.GetValue(obj);
+            }
+            return obj;
+        }
+
         public static Date WyznaczDzienAktualizacji(Date data)
         {
             return data;

@@ -2,7 +2,6 @@ using System.Linq;
 using Soneta.Business;
 using Soneta.Core;
 using Soneta.Types;
-using dorbenor.kwestionariusze.Enums;
 using dorbenor.kwestionariusze.Model;
 
 namespace dorbenor.kwestionariusze.Verifier

@@ -1,7 +1,6 @@
 using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Types;
-using dorbenor.kwestionariusze.Enums;
 using dorbenor.kwestionariusze.Model;
 
 namespace dorbenor.kwestionariusze.Verifier

@@ -2,7 +2,6 @@ using Soneta.Business;
 using Soneta.Core;
 using Soneta.Kadry;
 using Soneta.Types;
-using dorbenor.kwestionariusze.Enums;
 using dorbenor.kwestionariusze.Model;
 
 namespace dorbenor.kwestionariusze.Verifier

@@ -1,6 +1,6 @@
 using System.Linq;
 using Soneta.Business;
-using dorbenor.kwestionariusze.Enums;
+using Soneta.Types;
 using dorbenor.kwestionariusze.Model;
 
 namespace dorbenor.kwestionariusze.Verifier

@@ -1,7 +1,7 @@
 using System.Linq;
 using Soneta.Business;
 using Soneta.Kadry;
-using dorbenor.kwestionariusze.Enums;
+using Soneta.Types;
 using dorbenor.kwestionariusze.Model;
 
 namespace dorbenor.kwestionariusze.Verifier

@@ -1,13 +1,11 @@
 using Soneta.Business;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Model.KwestionariuszeModule;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze;
 using System;
 using Soneta.Business.UI;
 using Soneta.Core.Types;
-using Soneta.Kadry.KadryModule;
 using Soneta.Kadry;
 using Soneta.Types;
 using Soneta.Core;
@@ -19,7 +17,6 @@ using Soneta.KadryPlace;
 using Soneta.Kasa;
 using Soneta.Web;
 using Soneta.Web.Tools.Dynamic;
-using Soneta.Workflow.WorkflowModule;
 
 
 

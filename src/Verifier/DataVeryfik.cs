@@ -1,11 +1,8 @@
 using Soneta.Business;
 using Soneta.Core.Types;
-using Soneta.Kadry.KadryModule;
 using Soneta.Kadry;
 using Soneta.Types;
-using Soneta.Workflow.WorkflowModule;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Model.KwestionariuszeModule;
 using dorbenor.kwestionariusze;
 using System;
 using Soneta.Business.UI;

@@ -1,11 +1,8 @@
 using Soneta.Business;
 using Soneta.Core;
-using Soneta.Kadry.KadryModule;
 using Soneta.Kadry;
 using Soneta.Types;
-using Soneta.Workflow.WorkflowModule;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Model.KwestionariuszeModule;
 using dorbenor.kwestionariusze;
 using System;
 using Soneta.Business.UI;
@@ -25,6 +22,11 @@ namespace dorbenor.kwestionariusze.Verifier
         private String DynamicDesc;
         private const String Dni = "dni";
         private const String Godziny = "godz";
+
+        public DeklaracjaVeryfik(DeklaracjaOpieki row) : base(row)
+        {
+            ao = row;
+        }
 
         public override string Description
         {

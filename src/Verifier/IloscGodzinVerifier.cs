@@ -1,10 +1,7 @@
 using Soneta.Business;
-using Soneta.Kadry.KadryModule;
 using Soneta.Kadry;
 using Soneta.Types;
-using Soneta.Workflow.WorkflowModule;
 using dorbenor.kwestionariusze.Model;
-using dorbenor.kwestionariusze.Model.KwestionariuszeModule;
 using dorbenor.kwestionariusze.enums;
 using dorbenor.kwestionariusze.core.Model;
 using dorbenor.kwestionariusze;

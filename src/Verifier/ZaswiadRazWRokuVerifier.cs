@@ -38,7 +38,7 @@ namespace dorbenor.kwestionariusze.Verifier
             }
 
             // Only completed certificates count toward the yearly limit.
-            RowCondition rq = new FieldCondition.Equal("StatusKwestionariusza", enums.StatusKwestionariusza.Zakonczony);
+            RowCondition rq = new FieldCondition.Equal("StatusKwestionariusza", enums.StatusKwestionariusza.Zaakceptowany);
             // Takes the last completed certificate for this employee, or null if none.
             var zz = KwestionariuszModuleModule.GetInstance(kwestionariusz.Session).ZaswiadZatPrzy.WgPracownik[kwestionariusz.Pracownik][rq].LastOrDefault();
             var ValidTo = true;

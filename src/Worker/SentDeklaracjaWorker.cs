@@ -155,7 +155,7 @@ namespace dorbenor.kwestionariusze.Worker
 
         public void UpdateSentDeklaracja()
         {
-            SentDeklaracja.StatusWyslaniaDeklaracji = StatusWyslaniaDeklaracji.Wyslano;
+            SentDeklaracja.StatusWyslaniaDeklaracji = StatusWyslaniaDeklaracji.Wyslana;
             
             // DateTime.MinValue marks a declaration that was never sent, so the first-send date is
             // set only once.

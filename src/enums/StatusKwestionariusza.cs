@@ -12,11 +12,8 @@ namespace dorbenor.kwestionariusze.enums
         Nowy = 0,
         [Caption("Do Akceptacji")]
         DoAkceptacji = 1,
-        /// <summary>
-        /// The member name is used as spelled, so renaming it would break references to it.
-        /// </summary>
         [Caption("Zaakceptowany")]
-        Zaakceptowamy = 2,
+        Zaakceptowany = 2,
         [Caption("Odrzucony")]
         Odrzucony = 3,
         [Caption("Do poprawy")]

@@ -1,0 +1,435 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Soneta.Business;
+using Soneta.Business.App;
+using Soneta.Kadry;
+using Soneta.Workflow;
+
+namespace Example
+{
+    /// <summary>
+    /// The host's part: loads the module by its AssemblyApp attribute, makes an in-memory login with the
+    /// module's database initializers run, and carries out one script command a line (see README).
+    /// </summary>
+    public class ScriptHost
+    {
+        public Login Login { get; }
+        public Session Session { get; }
+        public Assembly Module { get; }
+        public TextWriter Out { get; }
+        public Dictionary<string, object> Names { get; } = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        public object Form { get; private set; }
+        public WFWorkflow Workflow { get; private set; }
+
+        public ScriptHost(TextWriter output = null)
+        {
+            Out = output ?? Console.Out;
+            Module = Assembly.Load("dorbenor.kwestionariusze");
+            var app = Module.GetCustomAttribute<AssemblyAppAttribute>();
+            RuntimeHelpers.RunClassConstructor(app.ModuleType.TypeHandle);
+            Login = new Login();
+            Login.RunInitializers(Module);
+            Session = Login.CreateSession();
+        }
+
+        public void Run(TextReader script)
+        {
+            string line;
+            int no = 0;
+            while ((line = script.ReadLine()) != null)
+            {
+                no++;
+                line = line.Trim();
+                if (line.Length == 0 || line.StartsWith("#"))
+                    continue;
+                Out.WriteLine("> " + line);
+                try
+                {
+                    Execute(line);
+                }
+                catch (Exception e)
+                {
+                    while (e is TargetInvocationException && e.InnerException != null)
+                        e = e.InnerException;
+                    if (e is VerifierException ve)
+                        foreach (var v in ve.Errors)
+                            Out.WriteLine("  verifier: " + v.Description);
+                    else
+                        Out.WriteLine($"  error (line {no}): {e.GetType().Name}: {e.Message}");
+                    if (Environment.GetEnvironmentVariable("EXAMPLE_TRACE") == "1")
+                        Out.WriteLine(e.StackTrace);
+                }
+            }
+        }
+
+        public void Execute(string line)
+        {
+            var words = Split(line);
+            var cmd = words[0].ToLowerInvariant();
+            var rest = words.Skip(1).ToList();
+            switch (cmd)
+            {
+                case "new": New(rest); break;
+                case "find": Find(rest); break;
+                case "use": Form = Resolve(rest[0]); Out.WriteLine($"  {Describe(Form)}"); break;
+                case "set": Set(rest); break;
+                case "start": Start(rest); break;
+                case "step": Step(rest[0]); break;
+                case "save": Save(); break;
+                case "show": foreach (var p in rest) Out.WriteLine($"  {p} = {Format(Get(p))}"); break;
+                case "action": Action(rest); break;
+                case "notify": Notify(rest); break;
+                case "call": Call(rest); break;
+                default: throw new ArgumentException("unknown command " + words[0]);
+            }
+        }
+
+        // new Type[(arg, ...)] [as name] [Path=Value ...]: creates a row and adds it to its table.
+        void New(List<string> args)
+        {
+            var spec = args[0];
+            var ctorArgs = new List<string>();
+            int paren = spec.IndexOf('(');
+            if (paren > 0)
+            {
+                ctorArgs = spec.Substring(paren + 1).TrimEnd(')').Split(',').Select(s => s.Trim()).Where(s => s.Length > 0).ToList();
+                spec = spec.Substring(0, paren);
+            }
+            var type = FindType(spec);
+            var ctor = type.GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(c => !c.IsPrivate && c.GetParameters().Length == ctorArgs.Count
+                            && c.GetParameters().All(p => p.ParameterType != typeof(RowCreator)))
+                .OrderBy(c => c.IsPublic ? 0 : 1).First();
+            var pars = ctor.GetParameters();
+            var row = ctor.Invoke(ctorArgs.Select((a, i) => Convert(a, pars[i].ParameterType)).ToArray());
+            var (name, assignments) = NameAndAssignments(args.Skip(1).ToList());
+            if (row is Row r && r.State == RowState.Detached)
+                Session.AddRow(r);
+            if (name != null)
+                Names[name] = row;
+            Out.WriteLine($"  added {Describe(row)}");
+            AssignAll(row, assignments);
+        }
+
+        // find Type Path=Value ... [as name]: the first row of that type whose values match.
+        void Find(List<string> args)
+        {
+            var type = FindType(args[0]);
+            var (name, conditions) = NameAndAssignments(args.Skip(1).ToList());
+            var row = Session.Login.Database.AllRows().Where(type.IsInstanceOfType).FirstOrDefault(x => conditions.All(c =>
+            {
+                int eq = c.IndexOf('=');
+                return string.Equals(Format(GetPath(x, c.Substring(0, eq))), Unquote(c.Substring(eq + 1)), StringComparison.OrdinalIgnoreCase);
+            }));
+            if (row == null)
+                throw new ArgumentException("not found: " + string.Join(" ", args));
+            Names[name ?? args[0]] = row;
+            Out.WriteLine($"  found {Describe(row)}");
+        }
+
+        // set [@name] Path=Value ...: sets fields of the current form (or of the named row).
+        void Set(List<string> args)
+        {
+            object target = Form;
+            if (args.Count > 0 && args[0].StartsWith("@") && !args[0].Contains('='))
+            {
+                target = Resolve(args[0]);
+                args = args.Skip(1).ToList();
+            }
+            AssignAll(target, args);
+        }
+
+        void AssignAll(object target, List<string> args)
+        {
+            foreach (var a in args)
+            {
+                try
+                {
+                    Assign(target, a);
+                }
+                catch (Exception e)
+                {
+                    while (e is TargetInvocationException && e.InnerException != null)
+                        e = e.InnerException;
+                    Out.WriteLine($"  {a.Substring(0, a.IndexOf('='))}: {e.GetType().Name}: {e.Message}");
+                }
+            }
+        }
+
+        // start FormType @workflowDefinition @employee: a workflow of that definition, the form made by
+        // workflow.GenerujKwestionariusz<FormType>(context) as the host's workflow script does.
+        void Start(List<string> args)
+        {
+            var formType = FindType(args[0]);
+            var definition = (WFDefinition)Resolve(args[1]);
+            var pracownik = (Pracownik)Resolve(args[2]);
+            var workflow = new WFWorkflow(definition);
+            Session.AddRow(workflow);
+            var context = Context.Empty.Clone(Session);
+            context.Set(pracownik);
+            var generuj = Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions")
+                .GetMethod("GenerujKwestionariusz").MakeGenericMethod(formType);
+            Workflow = (WFWorkflow)generuj.Invoke(null, new object[] { workflow, context });
+            Form = FindForm(Workflow);
+            Names["form"] = Form;
+            Names["workflow"] = Workflow;
+            Out.WriteLine($"  started {Describe(Form)}");
+        }
+
+        object FindForm(WFWorkflow workflow) =>
+            Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions").GetMethod("WgWFWorkflow").Invoke(null, new object[] { workflow });
+
+        // step Member: AkcjeKwestionariusza.Member.WykonajAkcje(workflow).
+        void Step(string member)
+        {
+            var akcje = Module.GetType("dorbenor.kwestionariusze.Model.AkcjeKwestionariusza");
+            var value = Enum.Parse(akcje, member, true);
+            Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions").GetMethod("WykonajAkcje")
+                .Invoke(null, new[] { value, Workflow });
+            Out.WriteLine("  done");
+        }
+
+        // save: runs the session's verifiers and prints each failing one's Description.
+        void Save()
+        {
+            try
+            {
+                Session.Save();
+                Out.WriteLine("  saved");
+            }
+            catch (VerifierException e)
+            {
+                foreach (var v in e.Errors)
+                    Out.WriteLine("  verifier: " + v.Description);
+            }
+            foreach (var w in Session.Verifiers.Warnings)
+                Out.WriteLine("  warning: " + w.Description);
+        }
+
+        // action "Caption" @row ...: runs the module's worker method marked [Action(caption)] on those rows.
+        void Action(List<string> args)
+        {
+            var caption = args[0];
+            var method = Module.GetTypes().SelectMany(t => t.GetMethods())
+                .First(m => m.GetCustomAttribute<ActionAttribute>()?.Caption == caption);
+            var worker = Activator.CreateInstance(method.DeclaringType);
+            var rows = args.Skip(1).Select(Resolve).ToList();
+            foreach (var p in method.DeclaringType.GetProperties().Where(p => p.GetCustomAttribute<ContextAttribute>() != null))
+            {
+                if (p.PropertyType.IsArray)
+                {
+                    var items = rows.Where(p.PropertyType.GetElementType().IsInstanceOfType).ToArray();
+                    var array = Array.CreateInstance(p.PropertyType.GetElementType(), items.Length);
+                    Array.Copy(items, array, items.Length);
+                    p.SetValue(worker, array);
+                }
+                else if (p.PropertyType == typeof(Context))
+                    p.SetValue(worker, Context.Empty.Clone(Session));
+                else if (p.PropertyType == typeof(Session))
+                    p.SetValue(worker, Session);
+            }
+            var result = method.Invoke(worker, method.GetParameters().Select(x => (object)Context.Empty.Clone(Session)).ToArray());
+            Out.WriteLine($"  {caption}: {Format(result)}");
+        }
+
+        // notify Krok Odbiorca: the notification hooks of a step for the current workflow, then the host's provider.
+        void Notify(List<string> args)
+        {
+            var kroki = Module.GetType("dorbenor.kwestionariusze.Model.KrokiKwestWorkflow");
+            var odbiorcy = Module.GetType("dorbenor.kwestionariusze.Model.OperatorKwestWorkflow");
+            var ext = Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions");
+            var krok = Enum.Parse(kroki, args[0], true);
+            var odbiorca = Enum.Parse(odbiorcy, args[1], true);
+            var task = new Task(Workflow);
+            Session.AddRow(task);
+            var can = (bool)ext.GetMethod("CanCreate").Invoke(null, new[] { krok, Workflow, task, odbiorca });
+            Out.WriteLine($"  CanCreate: {can}");
+            if (!can)
+                return;
+            var content = new Soneta.Business.Db.SysNotificationContentHandleEventArgs();
+            var pars = new object[] { krok, Workflow, odbiorca, content };
+            ext.GetMethod("CreateContent").Invoke(null, pars);
+            content = (Soneta.Business.Db.SysNotificationContentHandleEventArgs)pars[3];
+            var recipients = new Soneta.Business.Db.SysNotificationRecipientsExpressionHandleEventArgs();
+            pars = new object[] { odbiorca, Workflow, recipients };
+            ext.GetMethod("CreateRecipients").Invoke(null, pars);
+            recipients = (Soneta.Business.Db.SysNotificationRecipientsExpressionHandleEventArgs)pars[2];
+            Out.WriteLine($"  To: {content.To}");
+            Out.WriteLine($"  Subject: {content.Subject}");
+            Out.WriteLine($"  Body: {content.Body}");
+            Out.WriteLine($"  Recipients: {string.Join(", ", recipients.Recipients ?? Enumerable.Empty<Soneta.Business.ITaskUser>())}");
+        }
+
+        // call Type.Method arg ...: runs a public static method of the module (what a workflow script calls).
+        void Call(List<string> args)
+        {
+            int dot = args[0].LastIndexOf('.');
+            var type = FindType(args[0].Substring(0, dot));
+            var method = type.GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .First(m => m.Name == args[0].Substring(dot + 1) && m.GetParameters().Length == args.Count - 1);
+            var pars = method.GetParameters();
+            var result = method.Invoke(null, args.Skip(1).Select((a, i) => Convert(a, pars[i].ParameterType)).ToArray());
+            Out.WriteLine($"  {args[0]}: {Format(result)}");
+        }
+
+        static (string, List<string>) NameAndAssignments(List<string> args)
+        {
+            string name = null;
+            int i = args.FindIndex(a => a == "as");
+            if (i >= 0)
+            {
+                name = args[i + 1];
+                args.RemoveRange(i, 2);
+            }
+            return (name, args);
+        }
+
+        void Assign(object target, string assignment)
+        {
+            int eq = assignment.IndexOf('=');
+            var path = assignment.Substring(0, eq);
+            var value = assignment.Substring(eq + 1);
+            int dot = path.LastIndexOf('.');
+            var owner = dot < 0 ? target : GetPath(target, path.Substring(0, dot));
+            var member = path.Substring(dot + 1);
+            var prop = owner.GetType().GetProperty(member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+                       ?? throw new ArgumentException($"{owner.GetType().Name} has no {member}");
+            prop.SetValue(owner, Convert(value, prop.PropertyType));
+        }
+
+        public object Get(string path)
+        {
+            if (path.StartsWith("@"))
+            {
+                int dot = path.IndexOf('.');
+                var root = Resolve(dot < 0 ? path : path.Substring(0, dot));
+                return dot < 0 ? root : GetPath(root, path.Substring(dot + 1));
+            }
+            return GetPath(Form, path);
+        }
+
+        object GetPath(object target, string path)
+        {
+            foreach (var part in path.Split('.'))
+            {
+                if (target == null)
+                    return null;
+                var name = part;
+                string index = null;
+                int br = part.IndexOf('[');
+                if (br >= 0)
+                {
+                    name = part.Substring(0, br);
+                    index = part.Substring(br + 1).TrimEnd(']');
+                }
+                if (name.Length > 0)
+                {
+                    var prop = target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    var field = prop == null ? target.GetType().GetField(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) : null;
+                    if (prop == null && field == null)
+                        throw new ArgumentException($"{target.GetType().Name} has no {name}");
+                    target = prop != null ? prop.GetValue(target) : field.GetValue(target);
+                }
+                if (index != null && target != null)
+                {
+                    var indexer = target.GetType().GetProperties().First(p => p.GetIndexParameters().Length == 1
+                        && p.GetIndexParameters()[0].ParameterType != typeof(int) || p.Name == "Item" && p.GetIndexParameters().Length == 1 && int.TryParse(index, out _));
+                    target = indexer.GetValue(target, new[] { Convert(index, indexer.GetIndexParameters()[0].ParameterType) });
+                }
+            }
+            return target;
+        }
+
+        object Resolve(string reference)
+        {
+            var name = reference.TrimStart('@');
+            if (Names.TryGetValue(name, out var value))
+                return value;
+            throw new ArgumentException("unknown name @" + name);
+        }
+
+        object Convert(string text, Type type)
+        {
+            text = Unquote(text);
+            if (text.StartsWith("@"))
+                return Resolve(text);
+            if (text == "null")
+                return null;
+            var under = Nullable.GetUnderlyingType(type) ?? type;
+            if (under == typeof(string) || under == typeof(object))
+                return text;
+            if (under == typeof(bool))
+                return text.ToLowerInvariant() is "tak" or "true" or "yes" or "1";
+            if (under.IsEnum)
+                return Enum.Parse(under, text, true);
+            if (under == typeof(Guid))
+                return Guid.Parse(text);
+            if (under.IsPrimitive || under == typeof(decimal))
+                return System.Convert.ChangeType(text, under, CultureInfo.InvariantCulture);
+            var parse = under.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
+            if (parse != null)
+                return parse.Invoke(null, new object[] { text });
+            var op = under.GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .FirstOrDefault(m => (m.Name == "op_Implicit" || m.Name == "op_Explicit") && m.ReturnType == under
+                                     && m.GetParameters()[0].ParameterType == typeof(string));
+            if (op != null)
+                return op.Invoke(null, new object[] { text });
+            throw new ArgumentException($"can't make a {type.Name} of '{text}'");
+        }
+
+        Type FindType(string name)
+        {
+            var assemblies = new[] { Module, typeof(Login).Assembly };
+            return assemblies.SelectMany(a => a.GetTypes())
+                       .Where(t => t.FullName == name || t.Name == name)
+                       .OrderBy(t => t.Assembly == Module ? 0 : 1).FirstOrDefault()
+                   ?? throw new ArgumentException("unknown type " + name);
+        }
+
+        static string Unquote(string s) => s.Length >= 2 && s.StartsWith("\"") && s.EndsWith("\"") ? s.Substring(1, s.Length - 2) : s;
+
+        static List<string> Split(string line)
+        {
+            var words = new List<string>();
+            var current = new System.Text.StringBuilder();
+            bool quoted = false;
+            int depth = 0;
+            foreach (var c in line)
+            {
+                if (c == '"')
+                    quoted = !quoted;
+                depth += c == '(' ? 1 : c == ')' ? -1 : 0;
+                if (c == ' ' && !quoted && depth == 0)
+                {
+                    if (current.Length > 0)
+                        words.Add(current.ToString());
+                    current.Clear();
+                }
+                else
+                    current.Append(c);
+            }
+            if (current.Length > 0)
+                words.Add(current.ToString());
+            return words.Select(w => w.Contains('=') ? w.Replace("=\"", "=").TrimEnd('"') : w).ToList();
+        }
+
+        static string Describe(object row) => row == null ? "(none)" : $"{row.GetType().Name} {row}";
+
+        public static string Format(object value)
+        {
+            if (value == null)
+                return "(null)";
+            if (value is string s)
+                return s;
+            if (value is IEnumerable e && !(value is Row))
+                return "[" + string.Join(", ", e.Cast<object>().Select(Format)) + "]";
+            return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+    }
+}
