@@ -36,6 +36,13 @@ namespace Example
             Login = new Login();
             Login.RunInitializers(Module);
             Session = Login.CreateSession();
+            // The platform's settings window: `set @business Config.Mail.SMTPServer=...`.
+            Names["business"] = Soneta.Business.Db.BusinessModule.GetInstance(Session);
+            // The tasks' and CRM settings windows (`set @zadania Config.Ogólne.WysylkaPowiadomienZKontOperatorow=tak`,
+            // `set @crm Config.Ogólne.KontoPocztyCRM=@konto`); @session for calls that take the session.
+            Names["zadania"] = Soneta.Zadania.ZadaniaModule.GetInstance(Session);
+            Names["crm"] = Soneta.CRM.CRMModule.GetInstance(Session);
+            Names["session"] = Session;
         }
 
         public void Run(TextReader script)
@@ -77,7 +84,7 @@ namespace Example
             {
                 case "new": New(rest); break;
                 case "find": Find(rest); break;
-                case "use": Form = Resolve(rest[0]); Out.WriteLine($"  {Describe(Form)}"); break;
+                case "use": Form = Resolve(rest[0]); Workflow = Property(Form.GetType(), "WFWorkflow")?.GetValue(Form) as WFWorkflow ?? Workflow; Out.WriteLine($"  {Describe(Form)}"); break;
                 case "set": Set(rest); break;
                 case "start": Start(rest); break;
                 case "step": Step(rest[0]); break;
@@ -86,6 +93,10 @@ namespace Example
                 case "action": Action(rest); break;
                 case "notify": Notify(rest); break;
                 case "call": Call(rest); break;
+                case "press": Press(rest); break;
+                case "approve": Approve(rest); break;
+                // init: the database is opened again, so the module's database initializers run once more.
+                case "init": Out.WriteLine($"  initializers run: {Login.RunInitializers(Module)}"); break;
                 default: throw new ArgumentException("unknown command " + words[0]);
             }
         }
@@ -215,7 +226,7 @@ namespace Example
         // action "Caption" @row ...: runs the module's worker method marked [Action(caption)] on those rows.
         void Action(List<string> args)
         {
-            var caption = args[0];
+            var caption = Unquote(args[0]);
             var method = Module.GetTypes().SelectMany(t => t.GetMethods())
                 .First(m => m.GetCustomAttribute<ActionAttribute>()?.Caption == caption);
             var worker = Activator.CreateInstance(method.DeclaringType);
@@ -234,11 +245,46 @@ namespace Example
                 else if (p.PropertyType == typeof(Session))
                     p.SetValue(worker, Session);
             }
-            var result = method.Invoke(worker, method.GetParameters().Select(x => (object)Context.Empty.Clone(Session)).ToArray());
+            // The worker's Trace messages are the host's log of the action: printed while it runs.
+            var log = new ScriptTraceListener(Out);
+            System.Diagnostics.Trace.Listeners.Add(log);
+            object result;
+            try
+            {
+                result = method.Invoke(worker, method.GetParameters().Select(x => (object)Context.Empty.Clone(Session)).ToArray());
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(log);
+            }
             Out.WriteLine($"  {caption}: {Format(result)}");
         }
 
-        // notify Krok Odbiorca: the notification hooks of a step for the current workflow, then the host's provider.
+        // Prints Trace lines written on the thread that runs the action (other hosts may run at the same time).
+        sealed class ScriptTraceListener : System.Diagnostics.TraceListener
+        {
+            readonly TextWriter output;
+            readonly int thread = Environment.CurrentManagedThreadId;
+
+            public ScriptTraceListener(TextWriter output) => this.output = output;
+
+            public override void Write(string message)
+            {
+                if (Environment.CurrentManagedThreadId == thread)
+                    output.Write(message);
+            }
+
+            public override void WriteLine(string message)
+            {
+                if (Environment.CurrentManagedThreadId == thread)
+                    output.WriteLine("  trace: " + message);
+            }
+        }
+
+        // notify Krok Odbiorca [@szablon]: the notification hooks of a step for the current workflow (CanCreate answers
+        // true when the notification is to be skipped); with an e-mail template, the host then sends it through the
+        // module's provider factory (MakeProvider(template, workflow).Notify), the content the hooks built ({To},
+        // {Subject}, {Body}) being the data the template is filled from.
         void Notify(List<string> args)
         {
             var kroki = Module.GetType("dorbenor.kwestionariusze.Model.KrokiKwestWorkflow");
@@ -248,9 +294,9 @@ namespace Example
             var odbiorca = Enum.Parse(odbiorcy, args[1], true);
             var task = new Task(Workflow);
             Session.AddRow(task);
-            var can = (bool)ext.GetMethod("CanCreate").Invoke(null, new[] { krok, Workflow, task, odbiorca });
-            Out.WriteLine($"  CanCreate: {can}");
-            if (!can)
+            var skip = (bool)ext.GetMethod("CanCreate").Invoke(null, new[] { krok, Workflow, task, odbiorca });
+            Out.WriteLine($"  CanCreate: {skip}{(skip ? " (skipped)" : "")}");
+            if (skip)
                 return;
             var content = new Soneta.Business.Db.SysNotificationContentHandleEventArgs();
             var pars = new object[] { krok, Workflow, odbiorca, content };
@@ -264,18 +310,70 @@ namespace Example
             Out.WriteLine($"  Subject: {content.Subject}");
             Out.WriteLine($"  Body: {content.Body}");
             Out.WriteLine($"  Recipients: {string.Join(", ", recipients.Recipients ?? Enumerable.Empty<Soneta.Business.ITaskUser>())}");
+            if (args.Count < 3)
+                return;
+            var template = (Soneta.Business.Db.Notifications.Provider.ITemplate)Resolve(args[2]);
+            var factoryType = Module.GetTypes().First(t => t.GetMethod("MakeProvider")?.ReturnType == typeof(Soneta.Business.Db.Notifications.Provider.ISysNotificationProvider));
+            var factory = Activator.CreateInstance(factoryType);
+            var provider = (Soneta.Business.Db.Notifications.Provider.ISysNotificationProvider)factoryType.GetMethod("MakeProvider").Invoke(factory, new object[] { template, Workflow });
+            provider.Notify(new Soneta.Business.Db.Notifications.Provider.SysNotificationProviderParams { Session = Session, Template = template, Data = content });
+            Out.WriteLine($"  sent by {provider.GetType().Name}");
+        }
+
+        // approve @row: the row's approve button (IApprovable): allowed?, OnApproving, OnApprove, OnApproved.
+        void Approve(List<string> args)
+        {
+            var row = (IApprovable)Resolve(args[0]);
+            if (!row.IsAllowed)
+                throw new InvalidOperationException($"{row.ButtonCaption}: not allowed");
+            var context = Context.Empty.Clone(Session);
+            context.Set(row);
+            row.OnApproving(context);
+            row.OnApprove(context);
+            row.OnApproved(context);
+            Out.WriteLine($"  {row.ButtonCaption}: done");
         }
 
         // call Type.Method arg ...: runs a public static method of the module (what a workflow script calls).
+        // call @name[.Path].Method arg ...: runs a public method of a named row (or of its part), e.g. host data
+        // that is added by a method (@h.Podatki.DodajProg tak 18%).
         void Call(List<string> args)
         {
             int dot = args[0].LastIndexOf('.');
-            var type = FindType(args[0].Substring(0, dot));
-            var method = type.GetMethods(BindingFlags.Public | BindingFlags.Static)
+            var target = args[0].StartsWith("@") ? Get(args[0].Substring(0, dot)) : null;
+            var type = target?.GetType() ?? FindType(args[0].Substring(0, dot));
+            var method = type.GetMethods(BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance))
                 .First(m => m.Name == args[0].Substring(dot + 1) && m.GetParameters().Length == args.Count - 1);
             var pars = method.GetParameters();
-            var result = method.Invoke(null, args.Skip(1).Select((a, i) => Convert(a, pars[i].ParameterType)).ToArray());
+            var result = method.Invoke(target, args.Skip(1).Select((a, i) => Convert(a, pars[i].ParameterType)).ToArray());
             Out.WriteLine($"  {args[0]}: {Format(result)}");
+        }
+
+        // press [@name.]Method "Caption" [file]: shows the form part the row's Method builds and presses its command
+        // (MethodName on the container's DataContext); with a file, the file is picked in the field attached to that
+        // command ("AttachTo:<command>") instead: the data context's FieldUpdated gets it as a NamedStream.
+        void Press(List<string> args)
+        {
+            int dot = args[0].LastIndexOf('.');
+            var owner = dot < 0 ? Form : Get(args[0].Substring(0, dot));
+            var part = (Soneta.Business.UI.UIElement)owner.GetType().GetMethod(args[0].Substring(dot + 1), Type.EmptyTypes).Invoke(owner, null);
+            var caption = Unquote(args[1]);
+            IEnumerable<Soneta.Business.UI.ContainerElement> All(Soneta.Business.UI.UIElement e) => e is Soneta.Business.UI.ContainerElement c
+                ? new[] { c }.Concat(c.Elements.SelectMany(All)) : Enumerable.Empty<Soneta.Business.UI.ContainerElement>();
+            var container = All(part).First(c => c.Elements.OfType<Soneta.Business.UI.CommandElement>().Any(x => x.CaptionHtml == caption || x.Name == caption));
+            var command = container.Elements.OfType<Soneta.Business.UI.CommandElement>().First(x => x.CaptionHtml == caption || x.Name == caption);
+            var data = container.DataContext is string dc && dc.StartsWith("{") ? GetPath(owner, dc.Trim('{', '}')) : owner;
+            object result;
+            if (args.Count > 2)
+            {
+                var field = All(part).SelectMany(c => c.Elements).OfType<Soneta.Business.UI.FieldElement>().First(f => f.TagInfo == "AttachTo:" + command.Name);
+                var file = Unquote(args[2]);
+                var stream = new Soneta.Business.UI.NamedStream(Path.GetFileName(file), new MemoryStream(File.ReadAllBytes(file)));
+                result = data.GetType().GetMethod("FieldUpdated").Invoke(data, new object[] { field.EditValue.Trim('{', '}'), stream, Context.Empty.Clone(Session), null });
+            }
+            else
+                result = data.GetType().GetMethod(command.MethodName).Invoke(data, null);
+            Out.WriteLine($"  {caption}: {Format(result)}");
         }
 
         static (string, List<string>) NameAndAssignments(List<string> args)
@@ -298,9 +396,13 @@ namespace Example
             int dot = path.LastIndexOf('.');
             var owner = dot < 0 ? target : GetPath(target, path.Substring(0, dot));
             var member = path.Substring(dot + 1);
-            var prop = owner.GetType().GetProperty(member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+            var prop = Property(owner.GetType(), member)
                        ?? throw new ArgumentException($"{owner.GetType().Name} has no {member}");
-            prop.SetValue(owner, Convert(value, prop.PropertyType));
+            // A field of an object type picked from the row's list (GetList<Field>()): the item shown with that text.
+            var picked = prop.PropertyType.IsValueType || prop.PropertyType == typeof(string) || typeof(Row).IsAssignableFrom(prop.PropertyType) ? null
+                : (owner.GetType().GetMethod("GetList" + prop.Name, Type.EmptyTypes)?.Invoke(owner, null) as IEnumerable)?.Cast<object>()
+                    .FirstOrDefault(o => prop.PropertyType.IsInstanceOfType(o) && o.ToString() == Unquote(value));
+            prop.SetValue(owner, picked ?? Convert(value, prop.PropertyType));
         }
 
         public object Get(string path)
@@ -330,7 +432,7 @@ namespace Example
                 }
                 if (name.Length > 0)
                 {
-                    var prop = target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    var prop = Property(target.GetType(), name);
                     var field = prop == null ? target.GetType().GetField(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) : null;
                     if (prop == null && field == null)
                         throw new ArgumentException($"{target.GetType().Name} has no {name}");
@@ -346,6 +448,16 @@ namespace Example
             return target;
         }
 
+        // A public property by name; where a class hides an inherited one (`new`), the most derived one.
+        static PropertyInfo Property(Type type, string name)
+        {
+            PropertyInfo prop = null;
+            for (var t = type; t != null && prop == null; t = t.BaseType)
+                prop = t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0);
+            return prop;
+        }
+
         object Resolve(string reference)
         {
             var name = reference.TrimStart('@');
@@ -358,7 +470,13 @@ namespace Example
         {
             text = Unquote(text);
             if (text.StartsWith("@"))
-                return Resolve(text);
+            {
+                // A row picked for a field that shows it wrapped (e.g. a lookup item made from the row): the wrapper
+                // is made by its constructor taking that row.
+                var picked = Resolve(text);
+                var wrap = type.IsInstanceOfType(picked) ? null : type.GetConstructor(new[] { picked.GetType() });
+                return wrap != null ? wrap.Invoke(new[] { picked }) : picked;
+            }
             if (text == "null")
                 return null;
             var under = Nullable.GetUnderlyingType(type) ?? type;
@@ -370,6 +488,24 @@ namespace Example
                 return Enum.Parse(under, text, true);
             if (under == typeof(Guid))
                 return Guid.Parse(text);
+            // today, today+N, today-N: a date relative to the day the script runs.
+            if (under == typeof(Soneta.Types.Date) && text.StartsWith("today", StringComparison.OrdinalIgnoreCase))
+                return Soneta.Types.Date.Today.AddDays(text.Length > 5 ? int.Parse(text.Substring(5), CultureInfo.InvariantCulture) : 0);
+            // A period as show prints it: from...to (e.g. 2021-03-01...9999-12-31).
+            if (under == typeof(Soneta.Types.FromTo) && text.Contains("..."))
+            {
+                var ends = text.Split("...");
+                return new Soneta.Types.FromTo((Soneta.Types.Date)Convert(ends[0], typeof(Soneta.Types.Date)), (Soneta.Types.Date)Convert(ends[1], typeof(Soneta.Types.Date)));
+            }
+            // From...To (as a period prints): a period of days, each end a date as above.
+            if (under == typeof(Soneta.Types.FromTo))
+            {
+                var ends = text.Split("...");
+                return new Soneta.Types.FromTo((Soneta.Types.Date)Convert(ends[0], typeof(Soneta.Types.Date)), (Soneta.Types.Date)Convert(ends[1], typeof(Soneta.Types.Date)));
+            }
+            // A percentage: 18% (or a fraction, 0.18).
+            if (under == typeof(Soneta.Types.Percent))
+                return new Soneta.Types.Percent(text.EndsWith("%") ? decimal.Parse(text.TrimEnd('%'), CultureInfo.InvariantCulture) / 100m : decimal.Parse(text, CultureInfo.InvariantCulture));
             if (under.IsPrimitive || under == typeof(decimal))
                 return System.Convert.ChangeType(text, under, CultureInfo.InvariantCulture);
             var parse = under.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
@@ -380,6 +516,10 @@ namespace Example
                                      && m.GetParameters()[0].ParameterType == typeof(string));
             if (op != null)
                 return op.Invoke(null, new object[] { text });
+            // A type made from its text by a constructor (e.g. a culture: en-US).
+            var fromText = under.GetConstructor(new[] { typeof(string) });
+            if (fromText != null)
+                return fromText.Invoke(new object[] { text });
             throw new ArgumentException($"can't make a {type.Name} of '{text}'");
         }
 
@@ -427,6 +567,9 @@ namespace Example
                 return "(null)";
             if (value is string s)
                 return s;
+            // A picker's list (what a GetList<Field>() method offers): its items.
+            if (value is Soneta.Business.LookupInfo.EnumerableItem list)
+                return Format(list.Items);
             if (value is IEnumerable e && !(value is Row))
                 return "[" + string.Join(", ", e.Cast<object>().Select(Format)) + "]";
             return System.Convert.ToString(value, CultureInfo.InvariantCulture);

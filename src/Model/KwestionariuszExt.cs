@@ -48,7 +48,7 @@ namespace dorbenor.kwestionariusze.Model
             if (kwestionariusz.State != RowState.Added)
                 return;
 
-            NumerKwestionariusza.PrzeliczSymbol(kwestionariusz, kwestionariusz.Symbol);
+            NumerKwestionariusza.PrzeliczSymbol(kwestionariusz, "Definicja.Symbol");
         }
 
         /// <summary>

@@ -91,14 +91,14 @@ namespace dorbenor.kwestionariusze.Model
         #region Pomocnicze
 
         /// <summary>
-        /// The symbol is recalculated only for rows in the Modified state, so for other states the
-        /// number is left unchanged.
+        /// The symbol is recalculated only for rows not yet saved (Added), so the numbers of stored
+        /// rows stay fixed.
         /// </summary>
         private void RecalcNumber()
         {
-            if (this.State == RowState.Modified)
+            if (this.State == RowState.Added)
             {
-                NumerKwestionariusza.PrzeliczSymbol(this, this.Symbol);
+                NumerKwestionariusza.PrzeliczSymbol(this, "Definicja.Symbol");
             }
         }
 

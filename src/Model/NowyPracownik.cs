@@ -112,6 +112,7 @@ namespace dorbenor.kwestionariusze.Model
                 this.Obywatelstwo.KrajDokumentu = p.Obywatelstwo.KrajDokumentu;
                 this.Obywatelstwo.Nazwa = p.Obywatelstwo.Nazwa;
                 this.Obywatelstwo.RodzajNumeruPodatnika = p.Obywatelstwo.RodzajNumeruPodatnika;
+                this.Obywatelstwo.NumerPodatnika = p.Obywatelstwo.NumerPodatnika;
             }
 
             this.Urodzony = p.Urodzony?.Data ?? Date.Empty;

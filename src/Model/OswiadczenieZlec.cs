@@ -94,6 +94,7 @@ namespace dorbenor.kwestionariusze.Model
                 Obywatelstwo.KrajDokumentu = phis.Obywatelstwo.KrajDokumentu;
                 Obywatelstwo.Nazwa = phis.Obywatelstwo.Nazwa;
                 Obywatelstwo.RodzajNumeruPodatnika = phis.Obywatelstwo.RodzajNumeruPodatnika;
+                Obywatelstwo.NumerPodatnika = phis.Obywatelstwo.NumerPodatnika;
             }
             // A missing birth record becomes an empty date and a null birthplace.
             Urodzony = phis.Urodzony?.Data ?? Date.Empty;
@@ -790,7 +791,7 @@ namespace dorbenor.kwestionariusze.Model
                 if (this.PESEL != ph.PESEL) { return true; }
                 if (InnyTypDok != ph.Dokument.Rodzaj) if (InnyTypDok != ph.Dokument.Rodzaj) { return true; }
                 if (NumerInnyDok != ph.Dokument.SeriaNumer) { return true; }
-                // The address properties are compared by reference. Their getters also register
+                // The address properties are compared field by field. Their getters also register
                 // address verifiers while the row is attached.
                 if (!Definicja.NiewidocznyAdresZameldowania) if (this.Adres != ph.AdresZameldowania) { return true; }
                 if (this.AdresZamieszkania != ph.AdresZamieszkania) { return true; }

@@ -17,7 +17,12 @@ namespace dorbenor.kwestionariusze.Model
     /// Request to end family members' health-insurance coverage. It has five fixed member slots
     /// (Czlonek1..Czlonek5), each with its own end date (DataWyrejestrowania1..5).
     /// </summary>
-    public class WyrejestrRodziny : KwestionariuszModuleModule.WyrejestrRodzinyRow, IKwestionariusz
+    public class WyrejestrRodziny : KwestionariuszModuleModule.WyrejestrRodzinyRow, IKwestionariusz,
+        IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
+        IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja,
+        IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja,
+        IKwestionariuszDoPoprawy, IKwestionariuszDoPoprawyWalidacja,
+        IKwestionariuszOdrzucenie, IKwestionariuszOdrzucenieWalidacja
     {
         public WyrejestrRodziny(RowCreator creator) : base(creator)
         {

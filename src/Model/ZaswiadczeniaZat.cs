@@ -29,7 +29,12 @@ namespace dorbenor.kwestionariusze.Model
     /// Employment-certificate request. It has no data of its own to apply on acceptance; every
     /// action only changes the status and saves the comment.
     /// </summary>
-    public class ZaswiadczenieZat : KwestionariuszModuleModule.ZaswiadczenieZatRow, IKwestionariusz
+    public class ZaswiadczenieZat : KwestionariuszModuleModule.ZaswiadczenieZatRow, IKwestionariusz,
+        IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
+        IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja,
+        IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja,
+        IKwestionariuszDoPoprawy, IKwestionariuszDoPoprawyWalidacja,
+        IKwestionariuszOdrzucenie, IKwestionariuszOdrzucenieWalidacja
     {
         public ZaswiadczenieZat(RowCreator creator) : base(creator)
         {

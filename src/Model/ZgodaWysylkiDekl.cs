@@ -15,7 +15,10 @@ using dorbenor.kwestionariusze.Verifier;
 namespace dorbenor.kwestionariusze.Model
 {
     public class ZgodaWysylkiDekl
-        : KwestionariuszModuleModule.ZgodaWysylkiDeklRow,IKwestionariusz
+        : KwestionariuszModuleModule.ZgodaWysylkiDeklRow,IKwestionariusz,
+        IKwestionariuszDoAkceptacji, IKwestionariuszDoAkceptacjiWalidacja, IKwestionariuszAkceptacja, IKwestionariuszAkceptacjaWalidacja,
+        IKwestionariuszDoPoprawy, IKwestionariuszDoPoprawyWalidacja, IKwestionariuszOdrzucenie, IKwestionariuszOdrzucenieWalidacja,
+        IKwestionariuszAnulowanie, IKwestionariuszAnulowanieWalidacja
 
     {
         public ZgodaWysylkiDekl(RowCreator creator) : base(creator)

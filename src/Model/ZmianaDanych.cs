@@ -100,6 +100,7 @@ namespace dorbenor.kwestionariusze.Model
         this.Obywatelstwo.KrajDokumentu = pracHistoria.Obywatelstwo.KrajDokumentu;
         this.Obywatelstwo.Nazwa = pracHistoria.Obywatelstwo.Nazwa;
         this.Obywatelstwo.RodzajNumeruPodatnika = pracHistoria.Obywatelstwo.RodzajNumeruPodatnika;
+        this.Obywatelstwo.NumerPodatnika = pracHistoria.Obywatelstwo.NumerPodatnika;
       }
       this.Urodzony = pracHistoria.Urodzony?.Data ?? Date.Empty;
       this.MiejsceUrodzenia = pracHistoria.Urodzony?.Miejsce;

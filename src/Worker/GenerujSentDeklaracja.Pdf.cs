@@ -20,16 +20,17 @@ namespace dorbenor.kwestionariusze.Worker
         /// </summary>
         private bool WygenerowanyPDFDeklaracji()
         {
-            string nazwaRaportu = SentDeklaracjaHelper.GetNameRaport(_deklaracja);
-            string nazwaPliku = SentDeklaracjaHelper.GetNameAttachment(_deklaracja);
-            if (nazwaRaportu == "" || nazwaPliku == "")
-            {
-                Trace.WriteLine($"Nie został wygenerowany PDF - nieobsługiwany typ deklaracji u {Pracownik}", "Bledy generowania deklaracji do wyslania");
-                return false;
-            }
-
             try
             {
+                // GetNameRaport throws on a PIT-11 version text shorter than 8 characters: that too is a failed report.
+                string nazwaRaportu = SentDeklaracjaHelper.GetNameRaport(_deklaracja);
+                string nazwaPliku = SentDeklaracjaHelper.GetNameAttachment(_deklaracja);
+                if (nazwaRaportu == "" || nazwaPliku == "")
+                {
+                    Trace.WriteLine($"Nie został wygenerowany PDF - nieobsługiwany typ deklaracji u {Pracownik}", "Bledy generowania deklaracji do wyslania");
+                    return false;
+                }
+
                 string haslo = SentDeklaracjaHelper.GetEncrypt(_deklaracja, out SposobHaslowania sposobHaslowania);
 
                 Session session = _deklaracja.Session;

@@ -91,6 +91,8 @@ namespace Soneta.Kadry
 
         /// <summary>Removes the threshold from its history record.</summary>
         public void Delete() => owner.Remove(this);
+
+        public override string ToString() => (Zerowy ? "zerowy " : "") + Wartosc;
     }
 
     /// <summary>Whom to notify in an emergency.</summary>

@@ -30,9 +30,9 @@ namespace Kwestionariusze.Tests
             Assert.DoesNotContain("error", text);
         }
 
-        internal static string Root()
+        internal static string Root([System.Runtime.CompilerServices.CallerFilePath] string file = "")
         {
-            var dir = Directory.GetCurrentDirectory();
+            var dir = Path.GetDirectoryName(file);
             while (!File.Exists(Path.Combine(dir, "Kwestionariusze.sln")))
                 dir = Path.GetDirectoryName(dir);
             return dir;

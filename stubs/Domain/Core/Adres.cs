@@ -78,6 +78,19 @@ namespace Soneta.Core
                 && string.IsNullOrEmpty(NrDomu) && string.IsNullOrEmpty(KodPocztowyS) && string.IsNullOrEmpty(Poczta);
         }
 
+        /// <summary>Two addresses are equal when every field is ("" and null alike); which row holds them does not matter.</summary>
+        public static bool operator ==(Adres a, Adres b)
+        {
+            if (ReferenceEquals(a, b)) return true;
+            if (a is null || b is null) return false;
+            static bool Same(string x, string y) => (x ?? "") == (y ?? "");
+            return Same(a.KodKraju, b.KodKraju) && Same(a.Kraj, b.Kraj) && a.Wojewodztwo == b.Wojewodztwo && Same(a.Powiat, b.Powiat)
+                && Same(a.Gmina, b.Gmina) && Same(a.Miejscowosc, b.Miejscowosc) && Same(a.NrDomu, b.NrDomu)
+                && Same(a.KodPocztowyS, b.KodPocztowyS) && Same(a.Poczta, b.Poczta);
+        }
+
+        public static bool operator !=(Adres a, Adres b) => !(a == b);
+
         /// <summary>Copies every field of the other address (an empty one when null).</summary>
         public void Copy(Adres adres)
         {

@@ -10,7 +10,8 @@ namespace Soneta.Core
 {
     /// <summary>
     /// An e-mail message sent through the database's mail settings. The stand-in has no network: SendMail writes
-    /// the message (recipients, subject, body, attachment names and sizes) to standard output.
+    /// the message (recipients, subject, body, attachment names and sizes) to standard output and keeps it in the
+    /// database's outbox (<see cref="Sent"/>), where the host reads it back.
     /// </summary>
     public class EnovaMail
     {
@@ -27,6 +28,26 @@ namespace Soneta.Core
         {
             this.session = session ?? throw new ArgumentNullException(nameof(session));
         }
+
+        private sealed class Outbox
+        {
+            public readonly List<EnovaMail> Messages = new List<EnovaMail>();
+        }
+
+        /// <summary>The messages sent through this database, oldest first.</summary>
+        public static IReadOnlyList<EnovaMail> Sent(Session session)
+        {
+            var outbox = session.Login.Shared<Outbox>();
+            lock (outbox)
+                return outbox.Messages.ToList();
+        }
+
+        public IReadOnlyList<string> To => to;
+        public string Subject => subject;
+        public string Body => body;
+        public IReadOnlyList<string> AttachmentNames => attachments.Select(a => a.Name).ToList();
+
+        public override string ToString() => $"{string.Join("; ", to)}: {subject}" + (attachments.Count > 0 ? $" ({string.Join("; ", AttachmentNames)})" : "");
 
         /// <summary>True when the text is one well-formed e-mail address.</summary>
         public static bool TestMail(string adres)
@@ -105,6 +126,9 @@ namespace Soneta.Core
             w.WriteLine("[mail] Body" + (html ? " (html)" : "") + ": " + body);
             foreach (var a in attachments)
                 w.WriteLine($"[mail] Attachment: {a.Name} ({a.Data.Length} B)");
+            var outbox = session.Login.Shared<Outbox>();
+            lock (outbox)
+                outbox.Messages.Add(this);
         }
 
         private static void AddAddresses(List<string> list, string adresy)

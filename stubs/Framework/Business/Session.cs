@@ -139,7 +139,17 @@ namespace Soneta.Business
             info.RememberSelector(row);
             row.state = RowState.Added;
             Login.Database.Add(info, row);
-            row.CallOnAdded();
+            try
+            {
+                row.CallOnAdded();
+            }
+            catch
+            {
+                // A row whose OnAdded refuses it is not added: it leaves the table detached again.
+                Login.Database.Remove(info, row);
+                row.state = RowState.Detached;
+                throw;
+            }
         }
 
         internal void RemoveRow(Row row)

@@ -80,14 +80,31 @@ namespace Soneta.Business
 
         internal VerifierCollection(Session session) { this.session = session; }
 
-        /// <summary>Adds a verifier; one of the same class for the same object and column replaces the earlier one.</summary>
+        /// <summary>
+        /// Adds a verifier; one of the same class for the same object and column replaces the earlier one, unless
+        /// they were made for different things (their read-only fields hold other rows or values, e.g. one address
+        /// verifier per member slot of one form).
+        /// </summary>
         public void Add(Verifier verifier)
         {
             if (verifier == null) return;
             if (verifier.Target != null)
-                items.RemoveAll(v => v.GetType() == verifier.GetType() && ReferenceEquals(v.Target, verifier.Target) && v.Column == verifier.Column);
+                items.RemoveAll(v => v.GetType() == verifier.GetType() && ReferenceEquals(v.Target, verifier.Target) && v.Column == verifier.Column
+                                     && SameFields(v, verifier));
             else if (items.Contains(verifier)) return;
             items.Add(verifier);
+        }
+
+        static bool SameFields(Verifier a, Verifier b)
+        {
+            for (var t = a.GetType(); t != typeof(Verifier); t = t.BaseType)
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
+                                              | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    var x = f.IsInitOnly ? f.GetValue(a) : null;
+                    if ((x is IRow || x is ValueType || x is string) && !Equals(x, f.GetValue(b))) return false;
+                }
+            return true;
         }
 
         public void Remove(Verifier verifier) => items.Remove(verifier);

@@ -1,0 +1,150 @@
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using dorbenor.kwestionariusze;
+using dorbenor.kwestionariusze.Utils;
+using dorbenor.kwestionariusze.Verifier;
+using Example;
+using Soneta.Business;
+using Soneta.Kadry;
+using Soneta.Types;
+using Xunit;
+using Record = Xunit.Record;
+
+namespace Kwestionariusze.Tests
+{
+    /// <summary>Issue 7: tax forms KosztPrzychod (K0001), TypRozliczenie (K0010), OswiadczePrzychod (K0013), OswiadczeniePIT2 (K0014).</summary>
+    public class Issue7TaxFormsTests
+    {
+        [Fact]
+        public void KosztyScriptRaisesJansCostsFromTheUpdateDayAndRefusesAnnasRepeat()
+        {
+            var text = RunScript("issue7-koszty.txt");
+            Assert.Contains("verifier: " + Strings.Ver_KosztyVer, text);
+            Assert.Contains("@nowy.Podatki.KosztyRodzaj = Jeden50", text);
+            Assert.Contains("@jan.Last.Podatki.KosztyRodzaj = Jeden50", text);
+            Assert.Contains("@jan1.Podatki.KosztyRodzaj = Jeden20", text);
+            Assert.Contains("@anna.Last.Podatki.KosztyRodzaj = Jeden20", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        [Fact]
+        public void ProgiScriptSetsTheTypeAndTheZeroThresholdAndRefusesTheCurrentType()
+        {
+            var text = RunScript("issue7-progi.txt");
+            Assert.Contains("verifier: " + Strings.Ver_TypRozliczenie, text);
+            Assert.Contains("@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]", text);
+            Assert.Contains("@jan2.Podatki.TypProgow = Max", text);
+            Assert.Contains("@jan1.Podatki.ProgiPodatkowe = [zerowy 12%, 32%]", text);
+            Assert.Contains("@anna.Last.Podatki.TypProgow = Brak", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        [Fact]
+        public void PrzychodScriptAddsTheAmountAndRefusesZero()
+        {
+            var text = RunScript("issue7-przychod.txt");
+            Assert.Contains("verifier: " + Strings.Ver_PrzychodZero, text);
+            Assert.Contains("@jan1.PrzekrPodstSkladek.InneDochody = 2500", text);
+            Assert.Contains("@jan2.PrzekrPodstSkladek.InneDochody = 2700", text);
+            Assert.Contains("@jan2.PrzekrPodstSkladek.ZaRok = " + Date.Today.Year, text);
+            Assert.Contains("@anna.Last.PrzekrPodstSkladek.InneDochody = 2500", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        [Fact]
+        public void Pit2ScriptSetsTheMultiplierInPlaceForANewEmployeeAndOnANewRowOtherwise()
+        {
+            var text = RunScript("issue7-pit2.txt");
+            Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
+            Assert.Contains("@jan1.Podatki.UlgaMnoznik = 1", text);
+            Assert.Contains("@nowy.Podatki.UlgaMnoznik = 1", text);
+            Assert.Contains("@anna2.Podatki.UlgaMnoznik = 1", text);
+            Assert.Contains("@anna1.Podatki.UlgaMnoznik = 0", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        // The form starts at "normal costs" and attaches the check itself, so an unchanged form of an employee who
+        // already has normal costs cannot be saved.
+        [Fact]
+        public void UnchangedCostFormOfAnEmployeeWithNormalCostsIsRefused()
+        {
+            var host = Start("KosztPrzychod", "K0001", "Podatki.KosztyRodzaj=Jeden20");
+            var e = Assert.IsType<VerifierException>(Record.Exception(() => host.Session.Save()));
+            Assert.Contains(e.Errors, v => v is KosztyVerifier);
+        }
+
+        // A history row that already starts on the update day is reused: no new row, no reason written.
+        [Theory]
+        [InlineData("KosztPrzychod", "K0001", "Zwiekoszne=tak", "Podatki.KosztyRodzaj", "Jeden50")]
+        [InlineData("TypRozliczenie", "K0010", "TypProgow=Max", "Podatki.TypProgow", "Max")]
+        public void AcceptanceReusesTheRowStartingOnTheUpdateDay(string form, string symbol, string request, string field, string expected)
+        {
+            var dzien = Tools.WyznaczDzienAktualizacjiP(Date.Today);
+            var host = Start(form, symbol, "Aktualnosc=2020-01-01..." + dzien.AddDays(-1).ToString(),
+                before: $"new PracHistoria(@jan, {dzien}) as odDnia Imie=Jan UpdateReason=Podwyżka");
+            host.Execute("set " + request);
+            host.Session.Save();
+            host.Execute("step AkcjaDoAkceptacji");
+            host.Execute("step AkcjaZaakceptuj");
+            host.Session.Save();
+            Assert.Equal(2, ((Pracownik)host.Names["jan"]).Historia.Count());
+            Assert.Equal(expected, ScriptHost.Format(host.Get("@odDnia." + field)));
+            Assert.Equal("Podwyżka", ScriptHost.Format(host.Get("@odDnia.UpdateReason")));
+        }
+
+        // Every non-zero threshold is deleted; the zero one becomes 18% (Min), 32% (Max) or stays (Brak).
+        [Theory]
+        [InlineData("Min", "[zerowy 18%]")]
+        [InlineData("Max", "[zerowy 32%]")]
+        [InlineData("Brak", "[zerowy 12%]")]
+        public void ThresholdTypeRewritesTheThresholds(string typ, string progi)
+        {
+            var host = Start("TypRozliczenie", "K0010", "Podatki.TypProgow=Max");
+            host.Execute("call @h.Podatki.DodajProg tak 12%");
+            host.Execute("call @h.Podatki.DodajProg nie 32%");
+            host.Execute("set TypProgow=" + typ);
+            host.Execute("step AkcjaZaakceptuj");
+            Assert.Equal(progi, ScriptHost.Format(host.Get("@jan.Last.Podatki.ProgiPodatkowe")));
+            Assert.Equal("[zerowy 12%, 32%]", ScriptHost.Format(host.Get("@h.Podatki.ProgiPodatkowe")));
+        }
+
+        // Hired this month but already on a payroll list covering the statement date: not edited in place.
+        [Fact]
+        public void Pit2OfANewEmployeeWithAPayslipGoesOnANewRow()
+        {
+            var host = Start("OswiadczeniePIT2", "K0014", "Etat.Okres=today...9999-12-31", "today");
+            host.Execute("new ListaPlac(today...today) as lista");
+            host.Execute("new Wyplata(@jan, @lista)");
+            host.Execute("step AkcjaZaakceptuj");
+            Assert.Equal(0m, host.Get("@h.Podatki.UlgaMnoznik"));
+            var last = ((Pracownik)host.Names["jan"]).Last;
+            Assert.Equal(Tools.WyznaczDzienAktualizacjiP(Date.Today), last.Aktualnosc.From);
+            Assert.Equal(1m, last.Podatki.UlgaMnoznik);
+            Assert.Equal("Oświadczenie PIT2", last.UpdateReason);
+        }
+
+        static ScriptHost Start(string form, string symbol, string history, string from = "2020-01-01", string before = null)
+        {
+            var host = new ScriptHost(TextWriter.Null);
+            host.Execute("new Pracownik as jan Kod=P700");
+            host.Execute($"new PracHistoria(@jan, {from}) as h Imie=Jan Nazwisko=Kowalski {history}");
+            if (before != null)
+                host.Execute(before);
+            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
+            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
+            host.Execute("new WFDefinition as wf Nazwa=Podatki");
+            host.Execute("set @def DefWfWorkflow=@wf");
+            host.Execute($"start {form} @wf @jan");
+            return host;
+        }
+
+        // The scripts are found from this file's place, so the tests also run with bin/obj outside the tree (BUILDROOT).
+        static string RunScript(string name, [CallerFilePath] string here = "")
+        {
+            var output = new StringWriter();
+            new ScriptHost(output).Run(new StreamReader(Path.Combine(Path.GetDirectoryName(here), "..", "..", "example", "scripts", name)));
+            return output.ToString();
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using dorbenor.kwestionariusze;
+using dorbenor.kwestionariusze.enums;
+using dorbenor.kwestionariusze.Model;
+using dorbenor.kwestionariusze.Verifier;
+using Example;
+using Soneta.Business;
+using Soneta.Kadry;
+using Soneta.Types;
+using Xunit;
+using Record = Xunit.Record;
+
+namespace Kwestionariusze.Tests
+{
+    /// <summary>Issue 9: bank-account change (K0004, ZmianaRachunku) and new bank account (K0015, NowyRachunek).</summary>
+    public class Issue9Tests
+    {
+        const string Konto1 = "PL61 1090 1014 0000 0712 1981 2874";
+        const string Konto2 = "27 1140 2004 0000 3002 0135 5387";
+
+        [Fact]
+        public void ZmianaRachunkuScriptChangesAcceptsRejectsAndCancels()
+        {
+            var text = RunScript("issue9-zmiana-rachunku.txt");
+            Assert.Contains("verifier: " + Strings.Ver_DataStartVeryfik, text);
+            Assert.Contains("verifier: PierwszyRach: a value is required", text);
+            Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
+            Assert.Contains("@zaakc.RozliczenieDrugi = 1200.50", text);
+            Assert.Contains("@odrz.Pracownik.Kod = P102", text);
+            Assert.Contains("@anul.Pracownik.Kod = P101", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        [Fact]
+        public void NowyRachunekScriptMarksOnlyTheAcceptedEmployee()
+        {
+            var text = RunScript("issue9-nowy-rachunek.txt");
+            Assert.Contains("verifier: " + Strings.Ver_NumerBank1Veryfik, text);
+            Assert.Contains("@ewa.Features[RachunekBankowy] = True", text);
+            Assert.Contains("@jan.Features[RachunekBankowy] = (null)", text);
+            Assert.DoesNotContain("error", text);
+        }
+
+        [Theory]
+        [InlineData("ZmianaRachunku", "K0004", "PierwszyRach", "PL61 1090 1014 0000 0712 1981 2875", typeof(NumerBank1Veryfik))]
+        [InlineData("NowyRachunek", "K0015", "PierwszyRach", "61 1090 1014 0000 0712 1981 287", typeof(NumerBank1Veryfik))]
+        [InlineData("ZmianaRachunku", "K0004", "DrugiRach", "27 1140 2004 0000 3002 0135 5388", typeof(NumerBank2Veryfik))]
+        [InlineData("NowyRachunek", "K0015", "DrugiRach", "DE89 3704 0044 0532 0130 01", typeof(NumerBank2Veryfik))]
+        [InlineData("NowyRachunek", "K0015", "DrugiRach", "DE89 3704 0044 0532 0130 00", null)]
+        [InlineData("ZmianaRachunku", "K0004", "DrugiRach", "", null)]
+        public void AccountNumbersAreCheckedAsIban(string form, string symbol, string field, string account, Type failing)
+        {
+            var host = Start(form, symbol);
+            host.Execute($"set PierwszyRach=\"{Konto1}\"");
+            host.Execute($"set {field}=\"{account}\"");
+            var e = Record.Exception(() => host.Session.Save());
+            if (failing == null)
+                Assert.Null(e);
+            else
+                Assert.Contains(Assert.IsType<VerifierException>(e).Errors, v => v.GetType() == failing);
+        }
+
+        [Theory]
+        [InlineData("ZmianaRachunku", "K0004")]
+        [InlineData("NowyRachunek", "K0015")]
+        public void FirstAccountIsRequired(string form, string symbol)
+        {
+            var host = Start(form, symbol);
+            host.Execute($"set DrugiRach=\"{Konto2}\"");
+            var e = Assert.IsType<VerifierException>(Record.Exception(() => host.Session.Save()));
+            Assert.Contains(e.Errors, v => v is RequiredVerifier && v.Description.StartsWith("PierwszyRach"));
+            Assert.Contains(e.Errors, v => v is NumerBankPierwszegoVeryfik);
+            var setter = host.Form.GetType().GetProperty("PierwszyRach");
+            var thrown = Record.Exception(() => setter.SetValue(host.Form, "   "));
+            Assert.IsType<RequiredException>(thrown.InnerException);
+        }
+
+        [Theory]
+        [InlineData(0, true)]
+        [InlineData(-1, false)]
+        public void StartDateMustNotBeInThePast(int days, bool valid)
+        {
+            var host = Start("ZmianaRachunku", "K0004");
+            var form = (ZmianaRachunku)host.Form;
+            Assert.Equal(Date.Today, form.DataStart);
+            form.PierwszyRach = Konto1;
+            form.DataStart = Date.Today.AddDays(days);
+            var e = Record.Exception(() => host.Session.Save());
+            if (valid)
+                Assert.Null(e);
+            else
+                Assert.Equal(Strings.Ver_DataStartVeryfik, e.Message);
+        }
+
+        [Theory]
+        [InlineData(Konto2, 0, false)]
+        [InlineData(Konto2, 100, true)]
+        [InlineData("", 0, true)]
+        public void SubmitNeedsAnAmountForTheSecondAccount(string drugi, int kwota, bool valid)
+        {
+            var host = Start("ZmianaRachunku", "K0004");
+            var form = (ZmianaRachunku)host.Form;
+            form.PierwszyRach = Konto1;
+            form.DrugiRach = drugi;
+            form.RozliczenieDrugi = kwota;
+            var e = Record.Exception(() => AkcjeKwestionariusza.WalidacjaDoAkceptacji.WykonajAkcje(host.Workflow));
+            if (valid)
+                Assert.Null(e);
+            else
+                Assert.Contains(Assert.IsType<VerifierException>(e).Errors, v => v is KwotaRachBankVeryfik);
+        }
+
+        [Theory]
+        [InlineData(AkcjeKwestionariusza.AkcjaDoAkceptacji, StatusKwestionariusza.DoAkceptacji)]
+        [InlineData(AkcjeKwestionariusza.AkcjaDoPoprawy, StatusKwestionariusza.DoPoprawy)]
+        [InlineData(AkcjeKwestionariusza.AkcjaZaakceptuj, StatusKwestionariusza.Zaakceptowany)]
+        [InlineData(AkcjeKwestionariusza.AkcjaAnuluj, StatusKwestionariusza.Anulowany)]
+        public void EachStepSetsItsStatusAndKeepsTheComment(AkcjeKwestionariusza akcja, StatusKwestionariusza status)
+        {
+            var host = Start("ZmianaRachunku", "K0004");
+            var form = (ZmianaRachunku)host.Form;
+            form.Komentarz = "uwaga " + akcja;
+            akcja.WykonajAkcje(host.Workflow);
+            Assert.Equal(status, form.StatusKwestionariusza);
+            Assert.Contains("uwaga " + akcja, (string)form.HistoriaKomentarzy);
+            Assert.Equal("", (string)form.Komentarz);
+        }
+
+        [Fact]
+        public void RejectNeedsACommentWhenTheDefinitionShowsCommentsAndLocksTheAmount()
+        {
+            var host = Start("ZmianaRachunku", "K0004");
+            var form = (ZmianaRachunku)host.Form;
+            form.PierwszyRach = Konto1;
+            form.DrugiRach = Konto2;
+            Assert.False(form.IsReadOnlyKwoata());
+            host.Execute("set @def WyswietlanieKomentarzy=tak");
+            var e = Assert.IsType<VerifierException>(Record.Exception(() => AkcjeKwestionariusza.WalidacjaOdrzuc.WykonajAkcje(host.Workflow)));
+            Assert.Contains(e.Errors, v => v is KomentarzVerifier);
+            form.Komentarz = "Rachunek innej osoby";
+            AkcjeKwestionariusza.WalidacjaOdrzuc.WykonajAkcje(host.Workflow);
+            AkcjeKwestionariusza.AkcjaOdrzuc.WykonajAkcje(host.Workflow);
+            Assert.Equal(StatusKwestionariusza.Odrzucony, form.StatusKwestionariusza);
+            Assert.True(form.IsReadOnlyKwoata());
+        }
+
+        [Theory]
+        [InlineData(AkcjeKwestionariusza.AkcjaZaakceptuj, true)]
+        [InlineData(AkcjeKwestionariusza.AkcjaOdrzuc, false)]
+        public void NowyRachunekMarksTheEmployeeOnlyWhenAccepted(AkcjeKwestionariusza akcja, bool marked)
+        {
+            var host = Start("NowyRachunek", "K0015");
+            ((NowyRachunek)host.Form).PierwszyRach = Konto1;
+            akcja.WykonajAkcje(host.Workflow);
+            host.Session.Save();
+            var jan = (Pracownik)host.Names["jan"];
+            Assert.Equal(marked, jan.Features.GetBool("RachunekBankowy"));
+        }
+
+        static ScriptHost Start(string form, string symbol)
+        {
+            var host = new ScriptHost(TextWriter.Null);
+            host.Execute("new Pracownik as jan Kod=P900");
+            host.Execute("new PracHistoria(@jan, 2020-01-01) Imie=Jan Nazwisko=Kowalski");
+            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
+            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
+            host.Execute("new WFDefinition as wf Nazwa=Rachunek");
+            host.Execute("set @def DefWfWorkflow=@wf");
+            host.Execute($"start {form} @wf @jan");
+            return host;
+        }
+
+        static string RunScript(string name)
+        {
+            var output = new StringWriter();
+            new ScriptHost(output).Run(new StreamReader(Path.Combine(StartTests.Root(), "example", "scripts", name)));
+            return output.ToString();
+        }
+    }
+}
