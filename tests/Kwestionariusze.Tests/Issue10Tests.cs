@@ -11,6 +11,7 @@ using Soneta.Kadry;
 using Soneta.Kalend;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -170,6 +171,9 @@ namespace Kwestionariusze.Tests
             Assert.Equal(new object[] { false, true, false, true, false, Date.Empty, Date.Today }, Features((Pracownik)host.Names["jan"]));
         }
 
+        static ScriptHost Start(string form, string symbol, string def, string historia = "") => Scripts.Start(form, symbol, def, historia,
+            before: new[] { "new DefinicjaLimitu(\"Opieka nad zdrowym dzieckiem (dni)\")", "new DefinicjaLimitu(\"Opieka nad zdrowym dzieckiem (godz.)\")" });
+
         static object[] Features(Pracownik p) => new[] { "Praca powyżej 8h", "Praca w systemie przerwywanym", "Praca w godzinach nadliczb",
             "Praca w porze nocnej", "Praca w delegacji", "Data obowiązywania świadczenia", "Data aktualizacji świadczenia" }.Select(n => p.Features[n]).ToArray();
 
@@ -182,30 +186,5 @@ namespace Kwestionariusze.Tests
             else
                 Assert.Contains(Strings.ResourceManager.GetString(message), Assert.IsType<VerifierException>(e).Errors.Select(v => v.Description));
         }
-
-        static ScriptHost Start(string form, string symbol, string def, string historia = "")
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute("new DefinicjaLimitu(\"Opieka nad zdrowym dzieckiem (dni)\")");
-            host.Execute("new DefinicjaLimitu(\"Opieka nad zdrowym dzieckiem (godz.)\")");
-            host.Execute("new Pracownik as jan Kod=P001");
-            host.Execute("new PracHistoria(@jan, 2020-01-01) Imie=Jan Nazwisko=Kowalski " + historia);
-            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
-            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
-            host.Execute("new WFDefinition as wf");
-            host.Execute("set @def DefWfWorkflow=@wf " + def);
-            host.Execute($"start {form} @wf @jan");
-            return host;
-        }
-
-        static (string, ScriptHost) RunScript(string name)
-        {
-            var output = new StringWriter();
-            var host = new ScriptHost(output);
-            host.Run(new StringReader(File.ReadAllText(Path.Combine(Root(), "example", "scripts", name))));
-            return (output.ToString(), host);
-        }
-
-        static string Root([CallerFilePath] string here = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
     }
 }

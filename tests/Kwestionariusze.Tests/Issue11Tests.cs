@@ -11,6 +11,7 @@ using Soneta.Business.Db;
 using Soneta.Kadry;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -63,7 +64,7 @@ namespace Kwestionariusze.Tests
         [InlineData("tak", "\"marzec - maj\"", false)]
         public void OtherMonthsNeedTheAdditionalComment(string standard, string komentarz, bool fails)
         {
-            var host = Start("Zaswiadczenie", "K0002");
+            var host = Start("Zaswiadczenie", "K0002", "WyswietlanieKomentarzy=tak");
             host.Execute($"set StandardZas={standard} ListaMsc=inne DodKomenatarz={komentarz}");
             var e = Record.Exception(() => host.Session.Save());
             if (fails)
@@ -100,7 +101,7 @@ namespace Kwestionariusze.Tests
         [InlineData(true, null, 0, 400, false)]
         public void BenefitCertificateOnceAYear(bool razWRoku, string earlier, int earlierDaysAgo, int? featureDaysAgo, bool blocked)
         {
-            var host = Start("ZaswiadczZatPrzy", "K0018", config: $"ZaswiadZatPrzyRazWRoku={(razWRoku ? "tak" : "nie")}");
+            var host = Start("ZaswiadczZatPrzy", "K0018", "WyswietlanieKomentarzy=tak", config: $"ZaswiadZatPrzyRazWRoku={(razWRoku ? "tak" : "nie")}");
             if (earlier != null)
             {
                 AkcjeKwestionariusza.AkcjaDoAkceptacji.WykonajAkcje(host.Workflow);
@@ -117,31 +118,5 @@ namespace Kwestionariusze.Tests
             else
                 Assert.Null(e);
         }
-
-        static ScriptHost Start(string form, string symbol, string def = "WyswietlanieKomentarzy=tak", string config = "")
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute("new Pracownik as jan Kod=P001");
-            host.Execute("new PracHistoria(@jan, 2020-01-01) Imie=Jan Nazwisko=Kowalski");
-            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany " + config);
-            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
-            host.Execute("new WFDefinition as wf");
-            host.Execute("set @def DefWfWorkflow=@wf " + def);
-            host.Execute($"start {form} @wf @jan");
-            return host;
-        }
-
-        // Runs a script of example/scripts as the start does (its file paths are relative to the repository root).
-        static (string, ScriptHost) RunScript(string name)
-        {
-            var root = Root();
-            var output = new StringWriter();
-            var host = new ScriptHost(output);
-            var script = File.ReadAllText(Path.Combine(root, "example", "scripts", name)).Replace(" example/scripts/", " " + root + "/example/scripts/");
-            host.Run(new StringReader(script));
-            return (output.ToString(), host);
-        }
-
-        static string Root([CallerFilePath] string here = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
     }
 }

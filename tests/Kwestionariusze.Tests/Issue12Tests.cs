@@ -10,6 +10,7 @@ using Soneta.Business;
 using Soneta.Business.UI;
 using Soneta.Core;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -185,34 +186,7 @@ find SentDeklaracja Pracownik.Kod=P001 as s1
             Assert.Empty(Rows<SentTextDeklar>(host));
         }
 
-        static (string, ScriptHost) RunScript(string name)
-        {
-            var output = new StringWriter();
-            var host = new ScriptHost(output);
-            host.Run(new StreamReader(Path.Combine(Root(), "example", "scripts", name)));
-            return (output.ToString(), host);
-        }
-
-        // The repository root, found from this source file (the build output may sit outside the repository).
-        static string Root([CallerFilePath] string source = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", ".."));
-
-        static ScriptHost Host(string script)
-        {
-            var host = new ScriptHost(new StringWriter());
-            Run(host, script);
-            return host;
-        }
-
-        static void Run(ScriptHost host, string script)
-        {
-            host.Run(new StringReader(script));
-            Assert.DoesNotContain("error", host.Out.ToString());
-        }
-
         static List<T> Rows<T>(ScriptHost host) => host.Login.Database.AllRows().OfType<T>().ToList();
-
-        static List<Soneta.Business.Db.Attachment> Attachments(ScriptHost host, IRow parent) =>
-            Rows<Soneta.Business.Db.Attachment>(host).Where(a => a.ParentRow == parent).ToList();
 
         class ReportRecorder : IReportService
         {

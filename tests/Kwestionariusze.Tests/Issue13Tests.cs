@@ -12,6 +12,7 @@ using Soneta.Core;
 using Soneta.CRM;
 using Soneta.Kadry;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
@@ -202,31 +203,5 @@ save");
         }
 
         static Soneta.Workflow.Task Task(ScriptHost host, string name) => (Soneta.Workflow.Task)host.Names[name];
-
-        static (string, ScriptHost) RunScript(string name)
-        {
-            var output = new StringWriter();
-            var host = new ScriptHost(output);
-            host.Run(new StreamReader(Path.Combine(Root(), "example", "scripts", name)));
-            return (output.ToString(), host);
-        }
-
-        static string Root([CallerFilePath] string source = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(source), "..", ".."));
-
-        static ScriptHost Host(string script)
-        {
-            var host = new ScriptHost(new StringWriter());
-            Run(host, script);
-            return host;
-        }
-
-        static void Run(ScriptHost host, string script)
-        {
-            host.Run(new StringReader(script));
-            Assert.DoesNotContain("error", host.Out.ToString());
-        }
-
-        static System.Collections.Generic.List<Soneta.Business.Db.Attachment> Attachments(ScriptHost host, IRow parent) =>
-            host.Login.Database.AllRows().OfType<Soneta.Business.Db.Attachment>().Where(a => a.ParentRow == parent).ToList();
     }
 }

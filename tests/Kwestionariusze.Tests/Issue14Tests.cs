@@ -12,6 +12,7 @@ using Soneta.Kadry;
 using Soneta.Types;
 using Soneta.Workflow;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -24,7 +25,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void SeedingAddsTheDefinitionsOnceAndRestoresOnlyAMissingOne()
         {
-            var text = RunScript("issue14-seeding.txt");
+            var text = RunScript("issue14-seeding.txt").Text;
             Assert.Contains("@k1.Table.Count = 17", text);
             Assert.Contains("@p6.Zablokowana = True", text);
             Assert.Contains("@p19.CzyZalacznikPdf = True", text);
@@ -47,7 +48,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void DefinitionScriptPicksRolesRoutesTasksAndRequiresComments()
         {
-            var text = RunScript("issue14-definicja.txt");
+            var text = RunScript("issue14-definicja.txt").Text;
             Assert.Contains("@k2.GetListRolaKwest: [Kadry, Kierownicy]", text);
             Assert.Contains("NullReferenceException: Brak roli na definicji kwestionariusza", text);
             Assert.Contains("@zadanie1.RoleGuid = 00000000-0000-0000-0001-000000000002", text);
@@ -88,7 +89,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ReasonsScriptOffersTheDefinitionsReasonsInTheUsersLanguage()
         {
-            var text = RunScript("issue14-przyczyny.txt");
+            var text = RunScript("issue14-przyczyny.txt").Text;
             Assert.Contains("@form.GetListPrzyczynaAkt: [Change of surname, Change of address]", text);
             Assert.Contains("@form.GetListPrzyczynaAkt: [Zmiana nazwiska, Zmiana adresu]", text);
             Assert.Contains("verifier: PrzyczynaAkt: a value is required", text);
@@ -113,7 +114,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void NumberingScriptNumbersFormsByTheirDefinitionsPattern()
         {
-            var text = RunScript("issue14-numeracja.txt");
+            var text = RunScript("issue14-numeracja.txt").Text;
             Assert.Contains($"Numer = K0002/{Month}/1", text);
             Assert.Contains($"Numer = K0002/{Month}/2", text);
             Assert.Contains("Numer = K0011/P002/1", text);
@@ -126,7 +127,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void LuxMedScriptRefusesWrongDefinitionsAndSplitsTheHistory()
         {
-            var text = RunScript("issue14-luxmed.txt");
+            var text = RunScript("issue14-luxmed.txt").Text;
             Assert.Equal(2, text.Split("DefinicjaKwestionariuszaException: " + dorbenor.kwestionariusze.Strings.Exc_DefinicjaKwestionariuszaException).Length - 1);
             Assert.Contains("@l1.Table.Count = 1", text);
             Assert.Contains($"@l1.Numer = K0009/{Month}/1", text);
@@ -176,13 +177,6 @@ namespace Kwestionariusze.Tests
             host.Execute("set @def DefWfWorkflow=@wf");
             host.Execute($"start {form} @wf @p");
             return host;
-        }
-
-        static string RunScript(string name)
-        {
-            var output = new StringWriter();
-            new ScriptHost(output).Run(new StreamReader(Path.Combine(StartTests.Root(), "example", "scripts", name)));
-            return output.ToString();
         }
     }
 }

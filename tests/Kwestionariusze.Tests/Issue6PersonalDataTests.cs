@@ -12,6 +12,7 @@ using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
@@ -47,40 +48,13 @@ namespace Kwestionariusze.Tests
         static Pracownik Jan(ScriptHost host) => (Pracownik)host.Names["jan"];
         static PracHistoria Row(ScriptHost host, string name) => (PracHistoria)host.Names[name];
 
-        /// <summary>Runs the line (if any) and then the session's verifiers; the failing Descriptions.</summary>
-        static List<string> Errors(ScriptHost host, string line = null)
-        {
-            try
-            {
-                if (line != null)
-                    host.Execute(line);
-                host.Session.Verifiers.VerifyAllErrors();
-                return new List<string>();
-            }
-            catch (Exception e)
-            {
-                while (e is TargetInvocationException && e.InnerException != null)
-                    e = e.InnerException;
-                return ((VerifierException)e).Errors.Select(v => v.Description).ToList();
-            }
-        }
-
-        static string Text(string name) => (string)typeof(Strings).GetProperty(name).GetValue(null);
-
-        static string Run(string script, [CallerFilePath] string here = "")
-        {
-            var output = new StringWriter();
-            new ScriptHost(output).Run(new StreamReader(Path.Combine(Path.GetDirectoryName(here), "..", "..", "example", "scripts", script)));
-            return output.ToString();
-        }
-
         [Theory]
         [InlineData("issue6-zmiana-danych.txt", "Exc_PeselNumer", "@anna2030.Nazwisko = Nowak-Wiśniewska", "@piotr2021.Powiadomic.Telefon = +48 600 100 200")]
         [InlineData("issue6-oswiadczenie-zlec.txt", "Exc_PeselData", "@kasia.Features[Student] = True", "@marek.Last.StopienNiepelnosp.Okres = 2026-01-01...2028-12-31")]
         [InlineData("issue6-nowy-pracownik.txt", "Ver_US", "@tomasz.Features[Zatrudniony] = True", "@tomasz2030.EuVAT = 5260250274")]
         public void ScriptRunsTheFormFromTheStartToTheHistory(string script, string mistake, string result, string laterResult)
         {
-            var text = Run(script);
+            var text = RunScript(script).Text;
             Assert.Contains("verifier: " + Text(mistake), text);
             Assert.Contains(result, text);
             Assert.Contains(laterResult, text);

@@ -9,6 +9,7 @@ using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -19,7 +20,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void KosztyScriptRaisesJansCostsFromTheUpdateDayAndRefusesAnnasRepeat()
         {
-            var text = RunScript("issue7-koszty.txt");
+            var text = RunScript("issue7-koszty.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_KosztyVer, text);
             Assert.Contains("@nowy.Podatki.KosztyRodzaj = Jeden50", text);
             Assert.Contains("@jan.Last.Podatki.KosztyRodzaj = Jeden50", text);
@@ -31,7 +32,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ProgiScriptSetsTheTypeAndTheZeroThresholdAndRefusesTheCurrentType()
         {
-            var text = RunScript("issue7-progi.txt");
+            var text = RunScript("issue7-progi.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_TypRozliczenie, text);
             Assert.Contains("@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]", text);
             Assert.Contains("@jan2.Podatki.TypProgow = Max", text);
@@ -43,7 +44,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void PrzychodScriptAddsTheAmountAndRefusesZero()
         {
-            var text = RunScript("issue7-przychod.txt");
+            var text = RunScript("issue7-przychod.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_PrzychodZero, text);
             Assert.Contains("@jan1.PrzekrPodstSkladek.InneDochody = 2500", text);
             Assert.Contains("@jan2.PrzekrPodstSkladek.InneDochody = 2700", text);
@@ -55,7 +56,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void Pit2ScriptSetsTheMultiplierInPlaceForANewEmployeeAndOnANewRowOtherwise()
         {
-            var text = RunScript("issue7-pit2.txt");
+            var text = RunScript("issue7-pit2.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
             Assert.Contains("@jan1.Podatki.UlgaMnoznik = 1", text);
             Assert.Contains("@nowy.Podatki.UlgaMnoznik = 1", text);
@@ -69,7 +70,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void UnchangedCostFormOfAnEmployeeWithNormalCostsIsRefused()
         {
-            var host = Start("KosztPrzychod", "K0001", "Podatki.KosztyRodzaj=Jeden20");
+            var host = Start("KosztPrzychod", "K0001", historia: "Podatki.KosztyRodzaj=Jeden20");
             var e = Assert.IsType<VerifierException>(Record.Exception(() => host.Session.Save()));
             Assert.Contains(e.Errors, v => v is KosztyVerifier);
         }
@@ -81,7 +82,7 @@ namespace Kwestionariusze.Tests
         public void AcceptanceReusesTheRowStartingOnTheUpdateDay(string form, string symbol, string request, string field, string expected)
         {
             var dzien = Tools.WyznaczDzienAktualizacjiP(Date.Today);
-            var host = Start(form, symbol, "Aktualnosc=2020-01-01..." + dzien.AddDays(-1).ToString(),
+            var host = Start(form, symbol, historia: "Aktualnosc=2020-01-01..." + dzien.AddDays(-1).ToString(),
                 before: $"new PracHistoria(@jan, {dzien}) as odDnia Imie=Jan UpdateReason=Podwyżka");
             host.Execute("set " + request);
             host.Session.Save();
@@ -100,7 +101,7 @@ namespace Kwestionariusze.Tests
         [InlineData("Brak", "[zerowy 12%]")]
         public void ThresholdTypeRewritesTheThresholds(string typ, string progi)
         {
-            var host = Start("TypRozliczenie", "K0010", "Podatki.TypProgow=Max");
+            var host = Start("TypRozliczenie", "K0010", historia: "Podatki.TypProgow=Max");
             host.Execute("call @h.Podatki.DodajProg tak 12%");
             host.Execute("call @h.Podatki.DodajProg nie 32%");
             host.Execute("set TypProgow=" + typ);
@@ -113,7 +114,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void Pit2OfANewEmployeeWithAPayslipGoesOnANewRow()
         {
-            var host = Start("OswiadczeniePIT2", "K0014", "Etat.Okres=today...9999-12-31", "today");
+            var host = Start("OswiadczeniePIT2", "K0014", historia: "Etat.Okres=today...9999-12-31", from: "today");
             host.Execute("new ListaPlac(today...today) as lista");
             host.Execute("new Wyplata(@jan, @lista)");
             host.Execute("step AkcjaZaakceptuj");
@@ -122,29 +123,6 @@ namespace Kwestionariusze.Tests
             Assert.Equal(Tools.WyznaczDzienAktualizacjiP(Date.Today), last.Aktualnosc.From);
             Assert.Equal(1m, last.Podatki.UlgaMnoznik);
             Assert.Equal("Oświadczenie PIT2", last.UpdateReason);
-        }
-
-        static ScriptHost Start(string form, string symbol, string history, string from = "2020-01-01", string before = null)
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute("new Pracownik as jan Kod=P700");
-            host.Execute($"new PracHistoria(@jan, {from}) as h Imie=Jan Nazwisko=Kowalski {history}");
-            if (before != null)
-                host.Execute(before);
-            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
-            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
-            host.Execute("new WFDefinition as wf Nazwa=Podatki");
-            host.Execute("set @def DefWfWorkflow=@wf");
-            host.Execute($"start {form} @wf @jan");
-            return host;
-        }
-
-        // The scripts are found from this file's place, so the tests also run with bin/obj outside the tree (BUILDROOT).
-        static string RunScript(string name, [CallerFilePath] string here = "")
-        {
-            var output = new StringWriter();
-            new ScriptHost(output).Run(new StreamReader(Path.Combine(Path.GetDirectoryName(here), "..", "..", "example", "scripts", name)));
-            return output.ToString();
         }
     }
 }

@@ -11,6 +11,7 @@ using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
@@ -51,38 +52,10 @@ namespace Kwestionariusze.Tests
             "set @k12 DefWfWorkflow=@wf",
             "start WyrejestrRodziny @wf @tomasz");
 
-        /// <summary>Runs the line (if any) and then the session's verifiers; the failing Descriptions.</summary>
-        static List<string> Errors(ScriptHost host, string line = null)
-        {
-            try
-            {
-                if (line != null)
-                    host.Execute(line);
-                host.Session.Verifiers.VerifyAllErrors();
-                return new List<string>();
-            }
-            catch (Exception e)
-            {
-                while (e is TargetInvocationException && e.InnerException != null)
-                    e = e.InnerException;
-                return ((VerifierException)e).Errors.Select(v => v.Description).ToList();
-            }
-        }
-
-        static string Text(string name) => (string)typeof(Strings).GetProperty(name).GetValue(null);
-
-        // The script next to this source file's project (works wherever the build output is).
-        static string Run(string script, [CallerFilePath] string here = "")
-        {
-            var output = new StringWriter();
-            new ScriptHost(output).Run(new StreamReader(Path.Combine(Path.GetDirectoryName(here), "..", "..", "example", "scripts", script)));
-            return output.ToString();
-        }
-
         [Fact]
         public void RegistrationScriptMakesTheReportedMembersInsured()
         {
-            var text = Run("issue8-zgloszenie.txt");
+            var text = RunScript("issue8-zgloszenie.txt").Text;
             Assert.Contains("verifier: " + Text("Exc_PeselNumer"), text);
             Assert.Contains("verifier: " + Text("Ver_CzlonkiZgloszenie"), text);
             Assert.Contains("verifier: " + Text("VerAdres"), text);
@@ -161,7 +134,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void DeregistrationScriptEndsEachMembersInsuranceOnItsDate()
         {
-            var text = Run("issue8-wyrejestrowanie.txt");
+            var text = RunScript("issue8-wyrejestrowanie.txt").Text;
             Assert.Contains("verifier: " + Text("Ver_BrakCzlonka"), text);
             Assert.Contains("verifier: " + Text("Ver_DataWyrej"), text);
             Assert.Contains($"@ewa.UbezpieczenieOkres = 2021-03-01...{Date.Today:yyyy-MM-dd}", text);

@@ -9,6 +9,7 @@ using Soneta.Business;
 using Soneta.Kadry;
 using Soneta.Types;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
@@ -22,7 +23,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ZmianaRachunkuScriptChangesAcceptsRejectsAndCancels()
         {
-            var text = RunScript("issue9-zmiana-rachunku.txt");
+            var text = RunScript("issue9-zmiana-rachunku.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_DataStartVeryfik, text);
             Assert.Contains("verifier: PierwszyRach: a value is required", text);
             Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
@@ -35,7 +36,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void NowyRachunekScriptMarksOnlyTheAcceptedEmployee()
         {
-            var text = RunScript("issue9-nowy-rachunek.txt");
+            var text = RunScript("issue9-nowy-rachunek.txt").Text;
             Assert.Contains("verifier: " + Strings.Ver_NumerBank1Veryfik, text);
             Assert.Contains("@ewa.Features[RachunekBankowy] = True", text);
             Assert.Contains("@jan.Features[RachunekBankowy] = (null)", text);
@@ -156,26 +157,6 @@ namespace Kwestionariusze.Tests
             host.Session.Save();
             var jan = (Pracownik)host.Names["jan"];
             Assert.Equal(marked, jan.Features.GetBool("RachunekBankowy"));
-        }
-
-        static ScriptHost Start(string form, string symbol)
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute("new Pracownik as jan Kod=P900");
-            host.Execute("new PracHistoria(@jan, 2020-01-01) Imie=Jan Nazwisko=Kowalski");
-            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
-            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
-            host.Execute("new WFDefinition as wf Nazwa=Rachunek");
-            host.Execute("set @def DefWfWorkflow=@wf");
-            host.Execute($"start {form} @wf @jan");
-            return host;
-        }
-
-        static string RunScript(string name)
-        {
-            var output = new StringWriter();
-            new ScriptHost(output).Run(new StreamReader(Path.Combine(StartTests.Root(), "example", "scripts", name)));
-            return output.ToString();
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using dorbenor.kwestionariusze.Model;
 using Example;
 using Xunit;
+using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
@@ -28,14 +29,6 @@ namespace Kwestionariusze.Tests
             Assert.Contains("verifier: Numer NFZ", text);
             Assert.Contains("@jan.Last.Nazwisko = Nowak", text);
             Assert.DoesNotContain("error", text);
-        }
-
-        internal static string Root([System.Runtime.CompilerServices.CallerFilePath] string file = "")
-        {
-            var dir = Path.GetDirectoryName(file);
-            while (!File.Exists(Path.Combine(dir, "Kwestionariusze.sln")))
-                dir = Path.GetDirectoryName(dir);
-            return dir;
         }
     }
 }
