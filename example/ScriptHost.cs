@@ -6,6 +6,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using dorbenor.kwestionariusze.Model;
+using dorbenor.kwestionariusze.Notifications;
 using Soneta.Business;
 using Soneta.Business.App;
 using Soneta.Kadry;
@@ -184,25 +186,18 @@ namespace Example
             Session.AddRow(workflow);
             var context = Context.Empty.Clone(Session);
             context.Set(pracownik);
-            var generuj = Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions")
-                .GetMethod("GenerujKwestionariusz").MakeGenericMethod(formType);
+            var generuj = typeof(WFWorkflowExtensions).GetMethod("GenerujKwestionariusz").MakeGenericMethod(formType);
             Workflow = (WFWorkflow)generuj.Invoke(null, new object[] { workflow, context });
-            Form = FindForm(Workflow);
+            Form = Workflow.WgWFWorkflow();
             Names["form"] = Form;
             Names["workflow"] = Workflow;
             Out.WriteLine($"  started {Describe(Form)}");
         }
 
-        object FindForm(WFWorkflow workflow) =>
-            Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions").GetMethod("WgWFWorkflow").Invoke(null, new object[] { workflow });
-
         // step Member: AkcjeKwestionariusza.Member.WykonajAkcje(workflow).
         void Step(string member)
         {
-            var akcje = Module.GetType("dorbenor.kwestionariusze.Model.AkcjeKwestionariusza");
-            var value = Enum.Parse(akcje, member, true);
-            Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions").GetMethod("WykonajAkcje")
-                .Invoke(null, new[] { value, Workflow });
+            Enum.Parse<AkcjeKwestionariusza>(member, true).WykonajAkcje(Workflow);
             Out.WriteLine("  done");
         }
 
@@ -287,25 +282,18 @@ namespace Example
         // {Subject}, {Body}) being the data the template is filled from.
         void Notify(List<string> args)
         {
-            var kroki = Module.GetType("dorbenor.kwestionariusze.Model.KrokiKwestWorkflow");
-            var odbiorcy = Module.GetType("dorbenor.kwestionariusze.Model.OperatorKwestWorkflow");
-            var ext = Module.GetType("dorbenor.kwestionariusze.Model.WFWorkflowExtensions");
-            var krok = Enum.Parse(kroki, args[0], true);
-            var odbiorca = Enum.Parse(odbiorcy, args[1], true);
+            var krok = Enum.Parse<KrokiKwestWorkflow>(args[0], true);
+            var odbiorca = Enum.Parse<OperatorKwestWorkflow>(args[1], true);
             var task = new Task(Workflow);
             Session.AddRow(task);
-            var skip = (bool)ext.GetMethod("CanCreate").Invoke(null, new[] { krok, Workflow, task, odbiorca });
+            var skip = krok.CanCreate(Workflow, task, odbiorca);
             Out.WriteLine($"  CanCreate: {skip}{(skip ? " (skipped)" : "")}");
             if (skip)
                 return;
             var content = new Soneta.Business.Db.SysNotificationContentHandleEventArgs();
-            var pars = new object[] { krok, Workflow, odbiorca, content };
-            ext.GetMethod("CreateContent").Invoke(null, pars);
-            content = (Soneta.Business.Db.SysNotificationContentHandleEventArgs)pars[3];
+            krok.CreateContent(Workflow, odbiorca, ref content);
             var recipients = new Soneta.Business.Db.SysNotificationRecipientsExpressionHandleEventArgs();
-            pars = new object[] { odbiorca, Workflow, recipients };
-            ext.GetMethod("CreateRecipients").Invoke(null, pars);
-            recipients = (Soneta.Business.Db.SysNotificationRecipientsExpressionHandleEventArgs)pars[2];
+            odbiorca.CreateRecipients(Workflow, ref recipients);
             Out.WriteLine($"  To: {content.To}");
             Out.WriteLine($"  Subject: {content.Subject}");
             Out.WriteLine($"  Body: {content.Body}");
@@ -313,9 +301,7 @@ namespace Example
             if (args.Count < 3)
                 return;
             var template = (Soneta.Business.Db.Notifications.Provider.ITemplate)Resolve(args[2]);
-            var factoryType = Module.GetTypes().First(t => t.GetMethod("MakeProvider")?.ReturnType == typeof(Soneta.Business.Db.Notifications.Provider.ISysNotificationProvider));
-            var factory = Activator.CreateInstance(factoryType);
-            var provider = (Soneta.Business.Db.Notifications.Provider.ISysNotificationProvider)factoryType.GetMethod("MakeProvider").Invoke(factory, new object[] { template, Workflow });
+            var provider = new WorkflowNotificationProviderFactory().MakeProvider(template, Workflow);
             provider.Notify(new Soneta.Business.Db.Notifications.Provider.SysNotificationProviderParams { Session = Session, Template = template, Data = content });
             Out.WriteLine($"  sent by {provider.GetType().Name}");
         }
