@@ -96,6 +96,7 @@ namespace Example
                 case "notify": Notify(rest); break;
                 case "call": Call(rest); break;
                 case "press": Press(rest); break;
+                case "form": ShowForm(rest); break;
                 case "approve": Approve(rest); break;
                 // init: the database is opened again, so the module's database initializers run once more.
                 case "init": Out.WriteLine($"  initializers run: {Login.RunInitializers(Module)}"); break;
@@ -360,6 +361,45 @@ namespace Example
             else
                 result = data.GetType().GetMethod(command.MethodName).Invoke(data, null);
             Out.WriteLine($"  {caption}: {Format(result)}");
+        }
+
+        // form [Method]: the form part that the current form's GenForm() (or Method) builds. The layout it includes is
+        // read from the module's resources by its Source; each field is printed with the form's value and the answer
+        // of its IsVisible*/IsReadOnly* method. A field or method that binds to nothing prints as an error.
+        void ShowForm(List<string> args)
+        {
+            var method = args.Count > 0 ? args[0] : "GenForm";
+            var part = (Soneta.Business.UI.UIElement)(Form.GetType().GetMethod(method, Type.EmptyTypes)
+                ?? throw new ArgumentException($"{Form.GetType().Name} has no {method}()")).Invoke(Form, null);
+            if (!(part is Soneta.Business.UI.IncludeContainer include))
+            {
+                Out.WriteLine($"  {method}: {(part == null ? "(no form part)" : part.GetType().Name)}");
+                return;
+            }
+            using var stream = Module.GetManifestResourceStream(include.Source)
+                ?? throw new FileNotFoundException($"no layout {include.Source} in the module's resources");
+            Out.WriteLine($"  {method}: {include.Source}");
+            foreach (var field in System.Xml.Linq.XDocument.Load(stream).Descendants("Field"))
+            {
+                var path = field.Attribute("EditValue")?.Value.Trim('{', '}') ?? "";
+                try
+                {
+                    var text = $"  {path} = {Format(GetPath(Form, path))}";
+                    foreach (var rule in new[] { "IsVisible", "IsReadOnly" })
+                    {
+                        var name = field.Attribute(rule)?.Value;
+                        if (name != null)
+                            text += $" ({name}: {Format((Form.GetType().GetMethod(name, Type.EmptyTypes) ?? throw new ArgumentException($"{Form.GetType().Name} has no {name}()")).Invoke(Form, null))})";
+                    }
+                    Out.WriteLine(text);
+                }
+                catch (Exception e)
+                {
+                    while (e is TargetInvocationException && e.InnerException != null)
+                        e = e.InnerException;
+                    Out.WriteLine($"  error: {path}: {e.Message}");
+                }
+            }
         }
 
         static (string, List<string>) NameAndAssignments(List<string> args)
