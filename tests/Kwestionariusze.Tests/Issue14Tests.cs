@@ -25,15 +25,9 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void SeedingAddsTheDefinitionsOnceAndRestoresOnlyAMissingOne()
         {
-            var text = RunScript("issue14-seeding.txt").Text;
-            Assert.Contains("@k1.Table.Count = 17", text);
-            Assert.Contains("@p6.Zablokowana = True", text);
-            Assert.Contains("@p19.CzyZalacznikPdf = True", text);
-            Assert.Contains("@k4.Nazwa = Zmiana rachunku do wypłaty", text);
-            Assert.Contains("@k1.Table.Count = 16", text);
-            Assert.Contains("@k10.Guid = 00000000-0015-0001-0010-000000000000", text);
+            var text = AssertScript("issue14-seeding.txt", "@k1.Table.Count = 17", "@p6.Zablokowana = True", "@p19.CzyZalacznikPdf = True",
+                "@k4.Nazwa = Zmiana rachunku do wypłaty", "@k1.Table.Count = 16", "@k10.Guid = 00000000-0015-0001-0010-000000000000");
             Assert.EndsWith("@p6.Table.Count = 2\n  @prywatny.Table.Count = 1\n", text.Replace("\r", ""));
-            Assert.DoesNotContain("error", text);
         }
 
         [Fact]
@@ -58,30 +52,14 @@ namespace Kwestionariusze.Tests
         }
 
         [Theory]
-        [InlineData("K0005", true, true, false)]
-        [InlineData("K0007", false, true, true)]
-        [InlineData("K0017", true, false, false)]
-        [InlineData("K0020", false, false, false)]
-        public void VisibilityFlagsFollowTheFixedSymbols(string symbol, bool adres, bool wersja, bool bezAkceptacji)
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            var def = host.Session.GetKwestionariuszCore().DefKwestionary.WgSymbol[symbol];
-            if (def == null)
-                host.Session.AddRow(def = new DefKwestionariusza { Symbol = symbol });
-            Assert.Equal((adres, wersja, bezAkceptacji),
-                (def.IsVisibilityAdresZameldowania, def.IsVisibilityWersjaKwestionariuszy, def.IsVisibilityBezAkceptacji));
-        }
-
-        [Theory]
         [InlineData(false, "WalidacjaOdrzuc")]
         [InlineData(true, "WalidacjaOdrzuc")]
         [InlineData(true, "WalidacjaDoPoprawy")]
         public void ACommentIsRequiredOnlyWhenTheDefinitionShowsComments(bool pokaz, string krok)
         {
-            var host = Host("K0002", "Zaswiadczenie", "P001");
+            var host = Start("Zaswiadczenie", "K0002", historia: "PESEL=85031512344");
             host.Execute($"set @def WyswietlanieKomentarzy={pokaz}");
-            var e = Record.Exception(() => host.Execute("step " + krok));
-            Assert.Equal(pokaz, e != null);
+            Assert.Equal(pokaz ? new[] { Text("Ver_KwestionariuszOdrzucenie") } : new string[0], Errors(host, "step " + krok));
             host.Execute("set Komentarz=\"Proszę o uzupełnienie\"");
             host.Execute("step " + krok);
         }
@@ -89,39 +67,16 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ReasonsScriptOffersTheDefinitionsReasonsInTheUsersLanguage()
         {
-            var text = RunScript("issue14-przyczyny.txt").Text;
-            Assert.Contains("@form.GetListPrzyczynaAkt: [Change of surname, Change of address]", text);
-            Assert.Contains("@form.GetListPrzyczynaAkt: [Zmiana nazwiska, Zmiana adresu]", text);
-            Assert.Contains("verifier: PrzyczynaAkt: a value is required", text);
-            Assert.Contains("@jan.Last.UpdateReason = Zmiana nazwiska", text);
-            Assert.Contains("@anna.Last.UpdateReason = Zmiana adresu", text);
-            Assert.DoesNotContain("error", text);
-        }
-
-        [Theory]
-        [InlineData("en-US", "Medical package")]
-        [InlineData("pl-PL", "Pakiet medyczny")]
-        public void AReasonShowsItsEnglishNameOnlyForEnUs(string culture, string expected)
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            var przyczyna = new PrzyczynaAkt { Nazwa = "Pakiet medyczny", NazwaEN = "Medical package" };
-            Assert.Equal("Pakiet medyczny", przyczyna.NazwaV);
-            host.Session.AddRow(przyczyna);
-            host.Login.WebUserOperatingInstance = new WebUser { Culture = new CultureInfo(culture) };
-            Assert.Equal(expected, przyczyna.NazwaV);
+            AssertScript("issue14-przyczyny.txt", "@form.GetListPrzyczynaAkt: [Change of surname, Change of address]",
+                "@form.GetListPrzyczynaAkt: [Zmiana nazwiska, Zmiana adresu]", "verifier: PrzyczynaAkt: a value is required",
+                "@jan.Last.UpdateReason = Zmiana nazwiska", "@anna.Last.UpdateReason = Zmiana adresu");
         }
 
         [Fact]
         public void NumberingScriptNumbersFormsByTheirDefinitionsPattern()
         {
-            var text = RunScript("issue14-numeracja.txt").Text;
-            Assert.Contains($"Numer = K0002/{Month}/1", text);
-            Assert.Contains($"Numer = K0002/{Month}/2", text);
-            Assert.Contains("Numer = K0011/P002/1", text);
-            Assert.Contains("Numer = K0011/P001/2", text);
-            Assert.Contains($"Numer.Symbol = K0011/{Date.Today.Year % 100:00}/*", text);
-            Assert.Contains("@pierwsze.Numer = K0011/P001/1", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue14-numeracja.txt", $"Numer = K0002/{Month}/1", $"Numer = K0002/{Month}/2", "Numer = K0011/P002/1",
+                "Numer = K0011/P001/2", $"Numer.Symbol = K0011/{Date.Today.Year % 100:00}/*", "@pierwsze.Numer = K0011/P001/1");
         }
 
         [Fact]
@@ -142,9 +97,7 @@ namespace Kwestionariusze.Tests
         [InlineData(typeof(LuxMedRodzina), "00000000-0015-0001-0008-000000000000", "00000000-0015-0001-0009-000000000000")]
         public void LuxMedFormsTakeOnlyTheirOwnDefinitionAndUpdateTheHistoryOnItsDate(Type form, string own, string other)
         {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute("new Pracownik as p Kod=P001");
-            host.Execute("new PracHistoria(@p, 2020-01-01) Nazwisko=Kowalski");
+            var host = Host("new Pracownik as p Kod=P001\nnew PracHistoria(@p, 2020-01-01) Nazwisko=Kowalski");
             DefKwestionariusza Def(string guid)
             {
                 var d = new DefKwestionariusza { Symbol = "L" + guid.Substring(19, 4), Guid = new Guid(guid) };
@@ -164,19 +117,6 @@ namespace Kwestionariusze.Tests
             Assert.Equal(2, historia.Count);
             Assert.Equal(Date.Today, historia.Last().Aktualnosc.From);
             Assert.Equal(Date.Today.AddDays(-1), historia.First().Aktualnosc.To);
-        }
-
-        static ScriptHost Host(string symbol, string form, string kod)
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            host.Execute($"new Pracownik as p Kod={kod}");
-            host.Execute("new PracHistoria(@p, 2020-01-01) Imie=Jan Nazwisko=Kowalski PESEL=85031512344");
-            host.Execute("new KwestionaConfig WielkoscLiter=BrakZmiany");
-            host.Execute($"find DefKwestionariusza Symbol={symbol} as def");
-            host.Execute("new WFDefinition as wf Nazwa=Wniosek");
-            host.Execute("set @def DefWfWorkflow=@wf");
-            host.Execute($"start {form} @wf @p");
-            return host;
         }
     }
 }

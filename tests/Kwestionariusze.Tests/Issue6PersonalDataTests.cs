@@ -22,28 +22,20 @@ namespace Kwestionariusze.Tests
         const string Adres = "AdresZameldowania.KodKraju=PL AdresZameldowania.Kraj=Polska AdresZameldowania.Wojewodztwo=mazowieckie AdresZameldowania.Powiat=Warszawa "
                              + "AdresZameldowania.Gmina=Warszawa AdresZameldowania.Miejscowosc=Warszawa AdresZameldowania.NrDomu=5 AdresZameldowania.KodPocztowyS=00-001 AdresZameldowania.Poczta=Warszawa";
 
-        /// <summary>Jan with a history row from 2020-01-01, the definition (@def) tied to a workflow, a reason; then the lines.</summary>
-        static ScriptHost Host(string symbol, params string[] lines)
+        /// <summary>
+        /// Jan's history row @h with his identity, NFZ branch, tax office @us1 and registered address, a reason @reason;
+        /// the lines <paramref name="before"/>; then the form started (<see cref="Scripts.Start"/>).
+        /// </summary>
+        static ScriptHost Start(string form, string symbol, string def = "", params string[] before) => Scripts.Start(form, symbol, def,
+            "PESEL=85031512344 Urodzony.Data=1985-03-15 OddzialNFZ.Kod=07R Podatki.NaPITAdresZameldowania=tak " + Adres,
+            before: new[] { "new UrzadSkarbowy as us1 Kod=1435 Nazwa=US1", "set @h Podatki.UrzadSkarbowy=@us1", "new PrzyczynaAkt as reason Nazwa=Powód" }.Concat(before).ToArray());
+
+        static ScriptHost Zmiana(string def = "", params string[] before)
         {
-            var host = new ScriptHost(TextWriter.Null);
-            foreach (var line in new[]
-                     {
-                         "new UrzadSkarbowy as us1 Kod=1435 Nazwa=US1",
-                         "new Pracownik as jan Kod=P601",
-                         "new PracHistoria(@jan, 2020-01-01) as h2020 Imie=Jan Nazwisko=Kowalski PESEL=85031512344 Urodzony.Data=1985-03-15 OddzialNFZ.Kod=07R "
-                         + "Podatki.UrzadSkarbowy=@us1 Podatki.NaPITAdresZameldowania=tak " + Adres,
-                         "new KwestionaConfig WielkoscLiter=BrakZmiany",
-                         $"find DefKwestionariusza Symbol={symbol} as def",
-                         "new WFDefinition as wf Nazwa=Wf",
-                         "set @def DefWfWorkflow=@wf",
-                         "new PrzyczynaAkt as reason Nazwa=Powód",
-                     }.Concat(lines))
-                host.Execute(line);
+            var host = Start("ZmianaDanych", "K0005", "TypZmianyDanych=WszystkieDane " + def, before);
+            host.Execute("set PrzyczynaAkt=@reason");
             return host;
         }
-
-        static ScriptHost Zmiana(params string[] lines) =>
-            Host("K0005", new[] { "set @def TypZmianyDanych=WszystkieDane" }.Concat(lines).Append("start ZmianaDanych @wf @jan").Append("set PrzyczynaAkt=@reason").ToArray());
 
         static Pracownik Jan(ScriptHost host) => (Pracownik)host.Names["jan"];
         static PracHistoria Row(ScriptHost host, string name) => (PracHistoria)host.Names[name];
@@ -54,11 +46,7 @@ namespace Kwestionariusze.Tests
         [InlineData("issue6-nowy-pracownik.txt", "Ver_US", "@tomasz.Features[Zatrudniony] = True", "@tomasz2030.EuVAT = 5260250274")]
         public void ScriptRunsTheFormFromTheStartToTheHistory(string script, string mistake, string result, string laterResult)
         {
-            var text = RunScript(script).Text;
-            Assert.Contains("verifier: " + Text(mistake), text);
-            Assert.Contains(result, text);
-            Assert.Contains(laterResult, text);
-            Assert.DoesNotContain("error", text);
+            AssertScript(script, "verifier: " + Text(mistake), result, laterResult);
         }
 
         [Theory]
@@ -70,7 +58,7 @@ namespace Kwestionariusze.Tests
             host.Execute("set " + change);
             host.Execute("step AkcjaZaakceptuj");
             var jan = Jan(host);
-            var h2020 = Row(host, "h2020");
+            var h2020 = Row(host, "h");
             Assert.Equal(split ? 2 : 1, jan.Historia.Count());
             Assert.Equal(split ? "Powód" : "", jan[Date.Today].UpdateReason);
             Assert.Equal(split ? Date.Today.AddDays(-1) : Date.MaxValue, h2020.Aktualnosc.To);
@@ -82,13 +70,13 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void AcceptanceReusesTheRowStartingOnTheUpdateDayAndWritesEveryLaterRow()
         {
-            var host = Zmiana("set @h2020 Aktualnosc=2020-01-01...today-1",
+            var host = Zmiana("", "set @h Aktualnosc=2020-01-01...today-1",
                 "new PracHistoria(@jan, today) as hToday Aktualnosc=today...today+29 Imie=Jan Nazwisko=Kowalski PESEL=85031512344 Urodzony.Data=1985-03-15 Podatki.UrzadSkarbowy=@us1 Podatki.NaPITAdresZameldowania=tak " + Adres,
                 "new PracHistoria(@jan, today+30) as hLater Imie=Jan Nazwisko=Kowalski");
             host.Execute("set Nazwisko=Nowak NFZ=06R");
             host.Execute("step AkcjaZaakceptuj");
             Assert.Equal(3, Jan(host).Historia.Count());
-            Assert.Equal("Kowalski", Row(host, "h2020").Nazwisko);
+            Assert.Equal("Kowalski", Row(host, "h").Nazwisko);
             Assert.Equal(("Nowak", "06R", ""), (Row(host, "hToday").Nazwisko, Row(host, "hToday").OddzialNFZ.Kod, Row(host, "hToday").UpdateReason));
             Assert.Equal(("Nowak", "06R"), (Row(host, "hLater").Nazwisko, Row(host, "hLater").OddzialNFZ.Kod));
         }
@@ -96,27 +84,28 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void HiddenRegisteredAddressIsClearedOnAcceptanceAndPitGoesToTheResidence()
         {
-            var host = Zmiana("set @def NiewidocznyAdresZameldowania=tak");
+            var host = Zmiana("NiewidocznyAdresZameldowania=tak");
             Assert.True(((ZmianaDanych)host.Form).ZamiNaPITa);
             host.Execute("set Nazwisko=Nowak");
             host.Execute("step AkcjaZaakceptuj");
             var today = Jan(host)[Date.Today];
             Assert.True(today.AdresZameldowania.IsEmpty());
             Assert.False(today.Podatki.NaPITAdresZameldowania);
-            Assert.Equal("Warszawa", Row(host, "h2020").AdresZameldowania.Miejscowosc);
+            Assert.Equal("Warszawa", Row(host, "h").AdresZameldowania.Miejscowosc);
         }
 
-        // The foreign tax number the form did not copy was written back empty on acceptance.
+        // The form does not copy the foreign tax number; acceptance keeps it in every history row.
         [Theory]
-        [InlineData("K0005", "set @def TypZmianyDanych=WszystkieDane", "ZmianaDanych")]
-        [InlineData("K0006", "set @def WyswietlanieKomentarzy=nie", "OswiadczenieZlec")]
-        [InlineData("K0017", "set @def WyswietlanieKomentarzy=nie", "NowyPracownik")]
-        public void AcceptanceKeepsTheForeignTaxNumber(string symbol, string setup, string form)
+        [InlineData("K0005", "TypZmianyDanych=WszystkieDane", "ZmianaDanych")]
+        [InlineData("K0006", "WyswietlanieKomentarzy=nie", "OswiadczenieZlec")]
+        [InlineData("K0017", "WyswietlanieKomentarzy=nie", "NowyPracownik")]
+        public void AcceptanceKeepsTheForeignTaxNumber(string symbol, string def, string form)
         {
-            var host = Host(symbol, setup,
-                "set @h2020 Obywatelstwo.Nazwa=ukraińskie Obywatelstwo.RodzajNumeruPodatnika=InnyNumerIdentyfikacyjny Obywatelstwo.NumerPodatnika=UA998877 Obywatelstwo.KodKrajuDokumentu=UA",
-                $"start {form} @wf @jan", "set PrzyczynaAkt=@reason", "set DrugieImie=Piotr",
-                "step AkcjaZaakceptuj");
+            var host = Start(form, symbol, def,
+                "set @h Obywatelstwo.Nazwa=ukraińskie Obywatelstwo.RodzajNumeruPodatnika=InnyNumerIdentyfikacyjny Obywatelstwo.NumerPodatnika=UA998877 Obywatelstwo.KodKrajuDokumentu=UA");
+            host.Execute("set PrzyczynaAkt=@reason");
+            host.Execute("set DrugieImie=Piotr");
+            host.Execute("step AkcjaZaakceptuj");
             Assert.All(Jan(host).Historia, h => Assert.Equal(("UA998877", "UA"), (h.Obywatelstwo.NumerPodatnika, h.Obywatelstwo.KodKrajuDokumentu)));
         }
 
@@ -150,7 +139,7 @@ namespace Kwestionariusze.Tests
         [InlineData("WalidacjaAnulowanie", "AkcjaAnuluj", StatusKwestionariusza.Anulowany, false)]
         public void HrStepsSetTheStatusAndMoveTheCommentIntoTheHistory(string walidacja, string akcja, StatusKwestionariusza status, bool commentRequired)
         {
-            var host = Zmiana("set @def WyswietlanieKomentarzy=tak");
+            var host = Zmiana("WyswietlanieKomentarzy=tak");
             host.Execute("step AkcjaDoAkceptacji");
             Assert.Equal(commentRequired, Errors(host, "step " + walidacja).Contains(Text("Ver_KwestionariuszOdrzucenie")));
             host.Execute("set Komentarz=\"Proszę poprawić nazwisko.\"");
@@ -168,7 +157,8 @@ namespace Kwestionariusze.Tests
         [InlineData("tak", false)]
         public void ContractorNeedsAnNfzBranchUnlessAStudent(string student, bool nfzError)
         {
-            var host = Host("K0006", "start OswiadczenieZlec @wf @jan", "set PrzyczynaAkt=@reason Student=" + student);
+            var host = Start("OswiadczenieZlec", "K0006");
+            host.Execute("set PrzyczynaAkt=@reason Student=" + student);
             Assert.Equal(nfzError, Errors(host, "set NFZ=\"\"").Contains(Text("Ver_NFZ")));
         }
 
@@ -176,11 +166,12 @@ namespace Kwestionariusze.Tests
         public void NewEmployeeDataGoesToTheRowInForceNextMonthAndLaterNotEarlier()
         {
             var next = Date.Today.ToYearMonth().AddMonths(1).FirstDay;
-            var host = Host("K0017", $"set @h2020 Aktualnosc=2020-01-01...{next.AddDays(-1)}",
-                $"new PracHistoria(@jan, {next}) as hNext Imie=Jan Nazwisko=Kowalski",
-                "start NowyPracownik @wf @jan", "set ImieMatki=Ewa NFZ=06R US=@us1", "step AkcjaZaakceptuj");
+            var host = Start("NowyPracownik", "K0017", "", $"set @h Aktualnosc=2020-01-01...{next.AddDays(-1)}",
+                $"new PracHistoria(@jan, {next}) as hNext Imie=Jan Nazwisko=Kowalski");
+            host.Execute("set ImieMatki=Ewa NFZ=06R US=@us1");
+            host.Execute("step AkcjaZaakceptuj");
             Assert.Equal(2, Jan(host).Historia.Count());
-            Assert.Equal(("", "07R"), (Row(host, "h2020").ImieMatki, Row(host, "h2020").OddzialNFZ.Kod));
+            Assert.Equal(("", "07R"), (Row(host, "h").ImieMatki, Row(host, "h").OddzialNFZ.Kod));
             Assert.Equal(("Ewa", "06R", "Warszawa"), (Row(host, "hNext").ImieMatki, Row(host, "hNext").OddzialNFZ.Kod, Row(host, "hNext").AdresZameldowania.Miejscowosc));
             Assert.Equal(true, Jan(host).Features["Zatrudniony"]);
         }

@@ -20,49 +20,29 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void KosztyScriptRaisesJansCostsFromTheUpdateDayAndRefusesAnnasRepeat()
         {
-            var text = RunScript("issue7-koszty.txt").Text;
-            Assert.Contains("verifier: " + Strings.Ver_KosztyVer, text);
-            Assert.Contains("@nowy.Podatki.KosztyRodzaj = Jeden50", text);
-            Assert.Contains("@jan.Last.Podatki.KosztyRodzaj = Jeden50", text);
-            Assert.Contains("@jan1.Podatki.KosztyRodzaj = Jeden20", text);
-            Assert.Contains("@anna.Last.Podatki.KosztyRodzaj = Jeden20", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue7-koszty.txt", "verifier: " + Strings.Ver_KosztyVer, "@nowy.Podatki.KosztyRodzaj = Jeden50",
+                "@jan.Last.Podatki.KosztyRodzaj = Jeden50", "@jan1.Podatki.KosztyRodzaj = Jeden20", "@anna.Last.Podatki.KosztyRodzaj = Jeden20");
         }
 
         [Fact]
         public void ProgiScriptSetsTheTypeAndTheZeroThresholdAndRefusesTheCurrentType()
         {
-            var text = RunScript("issue7-progi.txt").Text;
-            Assert.Contains("verifier: " + Strings.Ver_TypRozliczenie, text);
-            Assert.Contains("@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]", text);
-            Assert.Contains("@jan2.Podatki.TypProgow = Max", text);
-            Assert.Contains("@jan1.Podatki.ProgiPodatkowe = [zerowy 12%, 32%]", text);
-            Assert.Contains("@anna.Last.Podatki.TypProgow = Brak", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue7-progi.txt", "verifier: " + Strings.Ver_TypRozliczenie, "@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]",
+                "@jan2.Podatki.TypProgow = Max", "@jan1.Podatki.ProgiPodatkowe = [zerowy 12%, 32%]", "@anna.Last.Podatki.TypProgow = Brak");
         }
 
         [Fact]
         public void PrzychodScriptAddsTheAmountAndRefusesZero()
         {
-            var text = RunScript("issue7-przychod.txt").Text;
-            Assert.Contains("verifier: " + Strings.Ver_PrzychodZero, text);
-            Assert.Contains("@jan1.PrzekrPodstSkladek.InneDochody = 2500", text);
-            Assert.Contains("@jan2.PrzekrPodstSkladek.InneDochody = 2700", text);
-            Assert.Contains("@jan2.PrzekrPodstSkladek.ZaRok = " + Date.Today.Year, text);
-            Assert.Contains("@anna.Last.PrzekrPodstSkladek.InneDochody = 2500", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue7-przychod.txt", "verifier: " + Strings.Ver_PrzychodZero, "@jan1.PrzekrPodstSkladek.InneDochody = 2500",
+                "@jan2.PrzekrPodstSkladek.InneDochody = 2700", "@jan2.PrzekrPodstSkladek.ZaRok = " + Date.Today.Year, "@anna.Last.PrzekrPodstSkladek.InneDochody = 2500");
         }
 
         [Fact]
         public void Pit2ScriptSetsTheMultiplierInPlaceForANewEmployeeAndOnANewRowOtherwise()
         {
-            var text = RunScript("issue7-pit2.txt").Text;
-            Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
-            Assert.Contains("@jan1.Podatki.UlgaMnoznik = 1", text);
-            Assert.Contains("@nowy.Podatki.UlgaMnoznik = 1", text);
-            Assert.Contains("@anna2.Podatki.UlgaMnoznik = 1", text);
-            Assert.Contains("@anna1.Podatki.UlgaMnoznik = 0", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue7-pit2.txt", "verifier: " + Strings.Ver_KwestionariuszOdrzucenie, "@jan1.Podatki.UlgaMnoznik = 1",
+                "@nowy.Podatki.UlgaMnoznik = 1", "@anna2.Podatki.UlgaMnoznik = 1", "@anna1.Podatki.UlgaMnoznik = 0");
         }
 
         // The form starts at "normal costs" and attaches the check itself, so an unchanged form of an employee who
@@ -94,10 +74,9 @@ namespace Kwestionariusze.Tests
             Assert.Equal("Podwyżka", ScriptHost.Format(host.Get("@odDnia.UpdateReason")));
         }
 
-        // Every non-zero threshold is deleted; the zero one becomes 18% (Min), 32% (Max) or stays (Brak).
+        // Every non-zero threshold is deleted; the zero one becomes 18% (Min) or stays (Brak); Max (32%) is the progi script's.
         [Theory]
         [InlineData("Min", "[zerowy 18%]")]
-        [InlineData("Max", "[zerowy 32%]")]
         [InlineData("Brak", "[zerowy 12%]")]
         public void ThresholdTypeRewritesTheThresholds(string typ, string progi)
         {

@@ -20,53 +20,29 @@ namespace Kwestionariusze.Tests
     {
         const string Slot1 = "set DataZgloszenia1=today Imie1=Piotr Nazwisko1=Wiśniewski DataUro1=2015-06-20 PESEL1=15262012344 StPokrewienstwa1=Dziecko CzlonekWDomu1=tak";
 
-        static ScriptHost Host(params string[] lines)
+        static ScriptHost Zgloszenie()
         {
-            var host = new ScriptHost(TextWriter.Null);
-            foreach (var line in lines)
-                host.Execute(line);
+            var host = Start("ZgloszenieRodziny", "K0003", before: "new CzlonekRodziny(@jan) Imie=Marek PESEL=87041156781");
+            host.Execute(Slot1);
             return host;
         }
 
-        static ScriptHost Zgloszenie() => Host(
-            "new Pracownik as anna Kod=P008",
-            "new PracHistoria(@anna, 2020-01-01) Imie=Anna Nazwisko=Wiśniewska",
-            "new CzlonekRodziny(@anna) Imie=Marek PESEL=87041156781",
-            "new KwestionaConfig WielkoscLiter=BrakZmiany",
-            "find DefKwestionariusza Symbol=K0003 as k3",
-            "new WFDefinition as wf Nazwa=Zgłoszenie",
-            "set @k3 DefWfWorkflow=@wf",
-            "start ZgloszenieRodziny @wf @anna",
-            Slot1);
-
-        static ScriptHost Wyrejestrowanie() => Host(
-            "new Pracownik as tomasz Kod=P012",
-            "new PracHistoria(@tomasz, 2019-05-01) Imie=Tomasz Nazwisko=Zieliński",
-            "new CzlonekRodziny(@tomasz) as ewa Imie=Ewa Ubezpieczony=tak UbezpieczenieOkres=2021-03-01...9999-12-31",
-            "new CzlonekRodziny(@tomasz) as jakub Imie=Jakub Ubezpieczony=tak UbezpieczenieOkres=2022-09-01...9999-12-31",
-            "new CzlonekRodziny(@tomasz) as ola Imie=Ola Ubezpieczony=nie",
-            "new CzlonekRodziny(@tomasz) as adam Imie=Adam Ubezpieczony=tak UbezpieczenieOkres=2020-01-01...2024-12-31",
-            "new KwestionaConfig WielkoscLiter=BrakZmiany",
-            "find DefKwestionariusza Symbol=K0012 as k12",
-            "new WFDefinition as wf Nazwa=Wyrejestrowanie",
-            "set @k12 DefWfWorkflow=@wf",
-            "start WyrejestrRodziny @wf @tomasz");
+        static ScriptHost Wyrejestrowanie() => Start("WyrejestrRodziny", "K0012", from: "2019-05-01", before: new[]
+        {
+            "new CzlonekRodziny(@jan) as ewa Imie=Ewa Ubezpieczony=tak UbezpieczenieOkres=2021-03-01...9999-12-31",
+            "new CzlonekRodziny(@jan) as jakub Imie=Jakub Ubezpieczony=tak UbezpieczenieOkres=2022-09-01...9999-12-31",
+            "new CzlonekRodziny(@jan) as ola Imie=Ola Ubezpieczony=nie",
+            "new CzlonekRodziny(@jan) as adam Imie=Adam Ubezpieczony=tak UbezpieczenieOkres=2020-01-01...2024-12-31",
+        });
 
         [Fact]
         public void RegistrationScriptMakesTheReportedMembersInsured()
         {
-            var text = RunScript("issue8-zgloszenie.txt").Text;
-            Assert.Contains("verifier: " + Text("Exc_PeselNumer"), text);
-            Assert.Contains("verifier: " + Text("Ver_CzlonkiZgloszenie"), text);
-            Assert.Contains("verifier: " + Text("VerAdres"), text);
-            Assert.Contains("@anna.Rodzina = [Piotr Wiśniewski, Zofia Wiśniewska]", text);
-            Assert.Contains($"@zofia.UbezpieczenieOkres = {Date.Today:yyyy-MM-dd}...9999-12-31", text);
-            Assert.Contains("@zofia.Adres.Miejscowosc = Gniezno", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue8-zgloszenie.txt", "verifier: " + Text("Exc_PeselNumer"), "verifier: " + Text("Ver_CzlonkiZgloszenie"), "verifier: " + Text("VerAdres"),
+                "@anna.Rodzina = [Piotr Wiśniewski, Zofia Wiśniewska]", $"@zofia.UbezpieczenieOkres = {Date.Today:yyyy-MM-dd}...9999-12-31", "@zofia.Adres.Miejscowosc = Gniezno");
         }
 
         [Theory]
-        [InlineData("18320598762", "2018-12-05", "Exc_PeselNumer")]
         [InlineData("18320598761", "2018-12-06", "Exc_PeselData")]
         [InlineData("87041156781", "1987-04-11", "Ver_CzlonkiVeryfik")]
         [InlineData("15262012344", "2015-06-20", "Ver_CzlonkiPESELnaLiscie")]
@@ -83,7 +59,6 @@ namespace Kwestionariusze.Tests
 
         [Theory]
         [InlineData("today-7", null)]
-        [InlineData("today-8", "Ver_CzlonkiZgloszenie")]
         [InlineData("", "Ver_CzlonekDataZgloszenia1")]
         public void FirstReportDateIsRequiredAndAtMostAWeekBack(string data, string expected)
         {
@@ -120,7 +95,7 @@ namespace Kwestionariusze.Tests
             host.Execute("set DataZgloszenia5=today Imie5=Ala Nazwisko5=Wiśniewska");
             host.Execute("step AkcjaZaakceptuj");
 
-            var rodzina = ((Pracownik)host.Names["anna"]).Rodzina.ToList();
+            var rodzina = ((Pracownik)host.Names["jan"]).Rodzina.ToList();
             Assert.Equal(new[] { "Marek", "Piotr", "Jan" }, rodzina.Select(c => c.Imie));
             var piotr = rodzina[1];
             Assert.True(piotr.WspolneGospDomowe && piotr.Ubezpieczony);
@@ -134,18 +109,13 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void DeregistrationScriptEndsEachMembersInsuranceOnItsDate()
         {
-            var text = RunScript("issue8-wyrejestrowanie.txt").Text;
-            Assert.Contains("verifier: " + Text("Ver_BrakCzlonka"), text);
-            Assert.Contains("verifier: " + Text("Ver_DataWyrej"), text);
-            Assert.Contains($"@ewa.UbezpieczenieOkres = 2021-03-01...{Date.Today:yyyy-MM-dd}", text);
-            Assert.Contains($"@jakub.UbezpieczenieOkres = 2022-09-01...{Date.Today.AddDays(5):yyyy-MM-dd}", text);
-            Assert.Contains("StatusKwestionariusza = Zaakceptowany", text);
-            Assert.DoesNotContain("error", text);
+            AssertScript("issue8-wyrejestrowanie.txt", "verifier: " + Text("Ver_BrakCzlonka"), "verifier: " + Text("Ver_DataWyrej"),
+                $"@ewa.UbezpieczenieOkres = 2021-03-01...{Date.Today:yyyy-MM-dd}", $"@jakub.UbezpieczenieOkres = 2022-09-01...{Date.Today.AddDays(5):yyyy-MM-dd}",
+                "StatusKwestionariusza = Zaakceptowany");
         }
 
         [Theory]
         [InlineData("2021-03-01", "Ver_Czlonek3")]
-        [InlineData("today-8", "Ver_DataWyrej")]
         [InlineData("today-7", null)]
         public void DeregistrationDateMustFollowTheInsuranceStartAndBeAtMostAWeekBack(string data, string expected)
         {

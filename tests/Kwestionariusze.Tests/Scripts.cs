@@ -28,6 +28,16 @@ namespace Kwestionariusze.Tests
             return (output.ToString(), host);
         }
 
+        /// <summary>Runs a script of example/scripts: its output holds each of the lines and no error.</summary>
+        internal static string AssertScript(string name, params string[] lines)
+        {
+            var text = RunScript(name).Text;
+            foreach (var line in lines)
+                Assert.Contains(line, text);
+            Assert.DoesNotContain("error", text);
+            return text;
+        }
+
         /// <summary>
         /// Jan (@jan, his history row @h from <paramref name="from"/>), the module's configuration, the definition @def tied to
         /// the workflow definition @wf; the lines <paramref name="before"/>; then the form started.

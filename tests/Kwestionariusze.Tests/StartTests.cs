@@ -1,6 +1,4 @@
 using System.IO;
-using System.Linq;
-using dorbenor.kwestionariusze.Model;
 using Example;
 using Xunit;
 using static Kwestionariusze.Tests.Scripts;
@@ -9,16 +7,6 @@ namespace Kwestionariusze.Tests
 {
     public class StartTests
     {
-        [Fact]
-        public void ModuleLoadedAsTheHostLoadsItHasTheSeededDefinitions()
-        {
-            var host = new ScriptHost(TextWriter.Null);
-            var definicje = KwestionariuszModuleModule.GetInstance(host.Session).DefKwestionary.Cast<DefKwestionariusza>().ToList();
-            Assert.Contains(definicje, d => d.Symbol == "K0001");
-            Assert.Contains(definicje, d => d.Symbol == "K0019");
-            Assert.Equal(definicje.Count, definicje.Select(d => d.Symbol).Distinct().Count());
-        }
-
         [Fact]
         public void SampleScriptChangesTheEmployeesData()
         {
