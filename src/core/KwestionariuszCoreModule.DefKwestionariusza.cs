@@ -101,15 +101,9 @@ namespace dorbenor.kwestionariusze.core.Model
 
       public DefKwestionariuszaTable.DefWfWorkflowRelation WgDefWfWorkflow => (DefKwestionariuszaTable.DefWfWorkflowRelation) this.Session.Keys[KwestionariuszCoreModule.keyInfoDefKwestionariuszaDefWfWorkflow];
 
-      public new KwestionariuszCoreModule Module => (KwestionariuszCoreModule) base.Module;
-
       public IQueryable<DefKwestionariusza> AsQuery() => (IQueryable<DefKwestionariusza>) base.AsQuery<DefKwestionariusza>();
 
       public new DefKwestionariusza this[int id] => (DefKwestionariusza) base[id];
-
-      public new DefKwestionariusza[] this[int[] ids] => (DefKwestionariusza[]) base[ids];
-
-      public new DefKwestionariusza this[Guid guid] => (DefKwestionariusza) base[guid];
 
       protected override Row CreateRow(RowCreator creator) => (Row) new DefKwestionariusza();
 
@@ -645,9 +639,6 @@ namespace dorbenor.kwestionariusze.core.Model
 
       [Browsable(false)]
       public new DefKwestionary Table => (DefKwestionary) base.Table;
-
-      [Browsable(false)]
-      public KwestionariuszCoreModule Module => this.Table.Module;
 
       protected override Row PrimaryRow => null;
 

@@ -52,15 +52,9 @@ namespace dorbenor.kwestionariusze.core.Model
       {
       }
 
-      public new KwestionariuszCoreModule Module => (KwestionariuszCoreModule) base.Module;
-
       public IQueryable<KwestionaConfig> AsQuery() => (IQueryable<KwestionaConfig>) base.AsQuery<KwestionaConfig>();
 
       public new KwestionaConfig this[int id] => (KwestionaConfig) base[id];
-
-      public new KwestionaConfig[] this[int[] ids] => (KwestionaConfig[]) base[ids];
-
-      public new KwestionaConfig this[Guid guid] => (KwestionaConfig) base[guid];
 
       protected override Row CreateRow(RowCreator creator) => (Row) new KwestionaConfig();
 
@@ -200,9 +194,6 @@ namespace dorbenor.kwestionariusze.core.Model
 
       [Browsable(false)]
       public new KwestConfig Table => (KwestConfig) base.Table;
-
-      [Browsable(false)]
-      public KwestionariuszCoreModule Module => this.Table.Module;
 
       protected override Row PrimaryRow => null;
 

@@ -57,15 +57,9 @@ namespace dorbenor.kwestionariusze.core.Model
 
       public PowiadomienieKwestTable.DefinicjaRelation WgDefinicja => (PowiadomienieKwestTable.DefinicjaRelation) this.Session.Keys[KwestionariuszCoreModule.keyInfoPowiadomienieKwestDefinicja];
 
-      public new KwestionariuszCoreModule Module => (KwestionariuszCoreModule) base.Module;
-
       public IQueryable<dorbenor.kwestionariusze.Model.PowiadomienieKwest> AsQuery() => (IQueryable<dorbenor.kwestionariusze.Model.PowiadomienieKwest>) base.AsQuery<dorbenor.kwestionariusze.Model.PowiadomienieKwest>();
 
       public new dorbenor.kwestionariusze.Model.PowiadomienieKwest this[int id] => (dorbenor.kwestionariusze.Model.PowiadomienieKwest) base[id];
-
-      public new dorbenor.kwestionariusze.Model.PowiadomienieKwest[] this[int[] ids] => (dorbenor.kwestionariusze.Model.PowiadomienieKwest[]) base[ids];
-
-      public new dorbenor.kwestionariusze.Model.PowiadomienieKwest this[Guid guid] => (dorbenor.kwestionariusze.Model.PowiadomienieKwest) base[guid];
 
       protected override Row CreateRow(RowCreator creator) => (Row) new dorbenor.kwestionariusze.Model.PowiadomienieKwest(creator);
 
@@ -268,9 +262,6 @@ namespace dorbenor.kwestionariusze.core.Model
 
       [Browsable(false)]
       public new PowiadomKwest Table => (PowiadomKwest) base.Table;
-
-      [Browsable(false)]
-      public KwestionariuszCoreModule Module => this.Table.Module;
 
       protected override Row PrimaryRow => null;
 

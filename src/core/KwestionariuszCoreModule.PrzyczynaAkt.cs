@@ -40,15 +40,9 @@ namespace dorbenor.kwestionariusze.core.Model
       {
       }
 
-      public new KwestionariuszCoreModule Module => (KwestionariuszCoreModule) base.Module;
-
       public IQueryable<PrzyczynaAkt> AsQuery() => (IQueryable<PrzyczynaAkt>) base.AsQuery<PrzyczynaAkt>();
 
       public new PrzyczynaAkt this[int id] => (PrzyczynaAkt) base[id];
-
-      public new PrzyczynaAkt[] this[int[] ids] => (PrzyczynaAkt[]) base[ids];
-
-      public new PrzyczynaAkt this[Guid guid] => (PrzyczynaAkt) base[guid];
 
       protected override Row CreateRow(RowCreator creator) => (Row) new PrzyczynaAkt();
 
@@ -122,9 +116,6 @@ namespace dorbenor.kwestionariusze.core.Model
 
       [Browsable(false)]
       public new PrzyczynyAkt Table => (PrzyczynyAkt) base.Table;
-
-      [Browsable(false)]
-      public KwestionariuszCoreModule Module => this.Table.Module;
 
       protected override Row PrimaryRow => null;
 

@@ -45,15 +45,9 @@ namespace dorbenor.kwestionariusze.core.Model
 
       public PrzyczynaDefTable.DefinicjaRelation WgDefinicja => (PrzyczynaDefTable.DefinicjaRelation) this.Session.Keys[KwestionariuszCoreModule.keyInfoPrzyczynaDefDefinicja];
 
-      public new KwestionariuszCoreModule Module => (KwestionariuszCoreModule) base.Module;
-
       public IQueryable<PrzyczynaDef> AsQuery() => (IQueryable<PrzyczynaDef>) base.AsQuery<PrzyczynaDef>();
 
       public new PrzyczynaDef this[int id] => (PrzyczynaDef) base[id];
-
-      public new PrzyczynaDef[] this[int[] ids] => (PrzyczynaDef[]) base[ids];
-
-      public new PrzyczynaDef this[Guid guid] => (PrzyczynaDef) base[guid];
 
       protected override Row CreateRow(RowCreator creator) => (Row) new PrzyczynaDef(creator);
 
@@ -154,9 +148,6 @@ namespace dorbenor.kwestionariusze.core.Model
 
       [Browsable(false)]
       public new PrzyczynyDef Table => (PrzyczynyDef) base.Table;
-
-      [Browsable(false)]
-      public KwestionariuszCoreModule Module => this.Table.Module;
 
       protected override Row PrimaryRow => null;
 

@@ -120,8 +120,6 @@ namespace Soneta.Business.App
         private readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
 
         public void AddService(Type type, object service) { lock (services) services[type] = service; }
-        public void AddService<T>(T service) => AddService(typeof(T), service);
-        public void RemoveService(Type type) { lock (services) services.Remove(type); }
 
         public object GetService(Type type)
         {

@@ -331,9 +331,7 @@ namespace Soneta.Business
         public bool Read_boolean() => Convert.ToBoolean(Next() ?? false);
         public decimal Read_decimal() => Convert.ToDecimal(Next() ?? 0m);
         public FromTo Read_FromTo() => Next() is FromTo f ? f : FromTo.Empty;
-        public DateTime Read_dateTime() => Next() is DateTime dt ? dt : DateTime.MinValue;
-        public DateTime Read_datetime() => Read_dateTime();
-        public object Read_Codec(string codecName) => Next();
+        public DateTime Read_datetime() => Next() is DateTime dt ? dt : DateTime.MinValue;
         public IRow Read_Row(string tableName) => ResolveRow(Next(), TableInfo.ByName(tableName));
         public IRow Read_Row(TableInfo table) => ResolveRow(Next(), table);
 
@@ -396,8 +394,6 @@ namespace Soneta.Business
         public bool GetBool(string name) => this[name] is bool b ? b : this[name] != null && Convert.ToBoolean(this[name]);
         public Date GetDate(string name) => this[name] switch { Date d => d, DateTime dt => (Date)dt, string s => Date.Parse(s), _ => Date.Empty };
         public string GetString(string name) => this[name]?.ToString() ?? "";
-        public int GetInt(string name) => this[name] == null ? 0 : Convert.ToInt32(this[name]);
-        public decimal GetDecimal(string name) => this[name] == null ? 0m : Convert.ToDecimal(this[name]);
 
         public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => values.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -36,7 +36,6 @@ namespace Soneta.Business
         public Login Login { get; }
         public bool ReadOnly { get; }
         public bool Config { get; }
-        public bool IsDisposed { get; private set; }
 
         public ModuleCollection Modules { get; }
         public TableCollection Tables { get; }
@@ -158,7 +157,7 @@ namespace Soneta.Business
         }
 
         /// <summary>Opens an editing transaction.</summary>
-        public ITransaction Logout(bool editMode) => new Transaction(this, editMode);
+        public ITransaction Logout(bool editMode) => new Transaction();
 
         /// <summary>Runs the verifiers (throws one VerifierException for the failing ones), then marks the added/edited rows saved.</summary>
         public void Save()
@@ -169,7 +168,7 @@ namespace Soneta.Business
                 r.state = RowState.Unchanged;
         }
 
-        public void Dispose() { IsDisposed = true; }
+        public void Dispose() { }
 
         // ---- services
         public object GetService(Type serviceType)
@@ -204,12 +203,8 @@ namespace Soneta.Business
 
         private sealed class Transaction : ITransaction
         {
-            private readonly Session session;
-            public Transaction(Session session, bool editMode) { this.session = session; EditMode = editMode; }
-            public bool EditMode { get; }
-            public bool Committed { get; private set; }
             /// <summary>The rows are changed in place, so a commit keeps them as they are.</summary>
-            public void Commit() { Committed = true; }
+            public void Commit() { }
             public void CommitUI() => Commit();
             /// <summary>
             /// Disposing without Commit rolls back nothing: the in-memory stand-in changes rows in place

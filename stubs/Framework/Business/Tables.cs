@@ -122,14 +122,6 @@ namespace Soneta.Business
         internal Row CreateRowFrom(RowCreator creator) => CreateRow(creator);
 
         protected virtual void PrepareNames(StringBuilder names, string divider) { }
-
-        /// <summary>The column names in storage order, joined by the divider.</summary>
-        public string GetNames(string divider)
-        {
-            var sb = new StringBuilder();
-            PrepareNames(sb, divider);
-            return sb.ToString();
-        }
     }
 
     public abstract class GuidedTable : Table
@@ -371,17 +363,13 @@ namespace Soneta.Business
         public View View { get; set; }
     }
 
-    /// <summary>Describes a view that is built on request (CreateView handlers set args.View).</summary>
+    /// <summary>
+    /// Describes a view that the host builds on request (CreateView handlers set args.View). Nothing in the
+    /// stand-in asks for such a view, so the handlers are not kept.
+    /// </summary>
     public class ViewInfo
     {
-        public event EventHandler<CreateViewEventArgs> CreateView;
-
-        public View GetView(object sender = null)
-        {
-            var args = new CreateViewEventArgs();
-            CreateView?.Invoke(sender ?? this, args);
-            return args.View;
-        }
+        public event EventHandler<CreateViewEventArgs> CreateView { add { } remove { } }
     }
 
     /// <summary>Lists of values offered for a field.</summary>

@@ -25,13 +25,11 @@ namespace Soneta.Types
         public int Year => ToDateTime().Year;
         public int Month => ToDateTime().Month;
         public int Day => ToDateTime().Day;
-        public DayOfWeek DayOfWeek => ToDateTime().DayOfWeek;
         public bool IsEmpty => this == Empty;
 
         public Date AddDays(int n) => new Date((int)Math.Clamp((long)days + n, MinValue.days, MaxValue.days), true);
         public Date AddMonths(int n) => new Date(ToDateTime().AddMonths(n));
         public Date AddYears(int n) => new Date(ToDateTime().AddYears(n));
-        public Date FirstDayMonth() => new Date(Year, Month, 1);
         public Date LastDayMonth() => new Date(Year, Month, DateTime.DaysInMonth(Year, Month));
         public Date FirstDayYear() => new Date(Year, 1, 1);
         public Date LastDayYear() => new Date(Year, 12, 31);
@@ -76,7 +74,6 @@ namespace Soneta.Types
         public Date From { get; }
         public Date To { get; }
         public static FromTo Empty => new FromTo(Date.Empty, Date.Empty);
-        public static FromTo All => new FromTo(Date.MinValue, Date.MaxValue);
         public bool IsEmpty => From == Date.Empty && To == Date.Empty;
         public bool Contains(Date d) => d >= From && (To == Date.Empty || d <= To);
         public static bool operator ==(FromTo a, FromTo b) => a.From == b.From && a.To == b.To;
@@ -95,7 +92,6 @@ namespace Soneta.Types
         public int Year { get; }
         public int Month { get; }
         public Date FirstDay => new Date(Year, Month, 1);
-        public Date LastDay => FirstDay.LastDayMonth();
         public YearMonth AddMonths(int n)
         {
             int m = Year * 12 + (Month - 1) + n;
@@ -118,11 +114,9 @@ namespace Soneta.Types
         public Time(int minutes) { this.minutes = minutes; }
         public Time(int hours, int minutes) { this.minutes = hours * 60 + (hours < 0 ? -Math.Abs(minutes) : minutes); }
         public static Time Zero => new Time(0);
-        public static Time Empty => Zero;
         public int TotalMinutes => minutes;
         public int TotalHours => minutes / 60;
         public int Hours => minutes / 60;
-        public int Minutes => minutes % 60;
         public bool IsEmptyOrZero() => minutes == 0;
         public static Time operator +(Time a, Time b) => new Time(a.minutes + b.minutes);
         public static Time operator -(Time a, Time b) => new Time(a.minutes - b.minutes);
@@ -147,7 +141,6 @@ namespace Soneta.Types
         private readonly decimal value; // fraction: 0.18 for 18%
         public Percent(decimal fraction) { value = fraction; }
         public Percent(int numerator, int denominator) { value = denominator == 0 ? 0m : (decimal)numerator / denominator; }
-        public static Percent Zero => new Percent(0m);
         public decimal Value => value;
         public static explicit operator decimal(Percent p) => p.value;
         public static decimal operator *(decimal a, Percent p) => a * p.value;
