@@ -20,8 +20,8 @@ namespace dorbenor.kwestionariusze.core.Model
         }
 
         /// <summary>
-        /// The first setting of the form's definition for this step and recipient that is not
-        /// blocked, or null when there is none.
+        /// The first setting of the form's definition for this step and recipient, blocked or not
+        /// (the caller decides what a blocked one means), or null when there is none.
         /// </summary>
         public static PowiadomienieKwest GetPowiadomienie(IKwestionariusz wniosek, KrokiKwestWorkflow krok, OperatorKwestWorkflow odbiorca)
         {
@@ -29,7 +29,7 @@ namespace dorbenor.kwestionariusze.core.Model
                 return null;
             foreach (PowiadomienieKwest powiadomienie in KwestionariuszCoreModule.GetInstance(wniosek.Session).PowiadomKwest.WgDefinicja[wniosek.Definicja])
             {
-                if (powiadomienie.Krok == krok && powiadomienie.Operator == odbiorca && !powiadomienie.Zablokowana)
+                if (powiadomienie.Krok == krok && powiadomienie.Operator == odbiorca)
                     return powiadomienie;
             }
             return null;

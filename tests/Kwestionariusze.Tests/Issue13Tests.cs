@@ -132,6 +132,9 @@ save");
             Assert.True(Skip(host, KrokiKwestWorkflow.DoAkceptacji, OperatorKwestWorkflow.Pracownik));
             Run(host, "new dorbenor.kwestionariusze.Model.PowiadomienieKwest(@k4) as p Krok=DoAkceptacji Operator=Pracownik Zablokowana=tak");
             Assert.True(Skip(host, KrokiKwestWorkflow.DoAkceptacji, OperatorKwestWorkflow.Pracownik));
+            // The first setting for the step and recipient decides: an unblocked one after it does not lift the block.
+            Run(host, "new dorbenor.kwestionariusze.Model.PowiadomienieKwest(@k4) Krok=DoAkceptacji Operator=Pracownik");
+            Assert.True(Skip(host, KrokiKwestWorkflow.DoAkceptacji, OperatorKwestWorkflow.Pracownik));
             Run(host, "set @p Zablokowana=nie");
             Assert.False(Skip(host, KrokiKwestWorkflow.DoAkceptacji, OperatorKwestWorkflow.Pracownik));
             Run(host, "step AkcjaDoPoprawy\nsave");
