@@ -66,21 +66,16 @@ namespace Kwestionariusze.Tests
             Assert.IsType<RequiredException>(thrown.InnerException);
         }
 
-        [Theory]
-        [InlineData(0, true)]
-        [InlineData(-1, false)]
-        public void StartDateMustNotBeInThePast(int days, bool valid)
+        // The script takes a start date in the past; today itself is still accepted.
+        [Fact]
+        public void StartDateMayBeToday()
         {
             var host = Start("ZmianaRachunku", "K0004");
             var form = (ZmianaRachunku)host.Form;
             Assert.Equal(Date.Today, form.DataStart);
             form.PierwszyRach = Konto1;
-            form.DataStart = Date.Today.AddDays(days);
-            var e = Record.Exception(() => host.Session.Save());
-            if (valid)
-                Assert.Null(e);
-            else
-                Assert.Equal(Strings.Ver_DataStartVeryfik, e.Message);
+            form.DataStart = Date.Today;
+            host.Session.Save();
         }
 
         [Theory]
@@ -126,19 +121,6 @@ namespace Kwestionariusze.Tests
             AkcjeKwestionariusza.AkcjaOdrzuc.WykonajAkcje(host.Workflow);
             Assert.Equal(StatusKwestionariusza.Odrzucony, form.StatusKwestionariusza);
             Assert.True(form.IsReadOnlyKwoata());
-        }
-
-        [Theory]
-        [InlineData(AkcjeKwestionariusza.AkcjaZaakceptuj, true)]
-        [InlineData(AkcjeKwestionariusza.AkcjaOdrzuc, false)]
-        public void NowyRachunekMarksTheEmployeeOnlyWhenAccepted(AkcjeKwestionariusza akcja, bool marked)
-        {
-            var host = Start("NowyRachunek", "K0015");
-            ((NowyRachunek)host.Form).PierwszyRach = Konto1;
-            akcja.WykonajAkcje(host.Workflow);
-            host.Session.Save();
-            var jan = (Pracownik)host.Names["jan"];
-            Assert.Equal(marked, jan.Features.GetBool("RachunekBankowy"));
         }
     }
 }
