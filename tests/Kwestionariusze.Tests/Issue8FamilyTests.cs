@@ -47,7 +47,7 @@ namespace Kwestionariusze.Tests
         [InlineData("87041156781", "1987-04-11", "Ver_CzlonkiVeryfik")]
         [InlineData("15262012344", "2015-06-20", "Ver_CzlonkiPESELnaLiscie")]
         [InlineData("18320598761", "2018-12-05", null)]
-        public void MemberPeselIsCheckedForChecksumBirthDateAndDuplicates(string pesel, string urodzony, string expected)
+        public void MemberPeselIsCheckedForBirthDateAndDuplicates(string pesel, string urodzony, string expected)
         {
             var host = Zgloszenie();
             var errors = Errors(host, $"set DataZgloszenia3=today Imie3=Zofia Nazwisko3=Wiśniewska DataUro3={urodzony} PESEL3={pesel}");
