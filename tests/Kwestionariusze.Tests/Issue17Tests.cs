@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 using static Kwestionariusze.Tests.Scripts;
 
@@ -9,13 +10,9 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void EveryLayoutAFormVariantIncludesLoadsAndBindsToThatForm()
         {
-            var text = RunScript("issue17-form.txt").Text.Replace("\r", "");
-            foreach (var layout in new[] { "ZmianaDanychWszystkieDane", "ZmianaDanychOgraniczoneDane", "DeklaracjaOpiekiLista",
-                         "DeklaracjaOpiekiWartosci", "UprawnieniaRodzPodstawowe", "UprawnieniaRodzRozszerzone", "UprawnieniaRodzRozszerzone8lat" })
-                Assert.Contains($"Form: {layout}.form.xml\n", text);
-            Assert.DoesNotContain("error", text);
-            Assert.Contains("\n  Nazwisko = Nowak\n", text);
-            Assert.Contains("GenForm: (no form part)", text);
+            var layouts = new[] { "ZmianaDanychWszystkieDane", "ZmianaDanychOgraniczoneDane", "DeklaracjaOpiekiLista", "DeklaracjaOpiekiWartosci",
+                "UprawnieniaRodzPodstawowe", "UprawnieniaRodzRozszerzone", "UprawnieniaRodzRozszerzone8lat" };
+            AssertScript("issue17-form.txt", layouts.Select(l => $"Form: {l}.form.xml").Append("  Nazwisko = Nowak").Append("GenForm: (no form part)").ToArray());
         }
     }
 }
