@@ -64,8 +64,7 @@ namespace Example
                 }
                 catch (Exception e)
                 {
-                    while (e is TargetInvocationException && e.InnerException != null)
-                        e = e.InnerException;
+                    e = Unwrap(e);
                     if (e is VerifierException ve)
                         foreach (var v in ve.Errors)
                             Out.WriteLine("  verifier: " + v.Description);
@@ -169,8 +168,7 @@ namespace Example
                 }
                 catch (Exception e)
                 {
-                    while (e is TargetInvocationException && e.InnerException != null)
-                        e = e.InnerException;
+                    e = Unwrap(e);
                     Out.WriteLine($"  {a.Substring(0, a.IndexOf('='))}: {e.GetType().Name}: {e.Message}");
                 }
             }
@@ -369,8 +367,7 @@ namespace Example
         void ShowForm(List<string> args)
         {
             var method = args.Count > 0 ? args[0] : "GenForm";
-            var part = (Soneta.Business.UI.UIElement)(Form.GetType().GetMethod(method, Type.EmptyTypes)
-                ?? throw new ArgumentException($"{Form.GetType().Name} has no {method}()")).Invoke(Form, null);
+            var part = (Soneta.Business.UI.UIElement)CallFormMethod(method);
             if (!(part is Soneta.Business.UI.IncludeContainer include))
             {
                 Out.WriteLine($"  {method}: {(part == null ? "(no form part)" : part.GetType().Name)}");
@@ -389,17 +386,28 @@ namespace Example
                     {
                         var name = field.Attribute(rule)?.Value;
                         if (name != null)
-                            text += $" ({name}: {Format((Form.GetType().GetMethod(name, Type.EmptyTypes) ?? throw new ArgumentException($"{Form.GetType().Name} has no {name}()")).Invoke(Form, null))})";
+                            text += $" ({name}: {Format(CallFormMethod(name))})";
                     }
                     Out.WriteLine(text);
                 }
                 catch (Exception e)
                 {
-                    while (e is TargetInvocationException && e.InnerException != null)
-                        e = e.InnerException;
+                    e = Unwrap(e);
                     Out.WriteLine($"  error: {path}: {e.Message}");
                 }
             }
+        }
+
+        // A method of the current form that takes no arguments, called by name.
+        object CallFormMethod(string name) => (Form.GetType().GetMethod(name, Type.EmptyTypes)
+            ?? throw new ArgumentException($"{Form.GetType().Name} has no {name}()")).Invoke(Form, null);
+
+        /// <summary>The exception a method called by reflection threw.</summary>
+        public static Exception Unwrap(Exception e)
+        {
+            while (e is TargetInvocationException && e.InnerException != null)
+                e = e.InnerException;
+            return e;
         }
 
         static (string, List<string>) NameAndAssignments(List<string> args)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using dorbenor.kwestionariusze;
 using Example;
@@ -84,9 +83,7 @@ namespace Kwestionariusze.Tests
             }
             catch (Exception e)
             {
-                while (e is TargetInvocationException && e.InnerException != null)
-                    e = e.InnerException;
-                return ((VerifierException)e).Errors.Select(v => v.Description).ToList();
+                return ((VerifierException)ScriptHost.Unwrap(e)).Errors.Select(v => v.Description).ToList();
             }
         }
 
