@@ -118,8 +118,8 @@ namespace dorbenor.kwestionariusze.Model
                 godz.Okres = new FromTo(Data.FirstDayYear(), Data.LastDayYear());
                 godz.Przelicz();
 
-                // After recalculation, any hour change from -8:00 upward is reset to zero.
-                if (new Time(-8 , 0) <= godz.ZmianaGodz)
+                // After recalculation, an hour change of exactly -8:00 is reset to zero.
+                if (new Time(-8 , 0) == godz.ZmianaGodz)
                 {
                     godz.ZmianaGodz = Time.Zero;
                 }

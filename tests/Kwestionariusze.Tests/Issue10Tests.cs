@@ -67,6 +67,20 @@ namespace Kwestionariusze.Tests
             Assert.Equal(new FromTo(Date.Today.FirstDayYear(), Date.Today.LastDayYear()), limit.Okres);
         }
 
+        // List variant: hours used this year stay taken off the new limit; only a whole day used (8 hours) is reset.
+        [Theory]
+        [InlineData(4, 4)]
+        [InlineData(8, 8)]
+        public void ListVariantHoursLimitKeepsThePartOfADayUsedBefore(int uzyte, int pozostalo)
+        {
+            var host = Start("DeklaracjaOpieki", "K0007", "TypDeklaracjiOpieki=Lista", "Opiekunczy188BO.Data=today");
+            ((Pracownik)host.Names["jan"]).Last.Opiekunczy188BO.UPoprzednichGodz = new Time(uzyte, 0);
+            host.Execute("set TypOpieki=LimitGodzin IloscGodzin=Osiem");
+            host.Session.Save();
+            AkcjeKwestionariusza.AkcjaZaakceptuj.WykonajAkcje(host.Workflow);
+            Assert.Equal(new Time(pozostalo, 0), KalendModule.GetInstance(host.Session).LimNieobecnosci.Cast<LimitNieobecnosciStd>().Single().PozostaloGodz);
+        }
+
         // Value variant: the kind chosen must match this year's opening balance (days or hours, not both).
         [Theory]
         [InlineData("Opiekunczy188BO.UPoprzednich=1", "LimitGodzin", "Ver_DniWBilansie")]
