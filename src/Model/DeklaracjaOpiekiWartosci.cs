@@ -70,6 +70,7 @@ namespace dorbenor.kwestionariusze.Model
                 KalendModule.GetInstance(Session).LimNieobecnosci.AddRow(limit);
                 limit.Limit = IloscDniInt;          // to jest 2 dni dostepne od razu zapisany we wniosku (Ilość dni w ciągu roku kalendarzowego )
                 limit.Okres = new FromTo(Data.FirstDayYear(), Data.LastDayYear());
+                limit.Przelicz();
                 // When the requested days exactly offset the change already on the limit, the
                 // change is reset to zero.
                 if (IloscDniInt == limit.Zmiana * -1)   // jak zabieram tyle samo ile jest dostepnego w systemie to wychodzi bez zmian
