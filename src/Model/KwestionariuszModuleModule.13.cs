@@ -603,7 +603,7 @@ namespace dorbenor.kwestionariusze.Model {
                     // characters against the limit of 10. The keys also trim Numer.Symbol, so
                     // stored and looked-up text compare without padding.
                     value = (value != null) ? value.TrimEnd() : value;
-                    if (value.Length > SymbolLength) {
+                    if (value != null && value.Length > SymbolLength) {
                         throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                     }
                     // The argument tells GetEdit whether a record still has to be obtained before
