@@ -385,6 +385,10 @@ namespace dorbenor.kwestionariusze.Model
                     // " (ten characters) is stored as "ABC".
                     if (value != null){value = value.TrimEnd();
                     }
+                    else
+                    {
+                        value = "";
+                    }
                     // The limit of 10 matches SymbolLength and the MaxLength attributes on both
                     // the row and the record. Change all of them together.
                     if (value.Length > 10)
