@@ -548,7 +548,7 @@ namespace dorbenor.kwestionariusze.Model
                         value = value.TrimEnd();
                     // Length is measured after trimming, so "ABC" followed by 9 spaces (12 chars)
                     // becomes 3 chars and passes the 10-char limit.
-                    if (value.Length > SymbolLength)
+                    if (value != null && value.Length > SymbolLength)
                         throw new ValueToLongException(this, "Symbol", SymbolLength);
                     // The row enters edit mode before the field is written. The first argument
                     // requests the record when it is not loaded yet.
