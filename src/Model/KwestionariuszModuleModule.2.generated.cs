@@ -636,10 +636,9 @@ namespace dorbenor.kwestionariusze.Model {
             // "ABC" and passes even though it was longer than 10 characters on input.
             value = value.TrimEnd();
           }
-          // A null value skips the trim but is not caught here, so the length check requires a
-          // non-null symbol; the limit is SymbolLength (10), matching the MaxLength attribute
-          // above.
-          if ((value.Length > SymbolLength)) {
+          // A null value skips both the trim and the length check; the limit is SymbolLength (10),
+          // matching the MaxLength attribute above.
+          if (((value != null) && (value.Length > SymbolLength))) {
             throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
           }
           this.GetEdit((this.record == null), false);
