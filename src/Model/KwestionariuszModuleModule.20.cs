@@ -322,7 +322,7 @@ namespace dorbenor.kwestionariusze.Model {
           // The length check runs after trailing spaces are trimmed, so "ABC" plus eight spaces is
           // stored as "ABC" and passes, while eleven visible characters are rejected with
           // ValueToLongException naming SymbolLength (10).
-          if (value.Length > SymbolLength) throw new ValueToLongException(this, "Symbol", SymbolLength);
+          if (value != null && value.Length > SymbolLength) throw new ValueToLongException(this, "Symbol", SymbolLength);
           base.GetEdit(@record == null, false);
           @record.Symbol = value;
           KwestionariuszModuleModule.ZaswiadczenieZatSchema.SymbolAfterEdit?.Invoke((ZaswiadczenieZat)this);
