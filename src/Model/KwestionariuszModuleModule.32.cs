@@ -317,7 +317,7 @@ public partial class KwestionariuszModuleModule : Soneta.Business.Module
                 // 11-character symbol throws because SymbolLength is 10.
                 ZgodaWysylkiDeklSchema.SymbolBeforeEdit?.Invoke(((ZgodaWysylkiDekl)this), ref value);
                 if (value != null) value = value.TrimEnd();
-                if (value.Length > SymbolLength)
+                if (value != null && value.Length > SymbolLength)
                     throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                 // Switches the row into edit mode before the record field is written; a row whose
                 // record is not loaded yet passes true so the record is fetched first.
@@ -524,7 +524,7 @@ public partial class KwestionariuszModuleModule : Soneta.Business.Module
                 // trimming throws ValueToLongException.
                 ZgodaWysylkiDeklSchema.PrywatnyEmailBeforeEdit?.Invoke(((ZgodaWysylkiDekl)this), ref value);
                 if (value != null) value = value.TrimEnd();
-                if (value.Length > PrywatnyEmailLength)
+                if (value != null && value.Length > PrywatnyEmailLength)
                     throw new Soneta.Business.ValueToLongException(this, "PrywatnyEmail", PrywatnyEmailLength);
                 GetEdit(record == null, false);
                 this.record.PrywatnyEmail = value;
