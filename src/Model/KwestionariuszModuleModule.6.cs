@@ -52,8 +52,7 @@ namespace dorbenor.kwestionariusze.Model {
                     // Handlers may rewrite the value before it is trimmed and checked against
                     // SymbolLength.
                     ZmianaRachunkuSchema.SymbolBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
-                    if (value != null)
-                        value = value.TrimEnd();
+                    value = value?.TrimEnd() ?? "";
                     if (value.Length > ZmianaRachunkuRow.SymbolLength) throw new ValueToLongException((IRow)this, "Symbol", ZmianaRachunkuRow.SymbolLength);
                     base.GetEdit((record == null), false);
                     record.Symbol = value;
@@ -284,8 +283,7 @@ namespace dorbenor.kwestionariusze.Model {
                 }
                 set {
                     ZmianaRachunkuSchema.DrugiRachBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
-                    if (value != null)
-                        value = value.TrimEnd();
+                    value = value?.TrimEnd() ?? "";
                     if (value.Length > 40) throw new ValueToLongException((IRow)this, "DrugiRach", 40);
                     base.GetEdit(record == null, false);
                     record.DrugiRach = value;
