@@ -113,6 +113,10 @@ public partial class KwestionariuszModuleModule : Soneta.Business.Module
         {
           value = value.TrimEnd();
         }
+        else
+        {
+          value = "";
+        }
         if (value.Length > SymbolLength)
           throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
         GetEdit(record == null);
