@@ -190,8 +190,8 @@ namespace dorbenor.kwestionariusze.Model
           this.record.UrlBezplaOd = value;
           if (this.State != RowState.Detached)
           {
-            base.Session.Verifiers.Add(new UrlBezplaDoVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlBezplaDoDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlBezplaOdVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlBezplaOdDataVeryfik((OswiadczenieZlec)(object)this));
           }
           KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaOdAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
         }
@@ -214,7 +214,7 @@ namespace dorbenor.kwestionariusze.Model
           if (this.State != RowState.Detached)
           {
             base.Session.Verifiers.Add(new UrlBezplaDoVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlBezplaOdDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlBezplaDoDataVeryfik((OswiadczenieZlec)(object)this));
           }
           KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaDoAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
         }
