@@ -158,7 +158,7 @@ namespace dorbenor.kwestionariusze.Model
                         if (value != null) value = value.TrimEnd();
                         
                         // długość
-                        if (value.Length > ZaswiadczZatPrzyRow.SymbolLength)
+                        if (value != null && value.Length > ZaswiadczZatPrzyRow.SymbolLength)
                             throw new Soneta.Business.ValueToLongException(this, "Symbol", ZaswiadczZatPrzyRow.SymbolLength);                        
                         // The first argument asks for the record to be created when none is loaded
                         // yet. The order is validation first, then edit mode, then the write, so a
