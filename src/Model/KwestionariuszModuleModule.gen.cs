@@ -115,7 +115,7 @@ namespace dorbenor.kwestionariusze.Model {
             value = value.TrimEnd();
           // The limit comes from SymbolLength and must stay equal to the MaxLength of 10 on the
           // property and on the record field.
-          if (value.Length > SymbolLength)
+          if (value != null && value.Length > SymbolLength)
             throw new ValueToLongException(this, "Symbol", SymbolLength);
           GetEdit(@record == null, false);
           @record.Symbol = value;
