@@ -83,7 +83,7 @@ namespace dorbenor.kwestionariusze.Model
             return kwestP;
         }
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
         #endregion
 
         #region Public Properties
