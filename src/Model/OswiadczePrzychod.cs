@@ -49,9 +49,8 @@ namespace dorbenor.kwestionariusze.Model
         protected override void OnAdded()
         {
             Data = Date.Now;
-            // Prefills the amount with the employee's current other income, so a new form starts
-            // from the recorded value, not zero.
-            CopyFromPracownik();
+            // The amount is left empty for the declared extra income; only the year is prefilled.
+            RokPrzychodu = Date.Today.Year;
             this.RecalcNumber();
             base.OnAdded();
         }

@@ -32,9 +32,9 @@ namespace Kwestionariusze.Tests
         }
 
         [Fact]
-        public void PrzychodScriptAddsTheAmountAndRefusesZero()
+        public void PrzychodScriptStartsEmptyAddsTheAmountAndRefusesZero()
         {
-            AssertScript("issue7-przychod.txt", "verifier: " + Strings.Ver_PrzychodZero, "@jan1.PrzekrPodstSkladek.InneDochody = 2500",
+            AssertScript("issue7-przychod.txt", "KwotaPrzychodu = 0\n  RokPrzychodu", "verifier: " + Strings.Ver_PrzychodZero, "@jan1.PrzekrPodstSkladek.InneDochody = 2500",
                 "@jan2.PrzekrPodstSkladek.InneDochody = 2700", "@jan2.PrzekrPodstSkladek.ZaRok = " + Date.Today.Year, "@anna.Last.PrzekrPodstSkladek.InneDochody = 2500");
         }
 
