@@ -192,9 +192,9 @@ namespace dorbenor.kwestionariusze.Notifications
                 throw new Exception(CoreTools.Translate("Brak licencji umożliwiającej skorzystanie z szablonów"));
             // Template addresses are appended to any already present instead of replacing them, so
             // applying two templates accumulates recipients.
-            Do = !Do.IsEmpty ? (MemoText)((string)Do + PathDescriptorInfo.Format(template.DO, path)) : (MemoText)PathDescriptorInfo.Format(template.DO, path);
-            DW = !DW.IsEmpty ? (MemoText)((string)DW + PathDescriptorInfo.Format(template.DW, path)) : (MemoText)PathDescriptorInfo.Format(template.DW, path);
-            UDW = !UDW.IsEmpty ? (MemoText)((string)UDW + PathDescriptorInfo.Format(template.UDW, path)) : (MemoText)PathDescriptorInfo.Format(template.UDW, path);
+            Do = !Do.IsEmpty ? (MemoText)((string)Do + ";" + PathDescriptorInfo.Format(template.DO, path)) : (MemoText)PathDescriptorInfo.Format(template.DO, path);
+            DW = !DW.IsEmpty ? (MemoText)((string)DW + ";" + PathDescriptorInfo.Format(template.DW, path)) : (MemoText)PathDescriptorInfo.Format(template.DW, path);
+            UDW = !UDW.IsEmpty ? (MemoText)((string)UDW + ";" + PathDescriptorInfo.Format(template.UDW, path)) : (MemoText)PathDescriptorInfo.Format(template.UDW, path);
             // The subject is overwritten by the template.
             base.Temat = PathDescriptorInfo.Format(template.Temat, path);
             // The template body goes before the existing body, so text already entered ends up
