@@ -28,13 +28,13 @@ namespace dorbenor.kwestionariusze.Verifier
             PracHistoria ph = k.Pracownik[d];
 
             // Asking for raised costs when PodwyzszoneKoszty50 already applies fails.
-            if (k.Zwiekoszne == (ph.Podatki.KosztyRodzaj == RodzajKosztowUzyskania.PodwyzszoneKoszty50))
+            if (k.Zwiekoszne && ph.Podatki.KosztyRodzaj == RodzajKosztowUzyskania.PodwyzszoneKoszty50)
             {
                 return false;
             }
 
             // Asking to drop raised costs when PodstawoweKoszty20 already applies fails.
-            if (!k.Zwiekoszne == (ph.Podatki.KosztyRodzaj == RodzajKosztowUzyskania.PodstawoweKoszty20))
+            if (!k.Zwiekoszne && ph.Podatki.KosztyRodzaj == RodzajKosztowUzyskania.PodstawoweKoszty20)
             {
                 return false;
             }

@@ -46,13 +46,14 @@ namespace Kwestionariusze.Tests
         }
 
         // The form starts at "normal costs" and attaches the check itself, so an unchanged form of an employee who
-        // already has normal costs cannot be saved.
-        [Fact]
-        public void UnchangedCostFormOfAnEmployeeWithNormalCostsIsRefused()
+        // already has normal costs cannot be saved; asking for raised costs from another kind (several employments) can.
+        [Theory]
+        [InlineData("Jeden20", "nie", true)]
+        [InlineData("Wiele20", "tak", false)]
+        public void CostFormIsRefusedOnlyWhenItAsksForTheCurrentKind(string rodzaj, string zwiekszone, bool odmowa)
         {
-            var host = Start("KosztPrzychod", "K0001", historia: "Podatki.KosztyRodzaj=Jeden20");
-            var e = Assert.IsType<VerifierException>(Record.Exception(() => host.Session.Save()));
-            Assert.Contains(e.Errors, v => v is KosztyVerifier);
+            var host = Start("KosztPrzychod", "K0001", historia: "Podatki.KosztyRodzaj=" + rodzaj);
+            Assert.Equal(odmowa ? new[] { Strings.Ver_KosztyVer } : new string[0], Errors(host, "set Zwiekoszne=" + zwiekszone));
         }
 
         // A history row that already starts on the update day is reused: no new row, no reason written.
