@@ -171,9 +171,8 @@ namespace dorbenor.kwestionariusze.Worker
             var sentTxtDekl = new SentTextDeklar(DateTime.Now, SentDeklaracja);
             
             KwestionariuszModuleModule.GetInstance(ses).SentTextDekla.AddRow(sentTxtDekl);
-            // The address is looked up at the declaration date, so the logged address can differ
-            // from the one used by the send above.
-            var prac = SentDeklaracja.Pracownik[SentDeklaracja.Data];
+            // The address is looked up from today's history, the same as in the send above.
+            var prac = SentDeklaracja.Pracownik[Date.Today];
             sentTxtDekl.Email = GetEmailFromKontakt(prac);
             sentTxtDekl.Temat = _szablonEmail.Temat.Format(SentDeklaracja);
             sentTxtDekl.Tresc.Add((string)_szablonEmail.Tresc.Format(SentDeklaracja));
