@@ -109,7 +109,7 @@ namespace dorbenor.kwestionariusze.Model
                         value = value.TrimEnd();
                     // Here the limit comes from the SymbolLength member, while some other fields
                     // use a literal. Both must agree with the MaxLength attribute on the property.
-                    if (value.Length > SymbolLength)
+                    if (value != null && value.Length > SymbolLength)
                         throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                     // The value is validated before the row is put into edit. Passing true when
                     // the record is still null lets GetEdit create the record.

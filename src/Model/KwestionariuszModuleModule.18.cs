@@ -358,7 +358,7 @@ namespace dorbenor.kwestionariusze.Model
           KosztPrzychodSchema.SymbolBeforeEdit?.Invoke(this, ref value);
           if (value != null)
             value = value.TrimEnd();
-          if (value.Length > SymbolLength)
+          if (value != null && value.Length > SymbolLength)
             throw new ValueToLongException((IRow) this, "Symbol", SymbolLength);
           this.GetEdit(this.record == null, false);
           this.record.Symbol = value;

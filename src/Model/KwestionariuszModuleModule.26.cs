@@ -124,10 +124,7 @@ public partial class KwestionariuszModuleModule : Module
                 KwestionariuszModuleModule.NowyRachunekSchema.SymbolBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
                 if (value != null)
                     value = value.TrimEnd();
-                // Runs after the null check, so a null Symbol from a caller or a before-edit
-                // handler reaches Length and throws a null reference error rather than a length
-                // error.
-                if (value.Length > SymbolLength)
+                if (value != null && value.Length > SymbolLength)
                     throw new ValueToLongException((IRow) this, nameof (Symbol), SymbolLength);
                 this.GetEdit(this.record == null, false);
                 this.record.Symbol = value;
@@ -378,9 +375,7 @@ public partial class KwestionariuszModuleModule : Module
                 KwestionariuszModuleModule.NowyRachunekSchema.DrugiRachBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
                 if (value != null)
                     value = value.TrimEnd();
-                // Same as Symbol: no null guard here, so clearing DrugiRach with null fails on
-                // Length instead of storing an empty value.
-                if (value.Length > 40)
+                if (value != null && value.Length > 40)
                     throw new ValueToLongException((IRow) this, "DrugiRach", 40);
                 this.GetEdit(this.record == null, false);
                 this.record.DrugiRach = value;

@@ -143,7 +143,7 @@ namespace dorbenor.kwestionariusze.Model
           // The length is measured after TrimEnd. For example, "AB" followed by three spaces (5
           // characters) is stored as "AB" (2 characters), so trailing spaces never count toward
           // the limit of 10.
-          if (value.Length > SymbolLength) 
+          if (value != null && value.Length > SymbolLength) 
             throw new ValueToLongException(this, "Symbol", SymbolLength);
           GetEdit(this.record == null, false);
           this.record.Symbol = value;

@@ -616,13 +616,11 @@ namespace dorbenor.kwestionariusze.Model
         set
         {
           ZmianaDanychSchema.SymbolBeforeEdit?.Invoke(this, ref value);
-          // The null check only guards the trim; a null Symbol still reaches the length test below
-          // and fails there, so callers must pass a string, empty allowed.
           if (value != null) value = value.TrimEnd();
           // Length is measured after trimming, so trailing spaces never count toward the
           // 10-character limit: "ABC       " with seven trailing spaces is stored as "ABC" and
           // passes.
-          if (((string)value).Length > 10)
+          if (value != null && ((string)value).Length > 10)
             throw new ValueToLongException(this, "Symbol", 10);
           GetEdit(@record == null, false);
           @record.Symbol = value;

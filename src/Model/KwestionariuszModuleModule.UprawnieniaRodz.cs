@@ -375,9 +375,7 @@ public partial class KwestionariuszModuleModule
                 // Only trailing spaces count against SymbolLength; for example "AB   " is stored
                 // as "AB".
                 if (value != null) value = value.TrimEnd();
-                // A null value reaching this point throws NullReferenceException rather than a
-                // validation error.
-                if (value.Length > SymbolLength)
+                if (value != null && value.Length > SymbolLength)
                     throw new ValueToLongException(this, "Symbol", SymbolLength); ;
                 // GetEdit opens the record for editing and, when no record is loaded yet, loads it
                 // first; the write below depends on that.
