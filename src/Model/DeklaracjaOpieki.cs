@@ -81,7 +81,7 @@ namespace dorbenor.kwestionariusze.Model
 
         #region Załączniki
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
         #endregion
 
         #region IDokument Members

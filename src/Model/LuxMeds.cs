@@ -76,7 +76,7 @@ namespace dorbenor.kwestionariusze.Model
 
         #region IKwestionariusz
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         IDefinicjaDokumentu Soneta.Core.IDokument.Definicja => Definicja;
 

@@ -75,7 +75,7 @@ namespace dorbenor.kwestionariusze.Model
             return nowyRachunek;
         }
 
-        public Soneta.Business.SubTable Attachments { get; }
+        public Soneta.Business.SubTable Attachments => base.Attachments;
 
         IDefinicjaDokumentu Soneta.Core.IDokument.Definicja
         {

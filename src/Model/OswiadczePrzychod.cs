@@ -75,7 +75,7 @@ namespace dorbenor.kwestionariusze.Model
             return wniosek;
         }
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         public string IDokumentNumerPelny => Numer.NumerPelny;
 

@@ -65,7 +65,7 @@ namespace dorbenor.kwestionariusze.Model
             return oswiadczeniePIT2;
         }
 
-        public Soneta.Business.SubTable Attachments { get; }
+        public Soneta.Business.SubTable Attachments => base.Attachments;
 
         IDefinicjaDokumentu Soneta.Core.IDokument.Definicja
         {

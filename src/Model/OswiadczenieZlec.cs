@@ -71,7 +71,7 @@ namespace dorbenor.kwestionariusze.Model
             return s;
         }
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         IDefinicjaDokumentu IDokument.Definicja => Definicja;
 

@@ -63,7 +63,7 @@ namespace dorbenor.kwestionariusze.Model
 		}
 		#endregion
 		#region Properties
-		public SubTable Attachments { get; }
+		public SubTable Attachments => base.Attachments;
 		IDefinicjaDokumentu IDokument.Definicja => Definicja;
 		public string IDokumentNumerPelny { get { return Numer.NumerPelny; } }
 		#endregion

@@ -62,7 +62,7 @@ namespace dorbenor.kwestionariusze.Model
             return kwestionariusz;
         }
 
-		public SubTable Attachments { get; }
+		public SubTable Attachments => base.Attachments;
 		IDefinicjaDokumentu IDokument.Definicja => this.Definicja;
 
 

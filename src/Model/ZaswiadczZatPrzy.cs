@@ -63,7 +63,7 @@ namespace dorbenor.kwestionariusze.Model
 
         #region Attachments
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         #endregion Attachments
 

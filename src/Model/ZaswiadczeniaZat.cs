@@ -71,7 +71,7 @@ namespace dorbenor.kwestionariusze.Model
             return kwestionariusz;
         }
 
-		public SubTable? Attachments { get; }
+		public SubTable? Attachments => base.Attachments;
 		IDefinicjaDokumentu IDokument.Definicja => this.Definicja;
 
 

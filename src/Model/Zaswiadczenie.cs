@@ -66,7 +66,7 @@ namespace dorbenor.kwestionariusze.Model
 
         #region Attachments
 
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         #endregion Attachments
 

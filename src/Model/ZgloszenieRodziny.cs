@@ -77,10 +77,7 @@ namespace dorbenor.kwestionariusze.Model
             return newKwestionariusz;
         }
 
-        public Soneta.Business.SubTable Attachments
-        {
-            get;
-        }
+        public Soneta.Business.SubTable Attachments => base.Attachments;
 
         Soneta.Core.IDefinicjaDokumentu Soneta.Core.IDokument.Definicja { get { return this.Definicja; } }
         public string IDokumentNumerPelny { get { return this.Numer.NumerPelny; } }

@@ -58,7 +58,7 @@ namespace dorbenor.kwestionariusze.Model
         deklaracja.WFWorkflow = workflow;
         return deklaracja;
         }
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
         IDefinicjaDokumentu IDokument.Definicja => Definicja;
         public string IDokumentNumerPelny => this.Numer.NumerPelny;

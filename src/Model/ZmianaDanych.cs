@@ -82,7 +82,7 @@ namespace dorbenor.kwestionariusze.Model
       }
     }
 
-    public SubTable Attachments { get; }
+    public SubTable Attachments => base.Attachments;
 
     public void CopyFromPracownik()
     {

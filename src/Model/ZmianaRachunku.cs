@@ -23,7 +23,7 @@ namespace dorbenor.kwestionariusze.Model
         IKwestionariuszDoPoprawy, IKwestionariuszDoPoprawyWalidacja,
         IKwestionariuszOdrzucenie, IKwestionariuszOdrzucenieWalidacja
     {
-        public SubTable Attachments { get; }
+        public SubTable Attachments => base.Attachments;
 
 
         public ZmianaRachunku(RowCreator creator) : base(creator)
