@@ -22,7 +22,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void CareDeclarationScriptAddsTheYearlyLimits()
         {
-            var (text, host) = RunScript("issue10-deklaracja-opieki.txt");
+            var (text, host) = RunScript("deklaracja-opieki.txt");
             foreach (var message in new[] { Strings.Ver_Deklaracja, Strings.Ver_IloscDni, Strings.Ver_IloscGodzin, Strings.Ver_DataUrodzinDzieckaNowsza, Strings.Ver_DeklaracjaU14 })
                 Assert.Contains("verifier: " + message, text);
             Assert.Contains("@anna.Last.Opiekunczy188BO.RodzajLimitu = Dni", text);
@@ -38,7 +38,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ParentConsentsScriptWritesTheSevenFeatures()
         {
-            var (text, host) = RunScript("issue10-uprawnienia-rodz.txt");
+            var (text, host) = RunScript("uprawnienia-rodz.txt");
             Assert.Contains("verifier: " + Strings.Ver_WypelnijPolaWOswiadczeniu, text);
             Assert.Contains("verifier: " + Strings.Ver_DataDoObowiazywaniaSwiadczeniaU4, text);
             var ola = (Pracownik)host.Names["ola"];

@@ -22,7 +22,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void EarningsCertificateScriptAttachesTheFileAndEndsAcceptedRejectedCancelled()
         {
-            var (text, host) = RunScript("issue11-zaswiadczenie.txt");
+            var (text, host) = RunScript("zaswiadczenie.txt");
             Assert.Contains("verifier: " + Strings.VerDodKomentarzVeryfik, text);
             Assert.Contains("@zjan.StatusKwestionariusza = Zaakceptowany", text);
             Assert.Contains("@zanna.StatusKwestionariusza = Odrzucony", text);
@@ -30,13 +30,13 @@ namespace Kwestionariusze.Tests
             Assert.DoesNotContain("error", text);
             var zal = (Attachment)host.Names["zal"];
             Assert.Same(host.Names["zjan"], zal.ParentRow);
-            Assert.Equal(File.ReadAllBytes(Path.Combine(Root(), "example", "scripts", "issue11-zalacznik.txt")), zal.GetData());
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Root(), "example", "scripts", "zaswiadczenie-zalacznik.txt")), zal.GetData());
         }
 
         [Fact]
         public void EmploymentCertificateScriptReachesTheFormThroughTheWorkflowSteps()
         {
-            var (text, _) = RunScript("issue11-zaswiadczenie-zat.txt");
+            var (text, _) = RunScript("zaswiadczenie-zat.txt");
             Assert.Contains("StatusKwestionariusza = DoPoprawy", text);
             Assert.Contains("verifier: " + Strings.Ver_KwestionariuszOdrzucenie, text);
             Assert.Contains("@zjan.StatusKwestionariusza = Zaakceptowany", text);
@@ -49,7 +49,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void BenefitCertificateScriptStopsTheSecondRequestInTheYear()
         {
-            var (text, host) = RunScript("issue11-zaswiadczenie-przy.txt");
+            var (text, host) = RunScript("zaswiadczenie-przy.txt");
             Assert.Contains("@zjan.StatusKwestionariusza = Zaakceptowany", text);
             Assert.Contains("@zanna.StatusKwestionariusza = Zaakceptowany", text);
             Assert.Contains("verifier: " + Strings.Ver_ZaswiadRazWRoku, text);

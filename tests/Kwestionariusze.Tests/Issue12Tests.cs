@@ -41,7 +41,7 @@ save
         [Fact]
         public void ConsentScriptStopsTheWorkAddressAndWritesThePrivateContacts()
         {
-            var (text, host) = RunScript("issue12-consent.txt");
+            var (text, host) = RunScript("declarations-consent.txt");
             Assert.Contains("verifier: Wprowadziłeś służbowy adres e-mail", text);
             Assert.Contains("@kjan.Kontakt = jan.kowalski@example.com", text);
             Assert.Contains("@kanna.Kontakt = anna.nowak@example.org", text);
@@ -52,7 +52,7 @@ save
         [Fact]
         public void GenerateScriptMakesRowsOnlyForConsentAndAtMostOneFile()
         {
-            var (text, host) = RunScript("issue12-generate.txt");
+            var (text, host) = RunScript("declarations-generate.txt");
             Assert.Contains("trace: Bledy generowania deklaracji do wyslania: Nie został wygenerowany rekord - Zielinski Piotr", text);
             Assert.Contains("trace: Bledy generowania deklaracji do wyslania: W deklracaji nie zgadza sie ilosc załączników u Kowalski Jan", text);
             Assert.Equal(2, Rows<SentDeklaracja>(host).Count);
@@ -63,7 +63,7 @@ save
         [Fact]
         public void SendScriptMailsOnlyWithTemplatesAndStillValidConsent()
         {
-            var (text, host) = RunScript("issue12-send.txt");
+            var (text, host) = RunScript("declarations-send.txt");
             Assert.Contains("NIE ZOSTAŁY USTAWIONE SZABLONY MAILI", text);
             Assert.Contains("Nie wysłano deklaracji - Nowak Anna nie wyraził zgody", text);
             Assert.Contains("@s1.StatusWyslaniaDeklaracji = Wyslana", text);

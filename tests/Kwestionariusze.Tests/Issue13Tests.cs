@@ -56,7 +56,7 @@ save
         [Fact]
         public void NotificationScriptTellsEachRecipientOnlyAtItsStepAndAttachesThePdfOnce()
         {
-            var (text, host) = RunScript("issue13-powiadomienie.txt");
+            var (text, host) = RunScript("powiadomienie.txt");
             Assert.Contains("verifier: Numer rachunku bankowego", text);
             Assert.Equal("True False False True True False False False True True",
                 string.Join(" ", Regex.Matches(text, @"CanCreate: (\w+)").Select(m => m.Groups[1].Value)));
@@ -72,7 +72,7 @@ save
         [Fact]
         public void SendingScriptMailsWithThePdfOrDraftsFromTheOperatorAccountUnderTheLicenceCheck()
         {
-            var (text, host) = RunScript("issue13-wysylka.txt");
+            var (text, host) = RunScript("wysylka.txt");
             var mail = Assert.Single(EnovaMail.Sent(host.Session));
             Assert.Equal("jan.kowalski@example.com", Assert.Single(mail.To));
             Assert.Equal("Kwestionariusz_P001.pdf", Assert.Single(mail.AttachmentNames));
@@ -87,7 +87,7 @@ save
         [Fact]
         public void RoutingScriptGivesTasksToTheEmployeeOrTheDefinitionsRole()
         {
-            var (text, host) = RunScript("issue13-zadania.txt");
+            var (text, host) = RunScript("zadania.txt");
             Assert.Contains("NullReferenceException: Brak roli na definicji kwestionariusza", text);
             var role = Guid.Parse("00000000-0000-0000-0000-00000000a001");
             Assert.Same(host.Names["jan"], Task(host, "tjan").TaskUser);
@@ -98,7 +98,7 @@ save
         [Fact]
         public void MailScriptSendsToTheRightAddressesWithTheReportsAndReportsABadRecipient()
         {
-            var (text, host) = RunScript("issue13-maile.txt");
+            var (text, host) = RunScript("maile.txt");
             Assert.Contains("Exception: Błąd podczas wysyłania maila. (Error while sending an e-mail.): System.InvalidOperationException: Niepoprawny adres e-mail: kadry@example", text);
             Assert.Equal(new[]
             {

@@ -25,7 +25,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void SeedingAddsTheDefinitionsOnceAndRestoresOnlyAMissingOne()
         {
-            var text = AssertScript("issue14-seeding.txt", "@k1.Table.Count = 17", "@p6.Zablokowana = True", "@p19.CzyZalacznikPdf = True",
+            var text = AssertScript("seeding.txt", "@k1.Table.Count = 17", "@p6.Zablokowana = True", "@p19.CzyZalacznikPdf = True",
                 "@k4.Nazwa = Zmiana rachunku do wypłaty", "@k1.Table.Count = 16", "@k10.Guid = 00000000-0015-0001-0010-000000000000");
             Assert.EndsWith("@p6.Table.Count = 2\n  @prywatny.Table.Count = 1\n", text.Replace("\r", ""));
         }
@@ -42,7 +42,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void DefinitionScriptPicksRolesRoutesTasksAndRequiresComments()
         {
-            var text = RunScript("issue14-definicja.txt").Text;
+            var text = RunScript("definicja.txt").Text;
             Assert.Contains("@k2.GetListRolaKwest: [Kadry, Kierownicy]", text);
             Assert.Contains("NullReferenceException: Brak roli na definicji kwestionariusza", text);
             Assert.Contains("@zadanie1.RoleGuid = 00000000-0000-0000-0001-000000000002", text);
@@ -67,7 +67,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ReasonsScriptOffersTheDefinitionsReasonsInTheUsersLanguage()
         {
-            AssertScript("issue14-przyczyny.txt", "@form.GetListPrzyczynaAkt: [Change of surname, Change of address]",
+            AssertScript("przyczyny.txt", "@form.GetListPrzyczynaAkt: [Change of surname, Change of address]",
                 "@form.GetListPrzyczynaAkt: [Zmiana nazwiska, Zmiana adresu]", "verifier: PrzyczynaAkt: a value is required",
                 "@jan.Last.UpdateReason = Zmiana nazwiska", "@anna.Last.UpdateReason = Zmiana adresu");
         }
@@ -75,14 +75,14 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void NumberingScriptNumbersFormsByTheirDefinitionsPattern()
         {
-            AssertScript("issue14-numeracja.txt", $"Numer = K0002/{Month}/1", $"Numer = K0002/{Month}/2", "Numer = K0011/P002/1",
+            AssertScript("numeracja.txt", $"Numer = K0002/{Month}/1", $"Numer = K0002/{Month}/2", "Numer = K0011/P002/1",
                 "Numer = K0011/P001/2", $"Numer.Symbol = K0011/{Date.Today.Year % 100:00}/*", "@pierwsze.Numer = K0011/P001/1");
         }
 
         [Fact]
         public void LuxMedScriptRefusesWrongDefinitionsAndSplitsTheHistory()
         {
-            var text = RunScript("issue14-luxmed.txt").Text;
+            var text = RunScript("luxmed.txt").Text;
             Assert.Equal(2, text.Split("DefinicjaKwestionariuszaException: " + dorbenor.kwestionariusze.Strings.Exc_DefinicjaKwestionariuszaException).Length - 1);
             Assert.Contains("@l1.Table.Count = 1", text);
             Assert.Contains($"@l1.Numer = K0009/{Month}/1", text);

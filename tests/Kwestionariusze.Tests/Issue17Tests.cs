@@ -12,7 +12,7 @@ namespace Kwestionariusze.Tests
         {
             var layouts = new[] { "ZmianaDanychWszystkieDane", "ZmianaDanychOgraniczoneDane", "DeklaracjaOpiekiLista", "DeklaracjaOpiekiWartosci",
                 "UprawnieniaRodzPodstawowe", "UprawnieniaRodzRozszerzone", "UprawnieniaRodzRozszerzone8lat" };
-            AssertScript("issue17-form.txt", layouts.Select(l => $"Form: {l}.form.xml").Append("  Nazwisko = Nowak").Append("GenForm: (no form part)").ToArray());
+            AssertScript("form-parts.txt", layouts.Select(l => $"Form: {l}.form.xml").Append("  Nazwisko = Nowak").Append("GenForm: (no form part)").ToArray());
         }
     }
 }

@@ -41,9 +41,9 @@ namespace Kwestionariusze.Tests
         static PracHistoria Row(ScriptHost host, string name) => (PracHistoria)host.Names[name];
 
         [Theory]
-        [InlineData("issue6-zmiana-danych.txt", "Exc_PeselNumer", "@anna2030.Nazwisko = Nowak-Wiśniewska", "@piotr2021.Powiadomic.Telefon = +48 600 100 200")]
-        [InlineData("issue6-oswiadczenie-zlec.txt", "Exc_PeselData", "@kasia.Features[Student] = True", "@marek.Last.StopienNiepelnosp.Okres = 2026-01-01...2028-12-31")]
-        [InlineData("issue6-nowy-pracownik.txt", "Ver_US", "@tomasz.Features[Zatrudniony] = True", "@tomasz2030.EuVAT = 5260250274")]
+        [InlineData("zmiana-danych.txt", "Exc_PeselNumer", "@anna2030.Nazwisko = Nowak-Wiśniewska", "@piotr2021.Powiadomic.Telefon = +48 600 100 200")]
+        [InlineData("oswiadczenie-zlec.txt", "Exc_PeselData", "@kasia.Features[Student] = True", "@marek.Last.StopienNiepelnosp.Okres = 2026-01-01...2028-12-31")]
+        [InlineData("nowy-pracownik.txt", "Ver_US", "@tomasz.Features[Zatrudniony] = True", "@tomasz2030.EuVAT = 5260250274")]
         public void ScriptRunsTheFormFromTheStartToTheHistory(string script, string mistake, string result, string laterResult)
         {
             AssertScript(script, "verifier: " + Text(mistake), result, laterResult);

@@ -20,28 +20,28 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void KosztyScriptRaisesJansCostsFromTheUpdateDayAndRefusesAnnasRepeat()
         {
-            AssertScript("issue7-koszty.txt", "verifier: " + Strings.Ver_KosztyVer, "@nowy.Podatki.KosztyRodzaj = Jeden50",
+            AssertScript("koszty.txt", "verifier: " + Strings.Ver_KosztyVer, "@nowy.Podatki.KosztyRodzaj = Jeden50",
                 "@jan.Last.Podatki.KosztyRodzaj = Jeden50", "@jan1.Podatki.KosztyRodzaj = Jeden20", "@anna.Last.Podatki.KosztyRodzaj = Jeden20");
         }
 
         [Fact]
         public void ProgiScriptSetsTheTypeAndTheZeroThresholdAndRefusesTheCurrentType()
         {
-            AssertScript("issue7-progi.txt", "verifier: " + Strings.Ver_TypRozliczenie, "@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]",
+            AssertScript("progi.txt", "verifier: " + Strings.Ver_TypRozliczenie, "@nowy.Podatki.ProgiPodatkowe = [zerowy 32%]",
                 "@jan2.Podatki.TypProgow = Max", "@jan1.Podatki.ProgiPodatkowe = [zerowy 12%, 32%]", "@anna.Last.Podatki.TypProgow = Brak");
         }
 
         [Fact]
         public void PrzychodScriptStartsEmptyAddsTheAmountAndRefusesZero()
         {
-            AssertScript("issue7-przychod.txt", "KwotaPrzychodu = 0\n  RokPrzychodu", "verifier: " + Strings.Ver_PrzychodZero, "@jan1.PrzekrPodstSkladek.InneDochody = 2500",
+            AssertScript("przychod.txt", "KwotaPrzychodu = 0\n  RokPrzychodu", "verifier: " + Strings.Ver_PrzychodZero, "@jan1.PrzekrPodstSkladek.InneDochody = 2500",
                 "@jan2.PrzekrPodstSkladek.InneDochody = 2700", "@jan2.PrzekrPodstSkladek.ZaRok = " + Date.Today.Year, "@anna.Last.PrzekrPodstSkladek.InneDochody = 2500");
         }
 
         [Fact]
         public void Pit2ScriptSetsTheMultiplierInPlaceForANewEmployeeAndOnANewRowOtherwise()
         {
-            AssertScript("issue7-pit2.txt", "verifier: " + Strings.Ver_KwestionariuszOdrzucenie, "@jan1.Podatki.UlgaMnoznik = 1",
+            AssertScript("pit2.txt", "verifier: " + Strings.Ver_KwestionariuszOdrzucenie, "@jan1.Podatki.UlgaMnoznik = 1",
                 "@nowy.Podatki.UlgaMnoznik = 1", "@anna2.Podatki.UlgaMnoznik = 1", "@anna1.Podatki.UlgaMnoznik = 0");
         }
 

@@ -38,7 +38,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void RegistrationScriptMakesTheReportedMembersInsured()
         {
-            AssertScript("issue8-zgloszenie.txt", "verifier: " + Text("Exc_PeselNumer"), "verifier: " + Text("Ver_CzlonkiZgloszenie"), "verifier: " + Text("VerAdres"),
+            AssertScript("zgloszenie-rodziny.txt", "verifier: " + Text("Exc_PeselNumer"), "verifier: " + Text("Ver_CzlonkiZgloszenie"), "verifier: " + Text("VerAdres"),
                 "@anna.Rodzina = [Piotr Wiśniewski, Zofia Wiśniewska]", $"@zofia.UbezpieczenieOkres = {Date.Today:yyyy-MM-dd}...9999-12-31", "@zofia.Adres.Miejscowosc = Gniezno");
         }
 
@@ -109,7 +109,7 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void DeregistrationScriptEndsEachMembersInsuranceOnItsDate()
         {
-            AssertScript("issue8-wyrejestrowanie.txt", "verifier: " + Text("Ver_BrakCzlonka"), "verifier: " + Text("Ver_DataWyrej"),
+            AssertScript("wyrejestrowanie-rodziny.txt", "verifier: " + Text("Ver_BrakCzlonka"), "verifier: " + Text("Ver_DataWyrej"),
                 $"@ewa.UbezpieczenieOkres = 2021-03-01...{Date.Today:yyyy-MM-dd}", $"@jakub.UbezpieczenieOkres = 2022-09-01...{Date.Today.AddDays(5):yyyy-MM-dd}",
                 "StatusKwestionariusza = Zaakceptowany");
         }

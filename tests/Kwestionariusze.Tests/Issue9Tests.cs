@@ -23,14 +23,14 @@ namespace Kwestionariusze.Tests
         [Fact]
         public void ZmianaRachunkuScriptChangesAcceptsRejectsAndCancels()
         {
-            AssertScript("issue9-zmiana-rachunku.txt", "verifier: " + Strings.Ver_DataStartVeryfik, "verifier: PierwszyRach: a value is required",
+            AssertScript("zmiana-rachunku.txt", "verifier: " + Strings.Ver_DataStartVeryfik, "verifier: PierwszyRach: a value is required",
                 "verifier: " + Strings.Ver_KwestionariuszOdrzucenie, "@zaakc.RozliczenieDrugi = 1200.50", "@odrz.Pracownik.Kod = P102", "@anul.Pracownik.Kod = P101");
         }
 
         [Fact]
         public void NowyRachunekScriptMarksOnlyTheAcceptedEmployee()
         {
-            AssertScript("issue9-nowy-rachunek.txt", "verifier: " + Strings.Ver_NumerBank1Veryfik, "@ewa.Features[RachunekBankowy] = True",
+            AssertScript("nowy-rachunek.txt", "verifier: " + Strings.Ver_NumerBank1Veryfik, "@ewa.Features[RachunekBankowy] = True",
                 "@jan.Features[RachunekBankowy] = (null)");
         }
 
