@@ -16,8 +16,8 @@ using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 13: workflow notifications (hooks and sending), task routing and the mail helpers.</summary>
-    public class Issue13Tests
+    /// <summary>Workflow notifications (hooks and sending), task routing and the mail helpers.</summary>
+    public class NotificationTests
     {
         // Jan's bank account change (K0004), submitted.
         const string Setup = @"

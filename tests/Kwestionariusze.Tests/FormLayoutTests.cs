@@ -4,8 +4,8 @@ using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 17: the layouts that the forms' GenForm (GetOgolneForm) include.</summary>
-    public class Issue17Tests
+    /// <summary>The layouts that the forms' GenForm (GetOgolneForm) include.</summary>
+    public class FormLayoutTests
     {
         [Fact]
         public void EveryLayoutAFormVariantIncludesLoadsAndBindsToThatForm()

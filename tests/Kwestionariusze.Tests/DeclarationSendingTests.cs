@@ -15,8 +15,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 12: consent (K0019 ZgodaWysylkiDekl) and the two workers that send declarations to the private e-mail.</summary>
-    public class Issue12Tests
+    /// <summary>Consent (K0019 ZgodaWysylkiDekl) and the two workers that send declarations to the private e-mail.</summary>
+    public class DeclarationSendingTests
     {
         const string Setup = @"
 new Pracownik as jan Kod=P001

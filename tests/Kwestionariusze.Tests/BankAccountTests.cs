@@ -14,8 +14,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 9: bank-account change (K0004, ZmianaRachunku) and new bank account (K0015, NowyRachunek).</summary>
-    public class Issue9Tests
+    /// <summary>Bank-account change (K0004, ZmianaRachunku) and new bank account (K0015, NowyRachunek).</summary>
+    public class BankAccountTests
     {
         const string Konto1 = "PL61 1090 1014 0000 0712 1981 2874";
         const string Konto2 = "27 1140 2004 0000 3002 0135 5387";

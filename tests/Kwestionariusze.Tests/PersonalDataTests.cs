@@ -16,8 +16,8 @@ using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 6: personal-data forms K0005 (ZmianaDanych), K0006 (OswiadczenieZlec), K0017 (NowyPracownik).</summary>
-    public class Issue6PersonalDataTests
+    /// <summary>Personal-data forms K0005 (ZmianaDanych), K0006 (OswiadczenieZlec), K0017 (NowyPracownik).</summary>
+    public class PersonalDataTests
     {
         const string Adres = "AdresZameldowania.KodKraju=PL AdresZameldowania.Kraj=Polska AdresZameldowania.Wojewodztwo=mazowieckie AdresZameldowania.Powiat=Warszawa "
                              + "AdresZameldowania.Gmina=Warszawa AdresZameldowania.Miejscowosc=Warszawa AdresZameldowania.NrDomu=5 AdresZameldowania.KodPocztowyS=00-001 AdresZameldowania.Poczta=Warszawa";

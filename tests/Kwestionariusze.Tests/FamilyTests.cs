@@ -15,8 +15,8 @@ using static Kwestionariusze.Tests.Scripts;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 8: family members' insurance, K0003 (ZgloszenieRodziny) and K0012 (WyrejestrRodziny).</summary>
-    public class Issue8FamilyTests
+    /// <summary>Family members' insurance, K0003 (ZgloszenieRodziny) and K0012 (WyrejestrRodziny).</summary>
+    public class FamilyTests
     {
         const string Slot1 = "set DataZgloszenia1=today Imie1=Piotr Nazwisko1=Wiśniewski DataUro1=2015-06-20 PESEL1=15262012344 StPokrewienstwa1=Dziecko CzlonekWDomu1=tak";
 

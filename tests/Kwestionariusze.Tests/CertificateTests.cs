@@ -16,8 +16,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 11: certificate requests (K0002 Zaswiadczenie, K0011 ZaswiadczenieZat, K0018 ZaswiadczZatPrzy).</summary>
-    public class Issue11Tests
+    /// <summary>Certificate requests (K0002 Zaswiadczenie, K0011 ZaswiadczenieZat, K0018 ZaswiadczZatPrzy).</summary>
+    public class CertificateTests
     {
         [Fact]
         public void EarningsCertificateScriptAttachesTheFileAndEndsAcceptedRejectedCancelled()

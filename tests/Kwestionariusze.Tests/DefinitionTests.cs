@@ -17,8 +17,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 14: definitions (seeding, editing), update reasons, numbering, LUX MED forms.</summary>
-    public class Issue14Tests
+    /// <summary>Definitions (seeding, editing), update reasons, numbering, LUX MED forms.</summary>
+    public class DefinitionTests
     {
         static string Month => Date.Today.Year + "/" + Date.Today.Month.ToString("00");
 

@@ -16,8 +16,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 10: parents' declarations (K0007 DeklaracjaOpieki, K0016 UprawnieniaRodz).</summary>
-    public class Issue10Tests
+    /// <summary>Parents' declarations (K0007 DeklaracjaOpieki, K0016 UprawnieniaRodz).</summary>
+    public class ParentDeclarationTests
     {
         [Fact]
         public void CareDeclarationScriptAddsTheYearlyLimits()

@@ -14,8 +14,8 @@ using Record = Xunit.Record;
 
 namespace Kwestionariusze.Tests
 {
-    /// <summary>Issue 7: tax forms KosztPrzychod (K0001), TypRozliczenie (K0010), OswiadczePrzychod (K0013), OswiadczeniePIT2 (K0014).</summary>
-    public class Issue7TaxFormsTests
+    /// <summary>Tax forms KosztPrzychod (K0001), TypRozliczenie (K0010), OswiadczePrzychod (K0013), OswiadczeniePIT2 (K0014).</summary>
+    public class TaxFormsTests
     {
         [Fact]
         public void KosztyScriptRaisesJansCostsFromTheUpdateDayAndRefusesAnnasRepeat()
