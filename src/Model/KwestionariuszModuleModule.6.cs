@@ -51,12 +51,12 @@ namespace dorbenor.kwestionariusze.Model {
                 set {
                     // Handlers may rewrite the value before it is trimmed and checked against
                     // SymbolLength.
-                    ZmianaRachunkuSchema.SymbolBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.SymbolBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     value = value?.TrimEnd() ?? "";
-                    if (value.Length > ZmianaRachunkuRow.SymbolLength) throw new ValueToLongException((IRow)this, "Symbol", ZmianaRachunkuRow.SymbolLength);
+                    if (value.Length > ZmianaRachunkuRow.SymbolLength) throw new ValueToLongException(this, "Symbol", ZmianaRachunkuRow.SymbolLength);
                     base.GetEdit((record == null), false);
                     record.Symbol = value;
-                    ZmianaRachunkuSchema.SymbolAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.SymbolAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -70,13 +70,13 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.Data;
                 }
                 set {
-                    ZmianaRachunkuSchema.DataBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.DataBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     // Date.MinValue stands for "no date" and is rejected before any edit is
                     // opened.
                     if (value == Date.MinValue) throw new RequiredException(this, "Data");
                     base.GetEdit(record == null, false);
                     record.Data = value;
-                    ZmianaRachunkuSchema.DataAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.DataAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -112,7 +112,7 @@ namespace dorbenor.kwestionariusze.Model {
                     return (WFWorkflow)GetRowReference(ref record.WFWorkflow);
                 }
                 set {
-                    ZmianaRachunkuSchema.WFWorkflowBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.WFWorkflowBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     if (value == null) throw new RequiredException(this, "WFWorkflow");
                     record.WFWorkflow = value;
@@ -125,7 +125,7 @@ namespace dorbenor.kwestionariusze.Model {
                         base.ResyncSet(KwestionariuszModuleModule.keyInfoZmianaRachunkuWgPracownikWfWorkflow);
                         base.ResyncSet(KwestionariuszModuleModule.keyInfoZmianaRachunkuWgPracownikDefinicjaWfWorkflow);
                     }
-                    ZmianaRachunkuSchema.WFWorkflowAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.WFWorkflowAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -138,10 +138,10 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.StatusKwestionariusza;
                 }
                 set {
-                    ZmianaRachunkuSchema.StatusKwestionariuszaBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.StatusKwestionariuszaBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.StatusKwestionariusza = value;
-                    ZmianaRachunkuSchema.StatusKwestionariuszaAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.StatusKwestionariuszaAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -154,14 +154,14 @@ namespace dorbenor.kwestionariusze.Model {
                     return (dorbenor.kwestionariusze.core.Model.PrzyczynaAkt)GetRowReference(ref record.PrzyczynaAkt);
                 }
                 set {
-                    ZmianaRachunkuSchema.PrzyczynaAktBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.PrzyczynaAktBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.PrzyczynaAkt = value;
                     // The index keyed on PrzyczynaAkt is refreshed only for attached rows. Unlike
                     // WFWorkflow, a null reason is accepted here.
                     if (State != RowState.Detached)
                         base.ResyncSet(KwestionariuszModuleModule.keyInfoZmianaRachunkuPrzyczynaAkt);
-                    ZmianaRachunkuSchema.PrzyczynaAktAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.PrzyczynaAktAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -175,10 +175,10 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.Komentarz;
                 }
                 set {
-                    ZmianaRachunkuSchema.KomentarzBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.KomentarzBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.Komentarz = value;
-                    ZmianaRachunkuSchema.KomentarzAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.KomentarzAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -192,10 +192,10 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.HistoriaKomentarzy;
                 }
                 set {
-                    ZmianaRachunkuSchema.HistoriaKomentarzyBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.HistoriaKomentarzyBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.HistoriaKomentarzy = value;
-                    ZmianaRachunkuSchema.HistoriaKomentarzyAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.HistoriaKomentarzyAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -207,10 +207,10 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.TypZatrudnienia;
                 }
                 set {
-                    ZmianaRachunkuSchema.TypZatrudnieniaBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.TypZatrudnieniaBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.TypZatrudnienia = value;
-                    ZmianaRachunkuSchema.TypZatrudnieniaAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.TypZatrudnieniaAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -223,7 +223,7 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.DataStart;
                 }
                 set {
-                    ZmianaRachunkuSchema.DataStartBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.DataStartBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     // As with Data, MinValue means unset and is rejected before the record is
                     // touched.
                     if (value == Date.MinValue) throw new RequiredException(this, "DataStart");
@@ -233,15 +233,15 @@ namespace dorbenor.kwestionariusze.Model {
                     // and once per assignment. It runs when the session validates, not at
                     // assignment time.
                     if (base.State != RowState.Detached) {
-                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.DataStartVeryfik((ZmianaRachunku)((ZmianaRachunku)this)));
+                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.DataStartVeryfik((ZmianaRachunku)this));
                     }
-                    ZmianaRachunkuSchema.DataStartAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.DataStartAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
             [Category("Ogólne")]
             [Caption("Numer podstawowego konta bankowego")]
-            [MaxLength(40)]
+            [MaxLength(ZmianaRachunkuRow.PierwszyRachLength)]
             [Required]
             public string PierwszyRach {
                 get {
@@ -251,7 +251,7 @@ namespace dorbenor.kwestionariusze.Model {
                 set {
                     // BeforeEdit handlers get the value by ref and may replace it. The trimming
                     // and checks below apply to the replaced value.
-                    ZmianaRachunkuSchema.PierwszyRachBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.PierwszyRachBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     // Trailing whitespace is removed before the required and length checks. For
                     // example, "   " trims to "" and is rejected as missing, and a value of 40
                     // characters plus trailing spaces is accepted. Leading spaces are kept and
@@ -260,40 +260,40 @@ namespace dorbenor.kwestionariusze.Model {
                         value = value.TrimEnd();
                     // Null or empty is rejected before an edit is opened, so a failed assignment
                     // leaves the record unchanged.
-                    if (string.IsNullOrEmpty(value)) throw new RequiredException((IRow)this, "PierwszyRach");
-                    if (value.Length > 40) throw new ValueToLongException((IRow)this, "PierwszyRach", 40);
+                    if (string.IsNullOrEmpty(value)) throw new RequiredException(this, "PierwszyRach");
+                    if (value.Length > ZmianaRachunkuRow.PierwszyRachLength) throw new ValueToLongException(this, "PierwszyRach", ZmianaRachunkuRow.PierwszyRachLength);
                     base.GetEdit(record == null, false);
                     record.PierwszyRach = value;
                     // The NumerBank1Veryfik check is queued only for attached rows, after the
                     // value has been trimmed and length-checked.
                     if (base.State != RowState.Detached) {
-                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank1Veryfik((ZmianaRachunku)((ZmianaRachunku)this)));
+                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank1Veryfik((ZmianaRachunku)this));
                     }
-                    ZmianaRachunkuSchema.PierwszyRachAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.PierwszyRachAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
             [Category("Ogólne")]
             [Caption("Numer dodatkowego konta bankowego")]
-            [MaxLength(40)]
+            [MaxLength(ZmianaRachunkuRow.DrugiRachLength)]
             public string DrugiRach {
                 get {
                     if (record == null) base.GetRecord();
                     return record.DrugiRach;
                 }
                 set {
-                    ZmianaRachunkuSchema.DrugiRachBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.DrugiRachBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     value = value?.TrimEnd() ?? "";
-                    if (value.Length > 40) throw new ValueToLongException((IRow)this, "DrugiRach", 40);
+                    if (value.Length > ZmianaRachunkuRow.DrugiRachLength) throw new ValueToLongException(this, "DrugiRach", ZmianaRachunkuRow.DrugiRachLength);
                     base.GetEdit(record == null, false);
                     record.DrugiRach = value;
                     // Changing the second account queues two checks: one for the second account
                     // and one for the first, so rules that compare the two accounts run again.
                     if (base.State != RowState.Detached) {
-                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank2Veryfik((ZmianaRachunku)((ZmianaRachunku)this)));
-                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBankPierwszegoVeryfik((ZmianaRachunku)((ZmianaRachunku)this)));
+                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank2Veryfik((ZmianaRachunku)this));
+                        base.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBankPierwszegoVeryfik((ZmianaRachunku)this));
                     }
-                    ZmianaRachunkuSchema.DrugiRachAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.DrugiRachAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -306,10 +306,10 @@ namespace dorbenor.kwestionariusze.Model {
                     return record.RozliczenieDrugi;
                 }
                 set {
-                    ZmianaRachunkuSchema.RozliczenieDrugiBeforeEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref value);
+                    ZmianaRachunkuSchema.RozliczenieDrugiBeforeEdit?.Invoke((ZmianaRachunku)this, ref value);
                     base.GetEdit(record == null, false);
                     record.RozliczenieDrugi = value;
-                    ZmianaRachunkuSchema.RozliczenieDrugiAfterEdit?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                    ZmianaRachunkuSchema.RozliczenieDrugiAfterEdit?.Invoke((ZmianaRachunku)this);
                 }
             }
 
@@ -340,13 +340,13 @@ namespace dorbenor.kwestionariusze.Model {
             /// </summary>
             public sealed override AccessRights GetObjectRight() {
                 AccessRights i = CalcObjectRight();
-                ZmianaRachunkuSchema.OnCalcObjectRight?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref i);
+                ZmianaRachunkuSchema.OnCalcObjectRight?.Invoke((ZmianaRachunku)this, ref i);
                 return i;
             }
 
             protected sealed override AccessRights GetParentsObjectRight() {
                 AccessRights i = CalcParentsObjectRight();
-                ZmianaRachunkuSchema.OnCalcParentsObjectRight?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref i);
+                ZmianaRachunkuSchema.OnCalcParentsObjectRight?.Invoke((ZmianaRachunku)this, ref i);
                 return i;
             }
 
@@ -355,7 +355,7 @@ namespace dorbenor.kwestionariusze.Model {
             /// </summary>
             protected override bool CalcReadOnly() {
                 bool i = false;
-                ZmianaRachunkuSchema.OnCalcReadOnly?.Invoke((ZmianaRachunku)((ZmianaRachunku)this), ref i);
+                ZmianaRachunkuSchema.OnCalcReadOnly?.Invoke((ZmianaRachunku)this, ref i);
                 return i;
             }
 
@@ -371,32 +371,32 @@ namespace dorbenor.kwestionariusze.Model {
                 base.Session.Verifiers.Add(new WFWorkflowRequiredVerifier(this));
                 base.Session.Verifiers.Add(new DataStartRequiredVerifier(this));
                 base.Session.Verifiers.Add(new PierwszyRachRequiredVerifier(this));
-                ZmianaRachunkuSchema.OnAdded?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnAdded?.Invoke((ZmianaRachunku)this);
             }
 
             protected override void OnLoaded() {
                 base.OnLoaded();
-                ZmianaRachunkuSchema.OnLoaded?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnLoaded?.Invoke((ZmianaRachunku)this);
             }
 
             protected override void OnEditing() {
                 base.OnEditing();
-                ZmianaRachunkuSchema.OnEditing?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnEditing?.Invoke((ZmianaRachunku)this);
             }
 
             protected override void OnDeleting() {
                 base.OnDeleting();
-                ZmianaRachunkuSchema.OnDeleting?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnDeleting?.Invoke((ZmianaRachunku)this);
             }
 
             protected override void OnDeleted() {
                 base.OnDeleted();
-                ZmianaRachunkuSchema.OnDeleted?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnDeleted?.Invoke((ZmianaRachunku)this);
             }
 
             protected override void OnRepacked() {
                 base.OnRepacked();
-                ZmianaRachunkuSchema.OnRepacked?.Invoke((ZmianaRachunku)((ZmianaRachunku)this));
+                ZmianaRachunkuSchema.OnRepacked?.Invoke((ZmianaRachunku)this);
             }
 
             /// <summary>
@@ -510,9 +510,9 @@ namespace dorbenor.kwestionariusze.Model {
             [Required]
             public Date DataStart;
             [Required]
-            [MaxLength(40)]
+            [MaxLength(ZmianaRachunkuRow.PierwszyRachLength)]
             public string PierwszyRach = "";
-            [MaxLength(40)]
+            [MaxLength(ZmianaRachunkuRow.DrugiRachLength)]
             public string DrugiRach = "";
             public decimal RozliczenieDrugi;
 
