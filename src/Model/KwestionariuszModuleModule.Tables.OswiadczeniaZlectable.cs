@@ -37,7 +37,7 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrzadPracyDoDniaBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrzadPracyDoDniaBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           // The order in every setter is fixed: the BeforeEdit hook may rewrite the value, GetEdit
           // opens the record for writing, the field is stored, verifiers are queued, and the
           // AfterEdit hook runs last so it sees the stored value.
@@ -45,8 +45,8 @@ namespace dorbenor.kwestionariusze.Model
           this.record.UrzadPracyDoDnia = value;
           // Verifiers are queued only for rows attached to a table; a Detached row gets no field
           // check from this setter, and nothing re-queues it later when the row is added.
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrzadPracyDoDniaVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrzadPracyDoDniaAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrzadPracyDoDniaVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrzadPracyDoDniaAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -61,10 +61,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.PracSklPowyBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.PracSklPowyBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.PracSklPowy = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.PracSklPowyAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.PracSklPowyAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -79,10 +79,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UbezEmReBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UbezEmReBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UbezEmRe = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UbezEmReAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UbezEmReAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -97,11 +97,11 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlWych = value;
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrlWychVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrlWychVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -116,17 +116,17 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychOdBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychOdBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlWychOd = value;
           if (this.State != RowState.Detached)
           {
             // Both a field verifier and a date verifier are queued for the start date, so the
             // period is checked as a field and against its paired date each time either end moves.
-            base.Session.Verifiers.Add(new UrlWychOdVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlWychOdDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlWychOdVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new UrlWychOdDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychOdAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychOdAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -141,17 +141,17 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychDoBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychDoBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlWychDo = value;
           if (this.State != RowState.Detached)
           {
             // Both verifiers are queued for the end date as well, so the start/end pair is checked
             // again whichever end the user edits last.
-            base.Session.Verifiers.Add(new UrlWychDoVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlWychDoDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlWychDoVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new UrlWychDoDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychDoAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlWychDoAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -166,11 +166,11 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlBezpla = value;
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrlBezplaVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new UrlBezplaVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -185,15 +185,15 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaOdBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaOdBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlBezplaOd = value;
           if (this.State != RowState.Detached)
           {
-            base.Session.Verifiers.Add(new UrlBezplaOdVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlBezplaOdDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlBezplaOdVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new UrlBezplaOdDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaOdAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaOdAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -208,15 +208,15 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaDoBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaDoBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.UrlBezplaDo = value;
           if (this.State != RowState.Detached)
           {
-            base.Session.Verifiers.Add(new UrlBezplaDoVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new UrlBezplaDoDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrlBezplaDoVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new UrlBezplaDoDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaDoAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.UrlBezplaDoAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -231,10 +231,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.ZlecAgencyjny = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -249,11 +249,11 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.ZlecAgencyjnyJedno = value;
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new ZlecAgencyjnyJednoVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new ZlecAgencyjnyJednoVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -268,17 +268,17 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoOdBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoOdBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.ZlecAgencyjnyJednoOd = value;
           if (this.State != RowState.Detached)
           {
             // The start and end of the period on another contract each queue their own pair of
             // verifiers, as the leave periods do.
-            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoOdVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoOdDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoOdVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoOdDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoOdAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoOdAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -293,15 +293,15 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoDoBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoDoBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.ZlecAgencyjnyJednoDo = value;
           if (this.State != RowState.Detached)
           {
-            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoDoVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoDoDataVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoDoVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new ZlecAgencyjnyJednoDoDataVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoDoAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnyJednoDoAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -316,10 +316,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnySklMinBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnySklMinBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.ZlecAgencyjnySklMin = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnySklMinAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.ZlecAgencyjnySklMinAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -334,10 +334,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.OsDzial = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -352,10 +352,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsTrzyBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsTrzyBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.OsDzialPodsTrzy = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsTrzyAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsTrzyAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -370,10 +370,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsMinBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsMinBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.OsDzialPodsMin = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsMinAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsMinAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -388,10 +388,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsStandBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsStandBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.OsDzialPodsStand = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsStandAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.OsDzialPodsStandAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -406,10 +406,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.DobroChoroBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.DobroChoroBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.DobroChoro = value;
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.DobroChoroAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.DobroChoroAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -430,7 +430,7 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.USBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.USBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           // Any IPodmiotUI can be stored here; what counts as a valid tax office is left to
           // UrzadSkarbowyVeryfik, which runs at the next verification pass, not here.
@@ -441,9 +441,9 @@ namespace dorbenor.kwestionariusze.Model
             // tax-office reference in step after the change; a Detached row skips it together with
             // the verifier.
             this.ResyncSet(keyInfoOswiadczenieZlecUS);
-            base.Session.Verifiers.Add(new UrzadSkarbowyVeryfik((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new UrzadSkarbowyVeryfik((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.USAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.USAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -458,13 +458,13 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.IdentPodatkowyBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.IdentPodatkowyBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.IdentPodatkowy = value;
           // Changing the identifier type queues PeselVeryfik, so the check tied to the chosen type
           // runs again even if EuVAT itself is not edited.
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new PeselVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.IdentPodatkowyAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new PeselVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.IdentPodatkowyAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -482,7 +482,7 @@ namespace dorbenor.kwestionariusze.Model
         {
           // The BeforeEdit hook gets the raw value by reference and may replace it; trimming and
           // the length check apply to whatever the hook leaves, including a null it sets.
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.EuVATBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.EuVATBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           // The value is trimmed at the end before the length check, so trailing spaces never
           // count toward EuVATLength and are never stored; leading spaces are kept and do count.
           if (value != null) value = value.TrimEnd();
@@ -494,10 +494,10 @@ namespace dorbenor.kwestionariusze.Model
           if (this.State != RowState.Detached)
           {
             // Two verifiers are queued for every EuVAT change; both check the same row.
-            base.Session.Verifiers.Add(new NIPVeryfik((OswiadczenieZlec)(object)this));
-            base.Session.Verifiers.Add(new KwestNIPVerifier((OswiadczenieZlec)(object)this));
+            base.Session.Verifiers.Add(new NIPVeryfik((OswiadczenieZlec)this));
+            base.Session.Verifiers.Add(new KwestNIPVerifier((OswiadczenieZlec)this));
           }
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.EuVATAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.EuVATAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -512,13 +512,13 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.NiePosiadaPESELBeforeEdit?.Invoke((OswiadczenieZlec)(object)this, ref value);
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.NiePosiadaPESELBeforeEdit?.Invoke((OswiadczenieZlec)this, ref value);
           this.GetEdit(this.record == null, false);
           this.record.NiePosiadaPESEL = value;
           // Setting or clearing the "no PESEL or NIP" flag queues its own verifier, so the whole
           // identifier statement is checked again after either change.
-          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new BrakPeselNIPVeryfik((OswiadczenieZlec)(object)this));
-          KwestionariuszModuleModule.OswiadczenieZlecSchema.NiePosiadaPESELAfterEdit?.Invoke((OswiadczenieZlec)(object)this);
+          if (this.State != RowState.Detached) base.Session.Verifiers.Add(new BrakPeselNIPVeryfik((OswiadczenieZlec)this));
+          KwestionariuszModuleModule.OswiadczenieZlecSchema.NiePosiadaPESELAfterEdit?.Invoke((OswiadczenieZlec)this);
         }
       }//property
 
@@ -559,7 +559,7 @@ namespace dorbenor.kwestionariusze.Model
         // The rights worked out by CalcObjectRight are passed by reference to the schema hook,
         // which may raise or lower them; with no hook set the computed value is returned
         // unchanged.
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcObjectRight?.Invoke((OswiadczenieZlec)(object)this, ref right);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcObjectRight?.Invoke((OswiadczenieZlec)this, ref right);
         return right;
       }//method
 
@@ -567,7 +567,7 @@ namespace dorbenor.kwestionariusze.Model
       {
         AccessRights right = this.CalcParentsObjectRight();
         // Parent rights follow the same rule: computed first, then open to the hook.
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcParentsObjectRight?.Invoke((OswiadczenieZlec)(object)this, ref right);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcParentsObjectRight?.Invoke((OswiadczenieZlec)this, ref right);
         return right;
       }//method
 
@@ -576,7 +576,7 @@ namespace dorbenor.kwestionariusze.Model
         // A row starts as editable; it becomes read-only only when the OnCalcReadOnly hook sets
         // the flag to true.
         bool right = false;
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcReadOnly?.Invoke((OswiadczenieZlec)(object)this, ref right);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnCalcReadOnly?.Invoke((OswiadczenieZlec)this, ref right);
         return right;
       }//method
 
@@ -594,7 +594,7 @@ namespace dorbenor.kwestionariusze.Model
         base.Session.Verifiers.Add(new OswiadczenieZlecRow.ImieRequiredVerifier(this));
         base.Session.Verifiers.Add(new OswiadczenieZlecRow.NazwiskoRequiredVerifier(this));
         // The hook runs after the verifiers are queued and after the base class has added the row.
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnAdded?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnAdded?.Invoke((OswiadczenieZlec)this);
       }//method
 
       protected override void OnLoaded()
@@ -602,31 +602,31 @@ namespace dorbenor.kwestionariusze.Model
         // Every lifecycle override calls the base method first and the schema hook second, so
         // hooks always see the state the base class leaves.
         base.OnLoaded();
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnLoaded?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnLoaded?.Invoke((OswiadczenieZlec)this);
       }//method
 
       protected override void OnEditing()
       {
         base.OnEditing();
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnEditing?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnEditing?.Invoke((OswiadczenieZlec)this);
       }//method
 
       protected override void OnDeleting()
       {
         base.OnDeleting();
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnDeleting?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnDeleting?.Invoke((OswiadczenieZlec)this);
       }//method
 
       protected override void OnDeleted()
       {
         base.OnDeleted();
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnDeleted?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnDeleted?.Invoke((OswiadczenieZlec)this);
       }//method
 
       protected override void OnRepacked()
       {
         base.OnRepacked();
-        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnRepacked?.Invoke((OswiadczenieZlec)(object)this);
+        KwestionariuszModuleModule.OswiadczenieZlecSchema.OnRepacked?.Invoke((OswiadczenieZlec)this);
       }//method
 
       /// <summary>
