@@ -104,7 +104,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		{
 			// The BeforeEdit hook gets the value by ref and may replace it, so trimming and the
 			// length check always apply to the value the hook returns.
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.SymbolBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.SymbolBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			// The length is checked after trailing spaces are trimmed, so a 12-character symbol
@@ -115,7 +115,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 			// mode.
 			GetEdit(record == null, false);
 			record.Symbol = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.SymbolAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.SymbolAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Description(@"Określa date dodania")]
@@ -131,14 +131,14 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			// Date.MinValue counts as an empty date, so setting it fails as a missing required
 			// value.
 			if (value == Soneta.Types.Date.MinValue)
 				throw new Soneta.Business.RequiredException(this, @"Data");
 			GetEdit(record == null, false);
 			record.Data = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Description(@"Definicja kwestionariusza powiązana z kwestionariuszem")]
@@ -177,7 +177,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.WFWorkflowBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.WFWorkflowBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			// Unlike the other setters, edit mode is entered before the null check, so a null
 			// workflow throws after GetEdit has been called.
 			GetEdit(record == null, false);
@@ -192,7 +192,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				ResyncSet(KwestionariuszModuleModule.keyInfoZgloszenieRodzinyWgPracownikWfWorkflow);
 				ResyncSet(KwestionariuszModuleModule.keyInfoZgloszenieRodzinyWgPracownikDefinicjaWfWorkflow);
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.WFWorkflowAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.WFWorkflowAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Description(@"Określa aktualny status kwestionariusza")]
@@ -207,10 +207,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StatusKwestionariuszaBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StatusKwestionariuszaBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.StatusKwestionariusza = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StatusKwestionariuszaAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StatusKwestionariuszaAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Description(@"Określa przyczynę aktualizacji danych")]
@@ -225,12 +225,12 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PrzyczynaAktBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PrzyczynaAktBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.PrzyczynaAkt = value;
 			if (State != Soneta.Business.RowState.Detached)
 				ResyncSet(KwestionariuszModuleModule.keyInfoZgloszenieRodzinyPrzyczynaAkt);
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PrzyczynaAktAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PrzyczynaAktAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	/// <summary>
@@ -246,10 +246,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.KomentarzBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.KomentarzBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.Komentarz = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.KomentarzAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.KomentarzAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	/// <summary>
@@ -266,10 +266,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.HistoriaKomentarzyBeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.HistoriaKomentarzyBeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.HistoriaKomentarzy = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.HistoriaKomentarzyAfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.HistoriaKomentarzyAfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -283,14 +283,14 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.DataZgloszenia1 = value;
 			// Verifiers are queued in the session only for an attached row; values set on a
 			// detached row are not checked here.
 			if (State != Soneta.Business.RowState.Detached)
 				Session.Verifiers.Add(new Czlonki1DATAZGLVeryfik((ZgloszenieRodziny)this));
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	/// <summary>
@@ -308,7 +308,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			if (value.Length > Imie1Length)
@@ -317,7 +317,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 			record.Imie1 = value;
 			if (State != Soneta.Business.RowState.Detached)
 				Session.Verifiers.Add(new Czlonki1IMIEVeryfik((ZgloszenieRodziny)this));
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -332,7 +332,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Nazwisko1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Nazwisko1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			if (value.Length > Nazwisko1Length)
@@ -341,7 +341,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 			record.Nazwisko1 = value;
 			if (State != Soneta.Business.RowState.Detached)
 				Session.Verifiers.Add(new Czlonki1NAZWISKOVeryfik((ZgloszenieRodziny)this));
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Nazwisko1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Nazwisko1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -355,7 +355,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataUro1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataUro1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.DataUro1 = value;
 			if (State != Soneta.Business.RowState.Detached)
@@ -365,7 +365,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				// queued from both the DataUro1 and PESEL1 setters.
 				Session.Verifiers.Add(new CzlonkiPesel1DataVerifier((ZgloszenieRodziny)this));
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataUro1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataUro1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -380,7 +380,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PESEL1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PESEL1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			if (value.Length > PESEL1Length)
@@ -393,7 +393,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				// Same cross-check of PESEL against the birth date as in DataUro1.
 				Session.Verifiers.Add(new CzlonkiPesel1DataVerifier((ZgloszenieRodziny)this));
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PESEL1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.PESEL1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	/// <summary>
@@ -410,7 +410,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.InnyTypDok1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.InnyTypDok1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.InnyTypDok1 = value;
 			if (State != Soneta.Business.RowState.Detached)
@@ -420,7 +420,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				Session.Verifiers.Add(new Czlonki1NRDOKVeryfik((ZgloszenieRodziny)this));
 				Session.Verifiers.Add(new Czlonki1PESELVeryfik((ZgloszenieRodziny)this));
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.InnyTypDok1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.InnyTypDok1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -435,7 +435,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.NumerInnyDok1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.NumerInnyDok1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			if (value.Length > NumerInnyDok1Length)
@@ -444,7 +444,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 			record.NumerInnyDok1 = value;
 			if (State != Soneta.Business.RowState.Detached)
 				Session.Verifiers.Add(new Czlonki1NRDOKVeryfik((ZgloszenieRodziny)this));
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.NumerInnyDok1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.NumerInnyDok1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	/// <summary>
@@ -461,10 +461,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StPokrewienstwa1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StPokrewienstwa1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.StPokrewienstwa1 = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StPokrewienstwa1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StPokrewienstwa1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -478,10 +478,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StNiepl1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StNiepl1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.StNiepl1 = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StNiepl1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.StNiepl1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -495,10 +495,10 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.CzlonekWDomu1BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.CzlonekWDomu1BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.CzlonekWDomu1 = value;
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.CzlonekWDomu1AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.CzlonekWDomu1AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -512,7 +512,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia2BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia2BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			GetEdit(record == null, false);
 			record.DataZgloszenia2 = value;
 			// For member 2, changing the report date queues every member-2 verifier at once:
@@ -528,7 +528,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				Session.Verifiers.Add(new Czlonki2PESELVeryfik((ZgloszenieRodziny)this));
 				Session.Verifiers.Add(new Czlonki2NRDOKVeryfik((ZgloszenieRodziny)this));
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia2AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.DataZgloszenia2AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 	[System.ComponentModel.Category(@"Ogólne")]
@@ -543,7 +543,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 		}
 		set
 		{
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie2BeforeEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this, ref value);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie2BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 			if (value != null)
 				value = value.TrimEnd();
 			if (value.Length > Imie2Length)
@@ -562,7 +562,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				Session.Verifiers.Add(new Czlonki2PESELVeryfik((ZgloszenieRodziny)this));
 				Session.Verifiers.Add(new Czlonki2NRDOKVeryfik((ZgloszenieRodziny)this));
 			}
-			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie2AfterEdit?.Invoke((ZgloszenieRodzinyRow)(ZgloszenieRodziny)this);
+			KwestionariuszModuleModule.ZgloszenieRodzinySchema.Imie2AfterEdit?.Invoke((ZgloszenieRodziny)this);
 		}
 	}
 }
