@@ -89,7 +89,7 @@ namespace dorbenor.kwestionariusze.Model
           // The order in this setter matters. BeforeEdit may change the value through ref, so the
           // value is stored only afterwards. GetEdit runs before the write and is told whether the
           // record is still unloaded.
-          SentDeklaracjaSchema.PracownikBeforeEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this, ref value);
+          SentDeklaracjaSchema.PracownikBeforeEdit?.Invoke((SentDeklaracja)this, ref value);
           base.GetEdit((SentDeklaracjaRecord)null == this.record, false);
           this.record.Pracownik = value;
           // Resync happens only for rows already in a table. A detached row belongs to no key set
@@ -101,7 +101,7 @@ namespace dorbenor.kwestionariusze.Model
             this.ResyncSet(keyInfoSentDeklaracjaPracownik);
             this.ResyncSet(keyInfoSentDeklaracjaWgPracownika);
           }
-          SentDeklaracjaSchema.PracownikAfterEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this);
+          SentDeklaracjaSchema.PracownikAfterEdit?.Invoke((SentDeklaracja)this);
         }
       }
 
@@ -118,10 +118,10 @@ namespace dorbenor.kwestionariusze.Model
         set
         {
           // No key reads this field, so the setter does not resync.
-          SentDeklaracjaSchema.DataPierwszegoWyslaniaBeforeEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this, ref value);
+          SentDeklaracjaSchema.DataPierwszegoWyslaniaBeforeEdit?.Invoke((SentDeklaracja)this, ref value);
           base.GetEdit((SentDeklaracjaRecord)null == this.record, false);
           this.record.DataPierwszegoWyslania = value;
-          SentDeklaracjaSchema.DataPierwszegoWyslaniaAfterEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this);
+          SentDeklaracjaSchema.DataPierwszegoWyslaniaAfterEdit?.Invoke((SentDeklaracja)this);
         }
       }
 
@@ -137,10 +137,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          SentDeklaracjaSchema.DataOstatniegoWyslaniaBeforeEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this, ref value);
+          SentDeklaracjaSchema.DataOstatniegoWyslaniaBeforeEdit?.Invoke((SentDeklaracja)this, ref value);
           base.GetEdit((SentDeklaracjaRecord)null == this.record, false);
           this.record.DataOstatniegoWyslania = value;
-          SentDeklaracjaSchema.DataOstatniegoWyslaniaAfterEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this);
+          SentDeklaracjaSchema.DataOstatniegoWyslaniaAfterEdit?.Invoke((SentDeklaracja)this);
         }
       }
 
@@ -156,10 +156,10 @@ namespace dorbenor.kwestionariusze.Model
         }
         set
         {
-          SentDeklaracjaSchema.StatusWyslaniaDeklaracjiBeforeEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this, ref value);
+          SentDeklaracjaSchema.StatusWyslaniaDeklaracjiBeforeEdit?.Invoke((SentDeklaracja)this, ref value);
           base.GetEdit((SentDeklaracjaRecord)null == this.record, false);
           this.record.StatusWyslaniaDeklaracji = value;
-          SentDeklaracjaSchema.StatusWyslaniaDeklaracjiAfterEdit?.Invoke((SentDeklaracjaRow)(SentDeklaracja)this);
+          SentDeklaracjaSchema.StatusWyslaniaDeklaracjiAfterEdit?.Invoke((SentDeklaracja)this);
         }
       }
     }
