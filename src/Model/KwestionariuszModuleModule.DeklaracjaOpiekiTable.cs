@@ -659,7 +659,7 @@ namespace dorbenor.kwestionariusze.Model {
             set {
                 // BeforeEdit handlers receive the value by ref and may replace it. The trimming
                 // and the length check below apply to whatever they leave.
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.SymbolBeforeEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)), ref value);
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.SymbolBeforeEdit?.Invoke(((DeklaracjaOpieki)(this)), ref value);
                 if ((value != null)) {
                     value = value.TrimEnd();
                 }
@@ -673,7 +673,7 @@ namespace dorbenor.kwestionariusze.Model {
                 // field is written. AfterEdit handlers run only after the new value is stored.
                 this.GetEdit((this.record == null), false);
                 this.record.Symbol = value;
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.SymbolAfterEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)));
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.SymbolAfterEdit?.Invoke(((DeklaracjaOpieki)(this)));
             }
         }
 
@@ -692,14 +692,14 @@ namespace dorbenor.kwestionariusze.Model {
                 return this.record.Data;
             }
             set {
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.DataBeforeEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)), ref value);
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.DataBeforeEdit?.Invoke(((DeklaracjaOpieki)(this)), ref value);
                 // Date.MinValue counts as "no date" and is rejected, because Data is required.
                 if ((value == Soneta.Types.Date.MinValue)) {
                     throw new Soneta.Business.RequiredException(this, "Data");
                 }
                 this.GetEdit((this.record == null), false);
                 this.record.Data = value;
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.DataAfterEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)));
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.DataAfterEdit?.Invoke(((DeklaracjaOpieki)(this)));
             }
         }
 
@@ -753,7 +753,7 @@ namespace dorbenor.kwestionariusze.Model {
                 return ((Soneta.Workflow.WFWorkflow)(this.GetRowReference(ref this.record.WFWorkflow)));
             }
             set {
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.WFWorkflowBeforeEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)), ref value);
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.WFWorkflowBeforeEdit?.Invoke(((DeklaracjaOpieki)(this)), ref value);
                 this.GetEdit((this.record == null), false);
                 // A null workflow is rejected because WFWorkflow is required. The check comes
                 // after GetEdit, so the row has already entered edit state when it throws.
@@ -769,7 +769,7 @@ namespace dorbenor.kwestionariusze.Model {
                     this.ResyncSet(KwestionariuszModuleModule.keyInfoDeklaracjaOpiekiWgPracownikWfWorkflow);
                     this.ResyncSet(KwestionariuszModuleModule.keyInfoDeklaracjaOpiekiWgPracownikDefinicjaWfWorkflow);
                 }
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.WFWorkflowAfterEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)));
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.WFWorkflowAfterEdit?.Invoke(((DeklaracjaOpieki)(this)));
             }
         }
 
@@ -787,12 +787,12 @@ namespace dorbenor.kwestionariusze.Model {
                 return this.record.StatusKwestionariusza;
             }
             set {
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.StatusKwestionariuszaBeforeEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)), ref value);
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.StatusKwestionariuszaBeforeEdit?.Invoke(((DeklaracjaOpieki)(this)), ref value);
                 this.GetEdit((this.record == null), false);
                 // The status has no validation here. Any enum value, including one changed by a
                 // BeforeEdit handler, is stored as is.
                 this.record.StatusKwestionariusza = value;
-                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.StatusKwestionariuszaAfterEdit?.Invoke(((KwestionariuszModuleModule.DeklaracjaOpiekiRow)(DeklaracjaOpieki)(this)));
+                KwestionariuszModuleModule.DeklaracjaOpiekiSchema.StatusKwestionariuszaAfterEdit?.Invoke(((DeklaracjaOpieki)(this)));
             }
         }
     }
