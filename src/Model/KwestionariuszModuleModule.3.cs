@@ -620,8 +620,8 @@ namespace dorbenor.kwestionariusze.Model
           // Length is measured after trimming, so trailing spaces never count toward the
           // 10-character limit: "ABC       " with seven trailing spaces is stored as "ABC" and
           // passes.
-          if (value != null && ((string)value).Length > 10)
-            throw new ValueToLongException(this, "Symbol", 10);
+          if (value != null && value.Length > SymbolLength)
+            throw new ValueToLongException(this, "Symbol", SymbolLength);
           GetEdit(@record == null, false);
           @record.Symbol = value;
           ZmianaDanychSchema.SymbolAfterEdit?.Invoke(this);
@@ -834,8 +834,8 @@ namespace dorbenor.kwestionariusze.Model
           // and is rejected like null.
           if (String.IsNullOrEmpty(value))
             throw new RequiredException(this, "Imie");
-          if (((string)value).Length > 30)
-            throw new ValueToLongException(this, "Imie", 30);
+          if (value.Length > ImieLength)
+            throw new ValueToLongException(this, "Imie", ImieLength);
           GetEdit(@record == null, false);
           @record.Imie = value;
           ZmianaDanychSchema.ImieAfterEdit?.Invoke(this);
@@ -859,8 +859,8 @@ namespace dorbenor.kwestionariusze.Model
           if (value != null) value = value.TrimEnd();
           // DrugieImie is not required, yet a null value is passed to Length here unguarded; set
           // an empty string to clear it.
-          if (((string)value).Length > 30)
-            throw new ValueToLongException(this, "DrugieImie", 30);
+          if (value.Length > DrugieImieLength)
+            throw new ValueToLongException(this, "DrugieImie", DrugieImieLength);
           GetEdit(@record == null, false);
           @record.DrugieImie = value;
           ZmianaDanychSchema.DrugieImieAfterEdit?.Invoke(this);

@@ -55,13 +55,13 @@ namespace dorbenor.kwestionariusze.Model
                     // becomes "" and is rejected as required.
                     if (string.IsNullOrEmpty(value))
                     { 
-                        throw new Soneta.Business.RequiredException((Soneta.Business.IRow)this, "Nazwisko");
+                        throw new Soneta.Business.RequiredException(this, "Nazwisko");
                     }
                     // Length is measured after trimming, so trailing padding cannot push an
                     // otherwise valid surname over 81 characters.
-                    if (value.Length > 81)
+                    if (value.Length > ZmianaDanychRow.NazwiskoLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "Nazwisko", 81);
+                        throw new Soneta.Business.ValueToLongException(this, "Nazwisko", ZmianaDanychRow.NazwiskoLength);
                     }
                     this.GetEdit(record == null, false);
                     record.Nazwisko = value;
@@ -90,9 +90,9 @@ namespace dorbenor.kwestionariusze.Model
                     }
                     // This field is optional, so unlike Nazwisko an empty string is accepted and
                     // only the length limit applies.
-                    if (value.Length > 30)
+                    if (value.Length > ZmianaDanychRow.ImieMatkiLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "ImieMatki", 30);
+                        throw new Soneta.Business.ValueToLongException(this, "ImieMatki", ZmianaDanychRow.ImieMatkiLength);
                     }
                     this.GetEdit(record == null, false);
                     record.ImieMatki = value;
@@ -119,9 +119,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 30)
+                    if (value.Length > ZmianaDanychRow.ImieOjcaLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "ImieOjca", 30);
+                        throw new Soneta.Business.ValueToLongException(this, "ImieOjca", ZmianaDanychRow.ImieOjcaLength);
                     }
                     this.GetEdit(record == null, false);
                     record.ImieOjca = value;
@@ -153,7 +153,7 @@ namespace dorbenor.kwestionariusze.Model
                         // Birth date is checked against PESEL, so changing either side queues the
                         // same KwestPeselDataVerifier. The pair is then compared whichever of the
                         // two was edited last.
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new KwestPeselDataVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new KwestPeselDataVerifier((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.UrodzonyAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -182,7 +182,7 @@ namespace dorbenor.kwestionariusze.Model
                     // literal, so it stays in step with the value used elsewhere for this column.
                     if (value.Length > ZmianaDanychRow.MiejsceUrodzeniaLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "MiejsceUrodzenia", ZmianaDanychRow.MiejsceUrodzeniaLength);
+                        throw new Soneta.Business.ValueToLongException(this, "MiejsceUrodzenia", ZmianaDanychRow.MiejsceUrodzeniaLength);
                     }
                     this.GetEdit(record == null, false);
                     record.MiejsceUrodzenia = value;
@@ -211,7 +211,7 @@ namespace dorbenor.kwestionariusze.Model
                     }
                     if (value.Length > ZmianaDanychRow.PESELLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "PESEL", ZmianaDanychRow.PESELLength);
+                        throw new Soneta.Business.ValueToLongException(this, "PESEL", ZmianaDanychRow.PESELLength);
                     }
                     this.GetEdit(record == null, false);
                     record.PESEL = value;
@@ -220,10 +220,10 @@ namespace dorbenor.kwestionariusze.Model
                     // choice. All four verifiers are queued so each is re-evaluated at commit.
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new InnyPeselVeryfik((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new KwestPeselVerifier((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new KwestPeselDataVerifier((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new PeselVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new InnyPeselVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new KwestPeselVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new KwestPeselDataVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new PeselVeryfik((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.PESELAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -250,7 +250,7 @@ namespace dorbenor.kwestionariusze.Model
                         // Choosing another document type changes whether a PESEL is expected, so
                         // the PESEL verifier is queued again from here as well as from the PESEL
                         // setter.
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new KwestPeselVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new KwestPeselVerifier((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.InnyTypDokAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -275,9 +275,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 50)
+                    if (value.Length > ZmianaDanychRow.NumerInnyDokLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "NumerInnyDok", 50);
+                        throw new Soneta.Business.ValueToLongException(this, "NumerInnyDok", ZmianaDanychRow.NumerInnyDokLength);
                     }
                     this.GetEdit(record == null, false);
                     record.NumerInnyDok = value;
@@ -285,7 +285,7 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         // Only the other document's number is rechecked here. The document type
                         // setter handles the PESEL side.
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new InnyNrVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new InnyNrVerifier((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.NumerInnyDokAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -333,7 +333,7 @@ namespace dorbenor.kwestionariusze.Model
                     // attribute above repeats as 42. Both have to be changed together.
                     if (value.Length > ZmianaDanychRow.PowiadomOsobeLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "PowiadomOsobe", ZmianaDanychRow.PowiadomOsobeLength);
+                        throw new Soneta.Business.ValueToLongException(this, "PowiadomOsobe", ZmianaDanychRow.PowiadomOsobeLength);
                     }
                     this.GetEdit(record == null, false);
                     record.PowiadomOsobe = value;
@@ -360,9 +360,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 50)
+                    if (value.Length > ZmianaDanychRow.PowiadomAdresLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "PowiadomAdres", 50);
+                        throw new Soneta.Business.ValueToLongException(this, "PowiadomAdres", ZmianaDanychRow.PowiadomAdresLength);
                     }
                     this.GetEdit(record == null, false);
                     record.PowiadomAdres = value;
@@ -389,9 +389,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 30)
+                    if (value.Length > ZmianaDanychRow.PowiadomTelLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "PowiadomTel", 30);
+                        throw new Soneta.Business.ValueToLongException(this, "PowiadomTel", ZmianaDanychRow.PowiadomTelLength);
                     }
                     this.GetEdit(record == null, false);
                     record.PowiadomTel = value;
@@ -418,9 +418,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 81)
+                    if (value.Length > ZmianaDanychRow.NazwiskoRodLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "NazwiskoRod", 81);
+                        throw new Soneta.Business.ValueToLongException(this, "NazwiskoRod", ZmianaDanychRow.NazwiskoRodLength);
                     }
                     this.GetEdit(record == null, false);
                     record.NazwiskoRod = value;
@@ -468,7 +468,7 @@ namespace dorbenor.kwestionariusze.Model
                     // the two setters queues OkresStNieplVerifier.
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OkresStNieplVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new OkresStNieplVerifier((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.StNieplAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -492,7 +492,7 @@ namespace dorbenor.kwestionariusze.Model
                     record.OkresStNiepl = value;
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OkresStNieplVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new OkresStNieplVerifier((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.OkresStNieplAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -537,9 +537,9 @@ namespace dorbenor.kwestionariusze.Model
                     { 
                         value = value.TrimEnd();
                     }
-                    if (value.Length > 7)
+                    if (value.Length > ZmianaDanychRow.NFZLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "NFZ", 7);
+                        throw new Soneta.Business.ValueToLongException(this, "NFZ", ZmianaDanychRow.NFZLength);
                     }
                     this.GetEdit(record == null, false);
                     record.NFZ = value;
@@ -568,7 +568,7 @@ namespace dorbenor.kwestionariusze.Model
                     // thrown.
                     if (value == null)
                     { 
-                        throw new Soneta.Business.RequiredException((Soneta.Business.IRow)this, "US");
+                        throw new Soneta.Business.RequiredException(this, "US");
                     }
                     // Stored as a row reference; the getter resolves it back to IPodmiotUI through
                     // GetRowReference.
@@ -605,8 +605,8 @@ namespace dorbenor.kwestionariusze.Model
                     // has just become required.
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new PeselVeryfik((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new NIPVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new PeselVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new NIPVeryfik((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.IdentPodatkowyAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -635,7 +635,7 @@ namespace dorbenor.kwestionariusze.Model
                     // The property is virtual, but these checks run only in this implementation.
                     if (value.Length > ZmianaDanychRow.EuVATLength)
                     { 
-                        throw new Soneta.Business.ValueToLongException((Soneta.Business.IRow)this, "EuVAT", ZmianaDanychRow.EuVATLength);
+                        throw new Soneta.Business.ValueToLongException(this, "EuVAT", ZmianaDanychRow.EuVATLength);
                     }
                     this.GetEdit(record == null, false);
                     record.EuVAT = value;
@@ -644,9 +644,9 @@ namespace dorbenor.kwestionariusze.Model
                     // consistent whichever field changed.
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new PeselVeryfik((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new KwestNIPVerifier((ZmianaDanych)this));
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new NIPVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new PeselVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new KwestNIPVerifier((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new NIPVeryfik((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.EuVATAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -672,7 +672,7 @@ namespace dorbenor.kwestionariusze.Model
                     // compares this flag with the identifier fields at commit.
                     if (State != Soneta.Business.RowState.Detached)
                     { 
-                        this.Session.Verifiers.Add((Soneta.Business.Verifier)new BrakPeselNIPVeryfik((ZmianaDanych)this));
+                        this.Session.Verifiers.Add(new BrakPeselNIPVeryfik((ZmianaDanych)this));
                     }
                     ZmianaDanychSchema.NiePosiadaPESELAfterEdit?.Invoke((ZmianaDanych)this);
                 }
@@ -739,12 +739,12 @@ namespace dorbenor.kwestionariusze.Model
                 // A new row must carry a date, a workflow, a reason, a first name, a surname and a
                 // tax office. Each check is deferred to commit, so the fields may be filled in any
                 // order.
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new DataRequiredVerifier((IRow)this)));
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new WFWorkflowRequiredVerifier((IRow)this)));
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new PrzyczynaAktRequiredVerifier((IRow)this)));
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new ImieRequiredVerifier((IRow)this)));
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new NazwiskoRequiredVerifier((IRow)this)));
-                Session.Verifiers.Add((Soneta.Business.Verifier)(new USRequiredVerifier((IRow)this)));
+                Session.Verifiers.Add(new DataRequiredVerifier(this));
+                Session.Verifiers.Add(new WFWorkflowRequiredVerifier(this));
+                Session.Verifiers.Add(new PrzyczynaAktRequiredVerifier(this));
+                Session.Verifiers.Add(new ImieRequiredVerifier(this));
+                Session.Verifiers.Add(new NazwiskoRequiredVerifier(this));
+                Session.Verifiers.Add(new USRequiredVerifier(this));
                 ZmianaDanychSchema.OnAdded?.Invoke((ZmianaDanych)this);
             }
             protected override void OnLoaded()
