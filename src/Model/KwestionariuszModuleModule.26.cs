@@ -71,7 +71,7 @@ public partial class KwestionariuszModuleModule : Module
         /// </summary>
         private void initializer()
         {
-            ((SubRow) this.Numer).AssignParent((IRow) this, "Numer");
+            ((SubRow) this.Numer).AssignParent(this, "Numer");
         }
 
         /// <summary>
@@ -92,12 +92,12 @@ public partial class KwestionariuszModuleModule : Module
           : base(true)
         {
             if (pracownik == null)
-                throw new RequiredException((IRow) this, "Pracownik");
+                throw new RequiredException(this, "Pracownik");
             this.initializer();
             // The record must exist before the two references below are written into it.
             this.GetRecord();
-            this.record.Definicja = (IRow) definicja;
-            this.record.Pracownik = (IRow) pracownik;
+            this.record.Definicja = definicja;
+            this.record.Pracownik = pracownik;
         }
 
         /// <summary>
@@ -121,14 +121,14 @@ public partial class KwestionariuszModuleModule : Module
             {
                 // Before-edit handlers receive the value by ref and may replace it; the trim and
                 // length check below apply to what they return, not to what the caller passed.
-                KwestionariuszModuleModule.NowyRachunekSchema.SymbolBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.SymbolBeforeEdit?.Invoke(this, ref value);
                 if (value != null)
                     value = value.TrimEnd();
                 if (value != null && value.Length > SymbolLength)
-                    throw new ValueToLongException((IRow) this, nameof (Symbol), SymbolLength);
+                    throw new ValueToLongException(this, nameof (Symbol), SymbolLength);
                 this.GetEdit(this.record == null, false);
                 this.record.Symbol = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.SymbolAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.SymbolAfterEdit?.Invoke(this);
             }
         }
 
@@ -146,14 +146,14 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.DataBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.DataBeforeEdit?.Invoke(this, ref value);
                 // Date.MinValue is the "no date" value, so assigning it counts as clearing a
                 // required field.
                 if (value == Date.MinValue)
-                    throw new RequiredException((IRow) this, "Data");
+                    throw new RequiredException(this, "Data");
                 this.GetEdit(this.record == null, false);
                 this.record.Data = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.DataAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.DataAfterEdit?.Invoke(this);
             }
         }
 
@@ -198,13 +198,13 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.WFWorkflowBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.WFWorkflowBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 // GetEdit runs before the null check, so a rejected null still leaves the row in
                 // edit mode.
                 if (value == null)
-                    throw new RequiredException((IRow) this, "WFWorkflow");
-                this.record.WFWorkflow = (IRow) value;
+                    throw new RequiredException(this, "WFWorkflow");
+                this.record.WFWorkflow = value;
                 // Key index updates are skipped for detached rows, which have no table entries to
                 // move yet.
                 if (this.State != RowState.Detached)
@@ -216,7 +216,7 @@ public partial class KwestionariuszModuleModule : Module
                     this.ResyncSet(KwestionariuszModuleModule.keyInfoNowyRachunekWgPracownikWfWorkflow);
                     this.ResyncSet(KwestionariuszModuleModule.keyInfoNowyRachunekWgPracownikDefinicjaWfWorkflow);
                 }
-                KwestionariuszModuleModule.NowyRachunekSchema.WFWorkflowAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.WFWorkflowAfterEdit?.Invoke(this);
             }
         }
 
@@ -233,10 +233,10 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.StatusKwestionariuszaBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.StatusKwestionariuszaBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 this.record.StatusKwestionariusza = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.StatusKwestionariuszaAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.StatusKwestionariuszaAfterEdit?.Invoke(this);
             }
         }
 
@@ -253,12 +253,12 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.PrzyczynaAktBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.PrzyczynaAktBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
-                this.record.PrzyczynaAkt = (IRow) value;
+                this.record.PrzyczynaAkt = value;
                 if (this.State != RowState.Detached)
                     this.ResyncSet(KwestionariuszModuleModule.keyInfoNowyRachunekPrzyczynaAkt);
-                KwestionariuszModuleModule.NowyRachunekSchema.PrzyczynaAktAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.PrzyczynaAktAfterEdit?.Invoke(this);
             }
         }
 
@@ -276,10 +276,10 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.KomentarzBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.KomentarzBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 this.record.Komentarz = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.KomentarzAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.KomentarzAfterEdit?.Invoke(this);
             }
         }
 
@@ -297,10 +297,10 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.HistoriaKomentarzyBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.HistoriaKomentarzyBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 this.record.HistoriaKomentarzy = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.HistoriaKomentarzyAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.HistoriaKomentarzyAfterEdit?.Invoke(this);
             }
         }
 
@@ -316,10 +316,10 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.TypZatrudnieniaBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.TypZatrudnieniaBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 this.record.TypZatrudnienia = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.TypZatrudnieniaAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.TypZatrudnieniaAfterEdit?.Invoke(this);
             }
         }
 
@@ -337,7 +337,7 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.PierwszyRachBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.PierwszyRachBeforeEdit?.Invoke(this, ref value);
                 // Trailing spaces are trimmed before both checks, so "   " becomes empty and is
                 // rejected as missing, and a 42-character value ending in two spaces passes the 40
                 // limit.
@@ -346,16 +346,16 @@ public partial class KwestionariuszModuleModule : Module
                 // Empty and null are treated alike: the main account can never be cleared through
                 // this setter.
                 if (string.IsNullOrEmpty(value))
-                    throw new RequiredException((IRow) this, "PierwszyRach");
-                if (value.Length > 40)
-                    throw new ValueToLongException((IRow) this, "PierwszyRach", 40);
+                    throw new RequiredException(this, "PierwszyRach");
+                if (value.Length > PierwszyRachLength)
+                    throw new ValueToLongException(this, "PierwszyRach", PierwszyRachLength);
                 this.GetEdit(this.record == null, false);
                 this.record.PierwszyRach = value;
                 // Account verification is queued only for rows attached to a table; a detached row
                 // being filled in gets no check until later edits.
                 if (this.State != RowState.Detached)
-                    this.Session.Verifiers.Add((Soneta.Business.Verifier) new dorbenor.kwestionariusze.Verifier.NumerBank1Veryfik((NowyRachunek) this));
-                KwestionariuszModuleModule.NowyRachunekSchema.PierwszyRachAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                    this.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank1Veryfik((NowyRachunek) this));
+                KwestionariuszModuleModule.NowyRachunekSchema.PierwszyRachAfterEdit?.Invoke(this);
             }
         }
 
@@ -372,11 +372,11 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.DrugiRachBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.DrugiRachBeforeEdit?.Invoke(this, ref value);
                 if (value != null)
                     value = value.TrimEnd();
-                if (value != null && value.Length > 40)
-                    throw new ValueToLongException((IRow) this, "DrugiRach", 40);
+                if (value != null && value.Length > DrugiRachLength)
+                    throw new ValueToLongException(this, "DrugiRach", DrugiRachLength);
                 this.GetEdit(this.record == null, false);
                 this.record.DrugiRach = value;
                 if (this.State != RowState.Detached)
@@ -384,10 +384,10 @@ public partial class KwestionariuszModuleModule : Module
                     // Editing the second account queues a check of the second number and one of
                     // the first, so a rule tying the two accounts together is re-checked when
                     // either side changes.
-                    this.Session.Verifiers.Add((Soneta.Business.Verifier) new dorbenor.kwestionariusze.Verifier.NumerBank2Veryfik((NowyRachunek) this));
-                    this.Session.Verifiers.Add((Soneta.Business.Verifier) new dorbenor.kwestionariusze.Verifier.NumerBankPierwszegoVeryfik((NowyRachunek) this));
+                    this.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBank2Veryfik((NowyRachunek) this));
+                    this.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NumerBankPierwszegoVeryfik((NowyRachunek) this));
                 }
-                KwestionariuszModuleModule.NowyRachunekSchema.DrugiRachAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.DrugiRachAfterEdit?.Invoke(this);
             }
         }
 
@@ -408,10 +408,10 @@ public partial class KwestionariuszModuleModule : Module
             }
             set
             {
-                KwestionariuszModuleModule.NowyRachunekSchema.RozliczenieDrugiBeforeEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref value);
+                KwestionariuszModuleModule.NowyRachunekSchema.RozliczenieDrugiBeforeEdit?.Invoke(this, ref value);
                 this.GetEdit(this.record == null, false);
                 this.record.RozliczenieDrugi = value;
-                KwestionariuszModuleModule.NowyRachunekSchema.RozliczenieDrugiAfterEdit?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+                KwestionariuszModuleModule.NowyRachunekSchema.RozliczenieDrugiAfterEdit?.Invoke(this);
             }
         }
 
@@ -480,14 +480,14 @@ public partial class KwestionariuszModuleModule : Module
         public sealed override Soneta.Business.AccessRights GetObjectRight()
         {
             AccessRights i = this.CalcObjectRight();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcObjectRight?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref i);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcObjectRight?.Invoke(this, ref i);
             return i;
         }
 
         protected sealed override Soneta.Business.AccessRights GetParentsObjectRight()
         {
             AccessRights i = this.CalcParentsObjectRight();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcParentsObjectRight?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref i);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcParentsObjectRight?.Invoke(this, ref i);
             return i;
         }
 
@@ -497,7 +497,7 @@ public partial class KwestionariuszModuleModule : Module
         protected override bool CalcReadOnly()
         {
             bool i = false;
-            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcReadOnly?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this, ref i);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnCalcReadOnly?.Invoke(this, ref i);
             return i;
         }
 
@@ -508,40 +508,40 @@ public partial class KwestionariuszModuleModule : Module
         protected override void OnAdded()
         {
             base.OnAdded();
-            this.Session.Verifiers.Add((Soneta.Business.Verifier) new KwestionariuszModuleModule.NowyRachunekRow.DataRequiredVerifier((IRow) this));
-            this.Session.Verifiers.Add((Soneta.Business.Verifier) new KwestionariuszModuleModule.NowyRachunekRow.WFWorkflowRequiredVerifier((IRow) this));
-            this.Session.Verifiers.Add((Soneta.Business.Verifier) new KwestionariuszModuleModule.NowyRachunekRow.PierwszyRachRequiredVerifier((IRow) this));
-            KwestionariuszModuleModule.NowyRachunekSchema.OnAdded?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            this.Session.Verifiers.Add(new KwestionariuszModuleModule.NowyRachunekRow.DataRequiredVerifier(this));
+            this.Session.Verifiers.Add(new KwestionariuszModuleModule.NowyRachunekRow.WFWorkflowRequiredVerifier(this));
+            this.Session.Verifiers.Add(new KwestionariuszModuleModule.NowyRachunekRow.PierwszyRachRequiredVerifier(this));
+            KwestionariuszModuleModule.NowyRachunekSchema.OnAdded?.Invoke(this);
         }
 
         protected override void OnLoaded()
         {
             base.OnLoaded();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnLoaded?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnLoaded?.Invoke(this);
         }
 
         protected override void OnEditing()
         {
             base.OnEditing();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnEditing?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnEditing?.Invoke(this);
         }
 
         protected override void OnDeleting()
         {
             base.OnDeleting();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnDeleting?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnDeleting?.Invoke(this);
         }
 
         protected override void OnDeleted()
         {
             base.OnDeleted();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnDeleted?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnDeleted?.Invoke(this);
         }
 
         protected override void OnRepacked()
         {
             base.OnRepacked();
-            KwestionariuszModuleModule.NowyRachunekSchema.OnRepacked?.Invoke((KwestionariuszModuleModule.NowyRachunekRow) this);
+            KwestionariuszModuleModule.NowyRachunekSchema.OnRepacked?.Invoke(this);
         }
 
         /// <summary>
