@@ -694,7 +694,7 @@ namespace dorbenor.kwestionariusze.Model {
       /// </summary>
       private void initializer()
       {
-        ((SubRow)this.Numer).AssignParent((IRow)this, "Numer");
+        ((SubRow)this.Numer).AssignParent(this, "Numer");
       }
 
       /// <summary>
@@ -726,7 +726,7 @@ namespace dorbenor.kwestionariusze.Model {
         // The employee is checked before any record work starts, so a null employee fails with the
         // field name "Pracownik" and nothing is half-initialised.
         if (pracownik == null)
-          throw new RequiredException((IRow)this, "Pracownik");
+          throw new RequiredException(this, "Pracownik");
         initializer();
         // GetRecord must run before the two assignments below, because @record is still null in a
         // freshly created row.
@@ -764,19 +764,19 @@ namespace dorbenor.kwestionariusze.Model {
           // BeforeEdit handlers can replace the value through ref before it is trimmed and its
           // length is checked. The checks therefore apply to whatever the handlers leave, not to
           // what the caller passed.
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.SymbolBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.SymbolBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           // Trailing spaces are removed before the length check, so for example "ABC" followed by
           // 8 spaces, 11 characters in all, becomes "ABC" and is accepted. Null passes through
           // unchanged.
           if (value != null)
             value = value.TrimEnd();
-          if (value != null && value.Length > 10)
-            throw new ValueToLongException((IRow)this, nameof(Symbol), 10);
+          if (value != null && value.Length > SymbolLength)
+            throw new ValueToLongException(this, nameof(Symbol), SymbolLength);
           // GetEdit enters edit mode, fetching the record when none has been loaded yet. It runs
           // after validation, so a rejected value does not begin an edit.
           this.GetEdit(this.@record == null, false);
           this.@record.Symbol = value;
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.SymbolAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.SymbolAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -797,14 +797,14 @@ namespace dorbenor.kwestionariusze.Model {
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.DataBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.DataBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           // Date.MinValue is treated as "no date". Because this check comes after the BeforeEdit
           // handler, a handler can still supply a valid date in its place.
           if (value == Soneta.Types.Date.MinValue)
-            throw new RequiredException((IRow)this, nameof(Data));
+            throw new RequiredException(this, nameof(Data));
           this.GetEdit(this.@record == null, false);
           this.@record.Data = value;
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.DataAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.DataAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -862,10 +862,10 @@ namespace dorbenor.kwestionariusze.Model {
         {
           // Unlike Symbol and Data, here edit mode starts before the null check. A null value
           // therefore begins an edit and then throws.
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.WFWorkflowBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.WFWorkflowBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           this.GetEdit(this.@record == null, false);
           if (value == null)
-            throw new RequiredException((IRow)this, nameof(WFWorkflow));
+            throw new RequiredException(this, nameof(WFWorkflow));
           this.@record.WFWorkflow = value;
           // A detached row is not yet in the table's keys, so re-syncing is skipped. Once
           // attached, all three keys that include WFWorkflow must be re-synced or lookups would
@@ -876,7 +876,7 @@ namespace dorbenor.kwestionariusze.Model {
             this.ResyncSet(KwestionariuszModuleModule.keyInfoOswiadczeniePIT2WgPracownikWfWorkflow);
             this.ResyncSet(KwestionariuszModuleModule.keyInfoOswiadczeniePIT2WgPracownikDefinicjaWfWorkflow);
           }
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.WFWorkflowAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.WFWorkflowAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -896,10 +896,10 @@ namespace dorbenor.kwestionariusze.Model {
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.StatusKwestionariuszaBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.StatusKwestionariuszaBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           this.GetEdit(this.@record == null, false);
           this.@record.StatusKwestionariusza = value;
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.StatusKwestionariuszaAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.StatusKwestionariuszaAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -919,14 +919,14 @@ namespace dorbenor.kwestionariusze.Model {
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.PrzyczynaAktBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.PrzyczynaAktBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           // Null is allowed here. Only the PrzyczynaAkt key depends on this field, so only that
           // key is re-synced.
           this.GetEdit(this.@record == null, false);
           this.@record.PrzyczynaAkt = value;
           if (this.State != RowState.Detached)
             this.ResyncSet(KwestionariuszModuleModule.keyInfoOswiadczeniePIT2PrzyczynaAkt);
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.PrzyczynaAktAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.PrzyczynaAktAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -947,11 +947,11 @@ namespace dorbenor.kwestionariusze.Model {
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.KomentarzBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.KomentarzBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           this.GetEdit(this.@record == null, false);
           // A null assigned here is replaced by a new memo on the next read.
           this.@record.Komentarz = value;
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.KomentarzAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.KomentarzAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -969,10 +969,10 @@ namespace dorbenor.kwestionariusze.Model {
         }
         set
         {
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.HistoriaKomentarzyBeforeEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref value);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.HistoriaKomentarzyBeforeEdit?.Invoke((OswiadczeniePIT2)this, ref value);
           this.GetEdit(this.@record == null, false);
           this.@record.HistoriaKomentarzy = value;
-          KwestionariuszModuleModule.OswiadczeniePIT2Schema.HistoriaKomentarzyAfterEdit?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+          KwestionariuszModuleModule.OswiadczeniePIT2Schema.HistoriaKomentarzyAfterEdit?.Invoke((OswiadczeniePIT2)this);
         }
       }
 
@@ -1013,14 +1013,14 @@ namespace dorbenor.kwestionariusze.Model {
         // The base calculation runs first, and then subscribers may narrow or widen the result
         // through ref.
         AccessRights result = this.CalcObjectRight();
-        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcObjectRight?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref result);
+        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcObjectRight?.Invoke((OswiadczeniePIT2)this, ref result);
         return result;
       }
 
       protected sealed override AccessRights GetParentsObjectRight()
       {
         AccessRights result = this.CalcParentsObjectRight();
-        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcParentsObjectRight?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref result);
+        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcParentsObjectRight?.Invoke((OswiadczeniePIT2)this, ref result);
         return result;
       }
 
@@ -1028,7 +1028,7 @@ namespace dorbenor.kwestionariusze.Model {
       {
         // The default is editable, so only a registered handler can make the row read-only.
         bool result = false;
-        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcReadOnly?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this, ref result);
+        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnCalcReadOnly?.Invoke((OswiadczeniePIT2)this, ref result);
         return result;
       }
 
@@ -1038,17 +1038,17 @@ namespace dorbenor.kwestionariusze.Model {
         // The verifiers are registered only for added rows, so the session checks that Data and
         // WFWorkflow are set before it accepts new statements. Rows loaded from storage are not
         // given these verifiers.
-        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OswiadczeniePIT2Row.DataRequiredVerifier(this));
-        this.Session.Verifiers.Add((Soneta.Business.Verifier)new OswiadczeniePIT2Row.WFWorkflowRequiredVerifier(this));
+        this.Session.Verifiers.Add(new OswiadczeniePIT2Row.DataRequiredVerifier(this));
+        this.Session.Verifiers.Add(new OswiadczeniePIT2Row.WFWorkflowRequiredVerifier(this));
         // The subscriber hook runs after the base handling and after the verifiers are registered,
         // so handlers see a fully added row.
-        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnAdded?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnAdded?.Invoke((OswiadczeniePIT2)this);
       }
 
       protected override void OnLoaded()
       {
         base.OnLoaded();
-        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnLoaded?.Invoke((KwestionariuszModuleModule.OswiadczeniePIT2Row)(OswiadczeniePIT2)this);
+        KwestionariuszModuleModule.OswiadczeniePIT2Schema.OnLoaded?.Invoke((OswiadczeniePIT2)this);
       }
 
     }
