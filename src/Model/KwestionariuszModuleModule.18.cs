@@ -323,7 +323,7 @@ namespace dorbenor.kwestionariusze.Model
         this.Numer.AssignRecord((Record) this.record?.Numer);
       }
 
-      private void initializer() => this.Numer.AssignParent((IRow) this, nameof (Numer));
+      private void initializer() => this.Numer.AssignParent(this, nameof (Numer));
 
       protected KosztPrzychodRow(RowCreator creator)
         : base(false)
@@ -335,7 +335,7 @@ namespace dorbenor.kwestionariusze.Model
         : base(true)
       {
         if (pracownik == null)
-          throw new RequiredException((IRow) this, nameof (Pracownik));
+          throw new RequiredException(this, nameof (Pracownik));
         this.initializer();
         this.GetRecord();
         this.record.Definicja = definicja;
@@ -359,7 +359,7 @@ namespace dorbenor.kwestionariusze.Model
           if (value != null)
             value = value.TrimEnd();
           if (value != null && value.Length > SymbolLength)
-            throw new ValueToLongException((IRow) this, "Symbol", SymbolLength);
+            throw new ValueToLongException(this, "Symbol", SymbolLength);
           this.GetEdit(this.record == null, false);
           this.record.Symbol = value;
           KosztPrzychodSchema.SymbolAfterEdit?.Invoke(this);
@@ -382,7 +382,7 @@ namespace dorbenor.kwestionariusze.Model
         {
           KosztPrzychodSchema.DataBeforeEdit?.Invoke(this, ref value);
           if (value == Date.MinValue)
-            throw new RequiredException((IRow) this, "Data");
+            throw new RequiredException(this, "Data");
           this.GetEdit(this.record == null, false);
           this.record.Data = value;
           KosztPrzychodSchema.DataAfterEdit?.Invoke(this);
@@ -433,7 +433,7 @@ namespace dorbenor.kwestionariusze.Model
           KosztPrzychodSchema.WFWorkflowBeforeEdit?.Invoke(this, ref value);
           this.GetEdit(this.record == null, false);
           if (value == null)
-            throw new RequiredException((IRow) this, "WFWorkflow");
+            throw new RequiredException(this, "WFWorkflow");
           this.record.WFWorkflow = value;
           if (this.State != RowState.Detached)
           {
@@ -542,7 +542,7 @@ namespace dorbenor.kwestionariusze.Model
           this.GetEdit(this.record == null, false);
           this.record.Zwiekoszne = value;
           if (this.State != RowState.Detached)
-            this.Session.Verifiers.Add((Soneta.Business.Verifier) new dorbenor.kwestionariusze.Verifier.KosztyVerifier((KosztPrzychod) this));
+            this.Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.KosztyVerifier((KosztPrzychod) this));
           KosztPrzychodSchema.ZwiekoszneAfterEdit?.Invoke(this);
         }
       }
@@ -564,7 +564,7 @@ namespace dorbenor.kwestionariusze.Model
           if (value != null)
             value = value.TrimEnd();
           if (value.Length > AktualnyKosztLength)
-            throw new ValueToLongException((IRow) this, "AktualnyKoszt", AktualnyKosztLength);
+            throw new ValueToLongException(this, "AktualnyKoszt", AktualnyKosztLength);
           this.GetEdit(this.record == null, false);
           this.record.AktualnyKoszt = value;
           KosztPrzychodSchema.AktualnyKosztAfterEdit?.Invoke(this);
@@ -603,8 +603,8 @@ namespace dorbenor.kwestionariusze.Model
       protected override void OnAdded()
       {
         base.OnAdded();
-        this.Session.Verifiers.Add((Soneta.Business.Verifier) new KosztPrzychodRow.DataRequiredVerifier(this));
-        this.Session.Verifiers.Add((Soneta.Business.Verifier) new KosztPrzychodRow.WFWorkflowRequiredVerifier(this));
+        this.Session.Verifiers.Add(new KosztPrzychodRow.DataRequiredVerifier(this));
+        this.Session.Verifiers.Add(new KosztPrzychodRow.WFWorkflowRequiredVerifier(this));
         KosztPrzychodSchema.OnAdded?.Invoke(this);
       }
 
