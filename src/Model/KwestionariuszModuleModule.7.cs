@@ -34,7 +34,7 @@ namespace dorbenor.kwestionariusze.Model {
 					// The length check runs before GetEdit, so a value over 81 characters throws
 					// ValueToLongException while the row is still unchanged and not yet put into
 					// edit.
-					if (value.Length > 81) throw new ValueToLongException(this, "Nazwisko2", 81);
+					if (value.Length > Nazwisko2Length) throw new ValueToLongException(this, "Nazwisko2", Nazwisko2Length);
 					// GetEdit must come before the write to record. Its first argument is true
 					// only when no record is loaded yet.
 					GetEdit((object)record == null, false);
@@ -75,7 +75,7 @@ namespace dorbenor.kwestionariusze.Model {
 					// The limit of 11 applies after trimming, so an 11-digit PESEL with trailing
 					// spaces is accepted, and a 12-character value throws before the record is
 					// touched.
-					if (value.Length > 11) throw new ValueToLongException(this, "PESEL2", 11);
+					if (value.Length > PESEL2Length) throw new ValueToLongException(this, "PESEL2", PESEL2Length);
 					GetEdit((object)record == null, false);
 					record.PESEL2 = value;
 					if (State != Soneta.Business.RowState.Idle) { Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2DATAZGLVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2IMIEVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2NAZWISKOVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2DATAUROVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.CzlonkiPesel2DataVerifier((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2PESELVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2NRDOKVeryfik((ZgloszenieRodziny)this)); }
@@ -106,7 +106,7 @@ namespace dorbenor.kwestionariusze.Model {
 				set { ZgloszenieRodzinySchema.NumerInnyDok2BeforeEdit?.Invoke((ZgloszenieRodziny)this, ref value);
 					if (value != null) { value = value.TrimEnd(); }
 					// The limit of 50 applies after trimming trailing whitespace.
-					if (value.Length > 50) throw new ValueToLongException(this, "NumerInnyDok2", 50);
+					if (value.Length > NumerInnyDok2Length) throw new ValueToLongException(this, "NumerInnyDok2", NumerInnyDok2Length);
 					GetEdit((object)record == null, false);
 					record.NumerInnyDok2 = value;
 					if (State != Soneta.Business.RowState.Idle) { Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2DATAZGLVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2IMIEVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2NAZWISKOVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2DATAUROVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.CzlonkiPesel2DataVerifier((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2PESELVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki2NRDOKVeryfik((ZgloszenieRodziny)this)); }
@@ -176,7 +176,7 @@ namespace dorbenor.kwestionariusze.Model {
 					if (value != null) { value = value.TrimEnd(); }
 					// First names are limited to 30 characters after trailing whitespace is
 					// trimmed. Longer values throw before GetEdit.
-					if (value.Length > 30) throw new ValueToLongException(this, "Imie3", 30);
+					if (value.Length > Imie3Length) throw new ValueToLongException(this, "Imie3", Imie3Length);
 					GetEdit((object)record == null, false);
 					record.Imie3 = value;
 					if (State != Soneta.Business.RowState.Idle) { Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAZGLVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3IMIEVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NAZWISKOVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAUROVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.CzlonkiPesel3DataVerifier((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3PESELVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NRDOKVeryfik((ZgloszenieRodziny)this)); }
@@ -193,7 +193,7 @@ namespace dorbenor.kwestionariusze.Model {
 					if (value != null) { value = value.TrimEnd(); }
 					// The surname limit of 81 matches member 2, and the same rule applies: the
 					// check happens after trimming and before the row enters edit.
-					if (value.Length > 81) throw new ValueToLongException(this, "Nazwisko3", 81);
+					if (value.Length > Nazwisko3Length) throw new ValueToLongException(this, "Nazwisko3", Nazwisko3Length);
 					GetEdit((object)record == null, false);
 					record.Nazwisko3 = value;
 					if (State != Soneta.Business.RowState.Idle) { Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAZGLVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3IMIEVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NAZWISKOVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAUROVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.CzlonkiPesel3DataVerifier((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3PESELVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NRDOKVeryfik((ZgloszenieRodziny)this)); }
@@ -224,7 +224,7 @@ namespace dorbenor.kwestionariusze.Model {
 					if (value != null) { value = value.TrimEnd(); }
 					// The limit of 11 applies after trimming. The value is checked here only for
 					// length, and content rules are left to the queued verifiers.
-					if (value.Length > 11) throw new ValueToLongException(this, "PESEL3", 11);
+					if (value.Length > PESEL3Length) throw new ValueToLongException(this, "PESEL3", PESEL3Length);
 					GetEdit((object)record == null, false);
 					record.PESEL3 = value;
 					if (State != Soneta.Business.RowState.Idle) { Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAZGLVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3IMIEVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NAZWISKOVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3DATAUROVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.CzlonkiPesel3DataVerifier((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3PESELVeryfik((ZgloszenieRodziny)this)); Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki3NRDOKVeryfik((ZgloszenieRodziny)this)); }

@@ -35,7 +35,7 @@ namespace dorbenor.kwestionariusze.Model
           // A null value passes the trim as null and then fails here with a
           // NullReferenceException, so null is never stored; the limit is checked after trimming,
           // so trailing spaces do not count toward the 50 characters.
-          if ((value).Length > 50) throw new ValueToLongException(this, "NumerInnyDok3", 50);
+          if ((value).Length > NumerInnyDok3Length) throw new ValueToLongException(this, "NumerInnyDok3", NumerInnyDok3Length);
           // GetEdit is called only after the length check, so an oversized value throws before the
           // row enters edit mode and the stored value stays unchanged.
           GetEdit(record == null, false);
@@ -156,7 +156,7 @@ namespace dorbenor.kwestionariusze.Model
           value = value?.TrimEnd();
           // The limit of 30 matches the MaxLength attribute above; if either one changes, the
           // other must change with it.
-          if ((value).Length > 30) throw new ValueToLongException(this, "Imie4", 30);
+          if ((value).Length > Imie4Length) throw new ValueToLongException(this, "Imie4", Imie4Length);
           GetEdit(record == null, false);
           record.Imie4 = value;
           if (base.State != RowState.Detached)
@@ -187,7 +187,7 @@ namespace dorbenor.kwestionariusze.Model
           value = value?.TrimEnd();
           // The limit of 81 matches the MaxLength attribute above and has to be kept in step with
           // it.
-          if ((value).Length > 81) throw new ValueToLongException(this, "Nazwisko4", 81);
+          if ((value).Length > Nazwisko4Length) throw new ValueToLongException(this, "Nazwisko4", Nazwisko4Length);
           GetEdit(record == null, false);
           record.Nazwisko4 = value;
           if (base.State != RowState.Detached)
@@ -246,7 +246,7 @@ namespace dorbenor.kwestionariusze.Model
           value = value?.TrimEnd();
           // Only a length of more than 11 is rejected here; a shorter or non-digit value is stored
           // as it is and left to the queued PESEL verifiers.
-          if ((value).Length > 11) throw new ValueToLongException(this, "PESEL4", 11);
+          if ((value).Length > PESEL4Length) throw new ValueToLongException(this, "PESEL4", PESEL4Length);
           GetEdit(record == null, false);
           record.PESEL4 = value;
           if (base.State != RowState.Detached)
@@ -306,7 +306,7 @@ namespace dorbenor.kwestionariusze.Model
           value = value?.TrimEnd();
           // The limit of 50 matches the MaxLength attribute above and the same limit on
           // NumerInnyDok3.
-          if ((value).Length > 50) throw new ValueToLongException(this, "NumerInnyDok4", 50);
+          if ((value).Length > NumerInnyDok4Length) throw new ValueToLongException(this, "NumerInnyDok4", NumerInnyDok4Length);
           GetEdit(record == null, false);
           record.NumerInnyDok4 = value;
           if (base.State != RowState.Detached)
@@ -413,7 +413,7 @@ namespace dorbenor.kwestionariusze.Model
           value = value?.TrimEnd();
           // Same null and trimming rule as the other text fields: null throws here, and spaces
           // after the name are removed before the 30-character limit is checked.
-          if ((value).Length > 30) throw new ValueToLongException(this, "Imie5", 30);
+          if ((value).Length > Imie5Length) throw new ValueToLongException(this, "Imie5", Imie5Length);
           GetEdit(record == null, false);
           record.Imie5 = value;
           if (base.State != RowState.Detached)

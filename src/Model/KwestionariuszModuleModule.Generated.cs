@@ -27,7 +27,7 @@ namespace dorbenor.kwestionariusze.Model {
           // Trimming comes first, so trailing spaces do not count toward the limit: a value of 81
           // characters plus spaces passes, and 82 real characters throws. The limit matches
           // MaxLength(81) on the property and the record field.
-          if (value.Length > 81) throw new Soneta.Business.ValueToLongException(this, "Nazwisko5", 81);
+          if (value.Length > Nazwisko5Length) throw new Soneta.Business.ValueToLongException(this, "Nazwisko5", Nazwisko5Length);
           // The record is fetched for editing only after the length check, so a value that is too
           // long throws before any edit state is entered.
           this.GetEdit(this.record == null, false);
@@ -98,7 +98,7 @@ namespace dorbenor.kwestionariusze.Model {
           if (value != null) value = value.TrimEnd();
           // PESEL5 is capped at 11 characters after trimming, matching MaxLength(11) on the record
           // field.
-          if (value.Length > 11) throw new Soneta.Business.ValueToLongException(this, "PESEL5", 11);
+          if (value.Length > PESEL5Length) throw new Soneta.Business.ValueToLongException(this, "PESEL5", PESEL5Length);
           this.GetEdit(this.record == null, false);
           this.record.PESEL5 = value;
           if (this.State != Soneta.Business.RowState.Detached) {
@@ -158,7 +158,7 @@ namespace dorbenor.kwestionariusze.Model {
           ZgloszenieRodzinySchema.NumerInnyDok5BeforeEdit?.Invoke(this, ref value);
           if (value != null) value = value.TrimEnd();
           // The limit is 50 characters after trimming, matching MaxLength(50) on the record field.
-          if (value.Length > 50) throw new Soneta.Business.ValueToLongException(this, "NumerInnyDok5", 50);
+          if (value.Length > NumerInnyDok5Length) throw new Soneta.Business.ValueToLongException(this, "NumerInnyDok5", NumerInnyDok5Length);
           this.GetEdit(this.record == null, false);
           this.record.NumerInnyDok5 = value;
           if (this.State != Soneta.Business.RowState.Detached) {
