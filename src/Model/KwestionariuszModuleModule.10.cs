@@ -107,8 +107,8 @@ namespace dorbenor.kwestionariusze.Model
                     // the limit of 10.
                     if (value != null)
                         value = value.TrimEnd();
-                    // Here the limit comes from the SymbolLength member, while some other fields
-                    // use a literal. Both must agree with the MaxLength attribute on the property.
+                    // Here the limit comes from the SymbolLength member, as for the other fields.
+                    // It must agree with the MaxLength attribute on the property.
                     if (value != null && value.Length > SymbolLength)
                         throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                     // The value is validated before the row is put into edit. Passing true when
@@ -366,9 +366,9 @@ namespace dorbenor.kwestionariusze.Model
                         value = value.TrimEnd();
                     if (string.IsNullOrEmpty(value))
                         throw new Soneta.Business.RequiredException(this, "Imie");
-                    // The limit of 30 is a literal here and must match the MaxLength attribute.
-                    if (value.Length > 30)
-                        throw new Soneta.Business.ValueToLongException(this, "Imie", 30);
+                    // The limit of 30 comes from ImieLength and must match the MaxLength attribute.
+                    if (value.Length > ImieLength)
+                        throw new Soneta.Business.ValueToLongException(this, "Imie", ImieLength);
                     base.GetEdit(this.@record == null, false);
                     this.@record.Imie = value;
                     KwestionariuszModuleModule.OswiadczenieZlecSchema.ImieAfterEdit?.Invoke((OswiadczenieZlec)this);
@@ -398,8 +398,8 @@ namespace dorbenor.kwestionariusze.Model
                     if (value != null)
                         value = value.TrimEnd();
                     // The 30-character limit is counted after trailing spaces are removed.
-                    if (value.Length > 30)
-                        throw new Soneta.Business.ValueToLongException(this, "DrugieImie", 30);
+                    if (value.Length > DrugieImieLength)
+                        throw new Soneta.Business.ValueToLongException(this, "DrugieImie", DrugieImieLength);
                     base.GetEdit(this.@record == null, false);
                     this.@record.DrugieImie = value;
                     KwestionariuszModuleModule.OswiadczenieZlecSchema.DrugieImieAfterEdit?.Invoke((OswiadczenieZlec)this);
@@ -432,8 +432,8 @@ namespace dorbenor.kwestionariusze.Model
                     if (string.IsNullOrEmpty(value))
                         throw new Soneta.Business.RequiredException(this, "Nazwisko");
                     // Up to 81 characters are accepted after trimming.
-                    if (value.Length > 81)
-                        throw new Soneta.Business.ValueToLongException(this, "Nazwisko", 81);
+                    if (value.Length > NazwiskoLength)
+                        throw new Soneta.Business.ValueToLongException(this, "Nazwisko", NazwiskoLength);
                     base.GetEdit(this.@record == null, false);
                     this.@record.Nazwisko = value;
                     KwestionariuszModuleModule.OswiadczenieZlecSchema.NazwiskoAfterEdit?.Invoke((OswiadczenieZlec)this);
@@ -646,8 +646,8 @@ namespace dorbenor.kwestionariusze.Model
                     if (value != null)
                         value = value.TrimEnd();
                     // The maiden name is optional, and only its trimmed length is limited to 81.
-                    if (value.Length > 81)
-                        throw new Soneta.Business.ValueToLongException(this, "NazwiskoRod", 81);
+                    if (value.Length > NazwiskoRodLength)
+                        throw new Soneta.Business.ValueToLongException(this, "NazwiskoRod", NazwiskoRodLength);
                     base.GetEdit(this.@record == null, false);
                     this.@record.NazwiskoRod = value;
                     KwestionariuszModuleModule.OswiadczenieZlecSchema.NazwiskoRodAfterEdit?.Invoke((OswiadczenieZlec)this);
@@ -723,8 +723,8 @@ namespace dorbenor.kwestionariusze.Model
                         value = value.TrimEnd();
                     // At most 7 characters are allowed after trimming. NFZVeryfik, queued below,
                     // runs later in the session.
-                    if (value.Length > 7)
-                        throw new Soneta.Business.ValueToLongException(this, "NFZ", 7);
+                    if (value.Length > NFZLength)
+                        throw new Soneta.Business.ValueToLongException(this, "NFZ", NFZLength);
                     base.GetEdit(this.@record == null, false);
                     this.@record.NFZ = value;
                     if (this.State != Soneta.Business.RowState.Detached)
