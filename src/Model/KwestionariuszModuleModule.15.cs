@@ -389,11 +389,11 @@ namespace dorbenor.kwestionariusze.Model
                     {
                         value = "";
                     }
-                    // The limit of 10 matches SymbolLength and the MaxLength attributes on both
+                    // The limit SymbolLength (10) matches the MaxLength attributes on both
                     // the row and the record. Change all of them together.
-                    if (value.Length > 10)
+                    if (value.Length > SymbolLength)
                     {
-                        throw new Soneta.Business.ValueToLongException(this, "Symbol", 10);
+                        throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                     }
                     this.GetEdit(this.record == null, false);
                     this.record.Symbol = value;

@@ -84,7 +84,7 @@ namespace dorbenor.kwestionariusze.Model
           // The limit matches the MaxLength(7) on the record field. A longer value throws before
           // GetEdit, so the row is not switched into edit mode and the stored value stays
           // unchanged.
-          if (value.Length > 7) throw new ValueToLongException(this, "NFZ", 7);
+          if (value.Length > NFZLength) throw new ValueToLongException(this, "NFZ", NFZLength);
           GetEdit(record == null);
           record.NFZ = value;
           NowyPracownikSchema.NFZAfterEdit?.Invoke((NowyPracownikRow)this);

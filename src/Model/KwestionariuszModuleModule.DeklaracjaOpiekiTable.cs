@@ -667,7 +667,7 @@ namespace dorbenor.kwestionariusze.Model {
                 // characters "ABCDEFGHIJ", while 11 characters left after trimming throw. A null
                 // value skips both steps and is stored as null.
                 if (((value != null) && (value.Length > SymbolLength))) {
-                    throw new Soneta.Business.ValueToLongException(this, "Symbol", 10);
+                    throw new Soneta.Business.ValueToLongException(this, "Symbol", SymbolLength);
                 }
                 // GetEdit puts the row into edit state (loading the record if needed) before the
                 // field is written. AfterEdit handlers run only after the new value is stored.
