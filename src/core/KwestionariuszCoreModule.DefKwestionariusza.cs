@@ -219,7 +219,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > SymbolLength)
-            throw new ValueToLongException((IRow) this, "Symbol", SymbolLength);
+            throw new ValueToLongException(this, "Symbol", SymbolLength);
           this.GetEdit(this.record == null, false);
           this.record.Symbol = value;
           if (this.State != RowState.Detached)
@@ -242,7 +242,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > NazwaLength)
-            throw new ValueToLongException((IRow) this, "Nazwa", NazwaLength);
+            throw new ValueToLongException(this, "Nazwa", NazwaLength);
           this.GetEdit(this.record == null, false);
           this.record.Nazwa = value;
         }
@@ -279,7 +279,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > NazwaNaKafluPLLength)
-            throw new ValueToLongException((IRow) this, "NazwaNaKafluPL", NazwaNaKafluPLLength);
+            throw new ValueToLongException(this, "NazwaNaKafluPL", NazwaNaKafluPLLength);
           this.GetEdit(this.record == null, false);
           this.record.NazwaNaKafluPL = value;
         }
@@ -300,7 +300,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > NazwaNaKafluENLength)
-            throw new ValueToLongException((IRow) this, "NazwaNaKafluEN", NazwaNaKafluENLength);
+            throw new ValueToLongException(this, "NazwaNaKafluEN", NazwaNaKafluENLength);
           this.GetEdit(this.record == null, false);
           this.record.NazwaNaKafluEN = value;
         }
@@ -353,7 +353,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > TematMailPracownikLength)
-            throw new ValueToLongException((IRow) this, "TematMailPracownik", TematMailPracownikLength);
+            throw new ValueToLongException(this, "TematMailPracownik", TematMailPracownikLength);
           this.GetEdit(this.record == null, false);
           this.record.TematMailPracownik = value;
         }
@@ -408,7 +408,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > TematMailHrLength)
-            throw new ValueToLongException((IRow) this, "TematMailHr", TematMailHrLength);
+            throw new ValueToLongException(this, "TematMailHr", TematMailHrLength);
           this.GetEdit(this.record == null, false);
           this.record.TematMailHr = value;
         }
@@ -447,7 +447,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > AdresEmailHrLength)
-            throw new ValueToLongException((IRow) this, "AdresEmailHr", AdresEmailHrLength);
+            throw new ValueToLongException(this, "AdresEmailHr", AdresEmailHrLength);
           this.GetEdit(this.record == null, false);
           this.record.AdresEmailHr = value;
         }
@@ -468,7 +468,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > RolaLength)
-            throw new ValueToLongException((IRow) this, "Rola", RolaLength);
+            throw new ValueToLongException(this, "Rola", RolaLength);
           this.GetEdit(this.record == null, false);
           this.record.Rola = value;
         }
@@ -631,7 +631,7 @@ namespace dorbenor.kwestionariusze.core.Model
         set
         {
           this.GetEdit(this.record == null, false);
-          this.record.DefWfWorkflow = (IRow) value;
+          this.record.DefWfWorkflow = value;
           if (this.State != RowState.Detached)
             this.ResyncSet(KwestionariuszCoreModule.keyInfoDefKwestionariuszaDefWfWorkflow);
         }

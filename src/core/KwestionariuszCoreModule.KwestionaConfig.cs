@@ -154,7 +154,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > LinkArtykolZgodaWysylkiDeklLength)
-            throw new ValueToLongException((IRow) this, "LinkArtykolZgodaWysylkiDekl", LinkArtykolZgodaWysylkiDeklLength);
+            throw new ValueToLongException(this, "LinkArtykolZgodaWysylkiDekl", LinkArtykolZgodaWysylkiDeklLength);
           this.GetEdit(this.record == null, false);
           this.record.LinkArtykolZgodaWysylkiDekl = value;
         }
@@ -172,7 +172,7 @@ namespace dorbenor.kwestionariusze.core.Model
         set
         {
           this.GetEdit(this.record == null, false);
-          this.record.SzablonSentDeklaracjaPIT = (IRow) value;
+          this.record.SzablonSentDeklaracjaPIT = value;
         }
       }
 
@@ -188,7 +188,7 @@ namespace dorbenor.kwestionariusze.core.Model
         set
         {
           this.GetEdit(this.record == null, false);
-          this.record.SzablonSentDeklaracjaIMIR = (IRow) value;
+          this.record.SzablonSentDeklaracjaIMIR = value;
         }
       }
 

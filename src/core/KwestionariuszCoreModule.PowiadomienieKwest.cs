@@ -119,9 +119,9 @@ namespace dorbenor.kwestionariusze.core.Model
         : base(true)
       {
         if (definicja == null)
-          throw new RequiredException((IRow) this, "Definicja");
+          throw new RequiredException(this, "Definicja");
         this.GetRecord();
-        this.record.Definicja = (IRow) definicja;
+        this.record.Definicja = definicja;
       }
 
       [Caption("Definicja kwestionariusza")]
@@ -199,7 +199,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > TematLength)
-            throw new ValueToLongException((IRow) this, "Temat", TematLength);
+            throw new ValueToLongException(this, "Temat", TematLength);
           this.GetEdit(this.record == null, false);
           this.record.Temat = value;
         }
@@ -238,7 +238,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > AdresEmailHrLength)
-            throw new ValueToLongException((IRow) this, "AdresEmailHr", AdresEmailHrLength);
+            throw new ValueToLongException(this, "AdresEmailHr", AdresEmailHrLength);
           this.GetEdit(this.record == null, false);
           this.record.AdresEmailHr = value;
         }

@@ -87,7 +87,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > NazwaLength)
-            throw new ValueToLongException((IRow) this, "Nazwa", NazwaLength);
+            throw new ValueToLongException(this, "Nazwa", NazwaLength);
           this.GetEdit(this.record == null, false);
           this.record.Nazwa = value;
         }
@@ -108,7 +108,7 @@ namespace dorbenor.kwestionariusze.core.Model
           if (value != null)
             value = value.TrimEnd();
           if ((value ?? "").Length > NazwaENLength)
-            throw new ValueToLongException((IRow) this, "NazwaEN", NazwaENLength);
+            throw new ValueToLongException(this, "NazwaEN", NazwaENLength);
           this.GetEdit(this.record == null, false);
           this.record.NazwaEN = value;
         }

@@ -111,9 +111,9 @@ namespace dorbenor.kwestionariusze.core.Model
         : base(true)
       {
         if (przyczynaakt == null)
-          throw new RequiredException((IRow) this, "PrzyczynaAkt");
+          throw new RequiredException(this, "PrzyczynaAkt");
         this.GetRecord();
-        this.record.PrzyczynaAkt = (IRow) przyczynaakt;
+        this.record.PrzyczynaAkt = przyczynaakt;
       }
 
       [Caption("Przyczyna aktualizacji")]
@@ -140,7 +140,7 @@ namespace dorbenor.kwestionariusze.core.Model
         set
         {
           this.GetEdit(this.record == null, false);
-          this.record.Definicja = (IRow) value;
+          this.record.Definicja = value;
           if (this.State != RowState.Detached)
             this.ResyncSet(KwestionariuszCoreModule.keyInfoPrzyczynaDefDefinicja);
         }
