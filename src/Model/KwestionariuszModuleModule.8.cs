@@ -30,7 +30,7 @@ namespace dorbenor.kwestionariusze.Model
           // The before-edit hook runs first and can replace the value by reference, so the
           // trimming and the length check apply to what the hook returns, not to what the caller
           // passed.
-          ZgloszenieRodzinySchema.NumerInnyDok3BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.NumerInnyDok3BeforeEdit?.Invoke(this, ref value);
           value = value?.TrimEnd();
           // A null value passes the trim as null and then fails here with a
           // NullReferenceException, so null is never stored; the limit is checked after trimming,
@@ -57,7 +57,7 @@ namespace dorbenor.kwestionariusze.Model
           }
           // The after-edit hook runs after the value is stored and the verifiers are queued, so a
           // handler reads the new value.
-          ZgloszenieRodzinySchema.NumerInnyDok3AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.NumerInnyDok3AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -72,10 +72,10 @@ namespace dorbenor.kwestionariusze.Model
         {
           // Relationship, disability level and the household flag queue no verifiers; none of the
           // member checks is triggered by a change to them.
-          ZgloszenieRodzinySchema.StPokrewienstwa3BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.StPokrewienstwa3BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.StPokrewienstwa3 = value;
-          ZgloszenieRodzinySchema.StPokrewienstwa3AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.StPokrewienstwa3AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -88,10 +88,10 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.StNiepl3; }
         set
         {
-          ZgloszenieRodzinySchema.StNiepl3BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.StNiepl3BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.StNiepl3 = value;
-          ZgloszenieRodzinySchema.StNiepl3AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.StNiepl3AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -104,10 +104,10 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.CzlonekWDomu3; }
         set
         {
-          ZgloszenieRodzinySchema.CzlonekWDomu3BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.CzlonekWDomu3BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.CzlonekWDomu3 = value;
-          ZgloszenieRodzinySchema.CzlonekWDomu3AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.CzlonekWDomu3AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -120,7 +120,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.DataZgloszenia4; }
         set
         {
-          ZgloszenieRodzinySchema.DataZgloszenia4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.DataZgloszenia4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.DataZgloszenia4 = value;
           // Member 4 gets its own set of verifiers, which is the same seven rules as member 3 but
@@ -136,7 +136,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.DataZgloszenia4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.DataZgloszenia4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -150,7 +150,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.Imie4; }
         set
         {
-          ZgloszenieRodzinySchema.Imie4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.Imie4BeforeEdit?.Invoke(this, ref value);
           // Trailing whitespace is removed before the check, so a name of 30 letters followed by
           // spaces is accepted and stored without the spaces.
           value = value?.TrimEnd();
@@ -169,7 +169,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.Imie4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.Imie4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -183,7 +183,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.Nazwisko4; }
         set
         {
-          ZgloszenieRodzinySchema.Nazwisko4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.Nazwisko4BeforeEdit?.Invoke(this, ref value);
           value = value?.TrimEnd();
           // The limit of 81 matches the MaxLength attribute above and has to be kept in step with
           // it.
@@ -200,7 +200,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.Nazwisko4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.Nazwisko4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -213,7 +213,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.DataUro4; }
         set
         {
-          ZgloszenieRodzinySchema.DataUro4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.DataUro4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.DataUro4 = value;
           // A birth date edit still queues the PESEL rules, because the date and the PESEL are
@@ -228,7 +228,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.DataUro4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.DataUro4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -242,7 +242,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.PESEL4; }
         set
         {
-          ZgloszenieRodzinySchema.PESEL4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.PESEL4BeforeEdit?.Invoke(this, ref value);
           value = value?.TrimEnd();
           // Only a length of more than 11 is rejected here; a shorter or non-digit value is stored
           // as it is and left to the queued PESEL verifiers.
@@ -259,7 +259,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.PESEL4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.PESEL4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -272,7 +272,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.InnyTypDok4; }
         set
         {
-          ZgloszenieRodzinySchema.InnyTypDok4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.InnyTypDok4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.InnyTypDok4 = value;
           // Changing the document type queues the document number and PESEL rules again, since the
@@ -288,7 +288,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.InnyTypDok4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.InnyTypDok4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -302,7 +302,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.NumerInnyDok4; }
         set
         {
-          ZgloszenieRodzinySchema.NumerInnyDok4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.NumerInnyDok4BeforeEdit?.Invoke(this, ref value);
           value = value?.TrimEnd();
           // The limit of 50 matches the MaxLength attribute above and the same limit on
           // NumerInnyDok3.
@@ -319,7 +319,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki4NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.NumerInnyDok4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.NumerInnyDok4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -332,10 +332,10 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.StPokrewienstwa4; }
         set
         {
-          ZgloszenieRodzinySchema.StPokrewienstwa4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.StPokrewienstwa4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.StPokrewienstwa4 = value;
-          ZgloszenieRodzinySchema.StPokrewienstwa4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.StPokrewienstwa4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -348,10 +348,10 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.StNiepl4; }
         set
         {
-          ZgloszenieRodzinySchema.StNiepl4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.StNiepl4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.StNiepl4 = value;
-          ZgloszenieRodzinySchema.StNiepl4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.StNiepl4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -364,10 +364,10 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.CzlonekWDomu4; }
         set
         {
-          ZgloszenieRodzinySchema.CzlonekWDomu4BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.CzlonekWDomu4BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.CzlonekWDomu4 = value;
-          ZgloszenieRodzinySchema.CzlonekWDomu4AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.CzlonekWDomu4AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -380,7 +380,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.DataZgloszenia5; }
         set
         {
-          ZgloszenieRodzinySchema.DataZgloszenia5BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.DataZgloszenia5BeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null, false);
           record.DataZgloszenia5 = value;
           // Member 5 follows the same pattern as members 3 and 4, with its own set of seven
@@ -395,7 +395,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki5PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki5NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.DataZgloszenia5AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.DataZgloszenia5AfterEdit?.Invoke(this);
         }
       }
       #endregion
@@ -409,7 +409,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.Imie5; }
         set
         {
-          ZgloszenieRodzinySchema.Imie5BeforeEdit?.Invoke((ZgloszenieRodzinyRow)this, ref value);
+          ZgloszenieRodzinySchema.Imie5BeforeEdit?.Invoke(this, ref value);
           value = value?.TrimEnd();
           // Same null and trimming rule as the other text fields: null throws here, and spaces
           // after the name are removed before the 30-character limit is checked.
@@ -426,7 +426,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki5PESELVeryfik((ZgloszenieRodziny)this));
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.Czlonki5NRDOKVeryfik((ZgloszenieRodziny)this));
           }
-          ZgloszenieRodzinySchema.Imie5AfterEdit?.Invoke((ZgloszenieRodzinyRow)this);
+          ZgloszenieRodzinySchema.Imie5AfterEdit?.Invoke(this);
         }
       }
       #endregion
