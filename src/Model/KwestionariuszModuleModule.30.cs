@@ -42,7 +42,7 @@ namespace dorbenor.kwestionariusze.Model
         {
           // Before-edit hooks run first and may replace the value through ref. Everything after
           // this line, including storage and verifiers, uses the value as the hooks left it.
-          NowyPracownikSchema.OkresStNieplBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.OkresStNieplBeforeEdit?.Invoke(this, ref value);
           // GetEdit switches the row into edit mode before the field changes. Passing record ==
           // null also loads the record when it has not been read yet.
           GetEdit(record == null);
@@ -51,7 +51,7 @@ namespace dorbenor.kwestionariusze.Model
           // OnAdded registers the verifiers that run on a new row.
           if (State != RowState.Created)
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.OkresStNieplVerifier((NowyPracownik)this));
-          NowyPracownikSchema.OkresStNieplAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.OkresStNieplAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -63,10 +63,10 @@ namespace dorbenor.kwestionariusze.Model
         {
           // No verifier or resync follows this assignment, so only the hooks react to a change of
           // the pension or disability-benefit right.
-          NowyPracownikSchema.EmertRentaBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.EmertRentaBeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null);
           record.EmertRenta = value;
-          NowyPracownikSchema.EmertRentaAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.EmertRentaAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -77,7 +77,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.NFZ; }
         set
         {
-          NowyPracownikSchema.NFZBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.NFZBeforeEdit?.Invoke(this, ref value);
           // Trailing spaces are trimmed before the length check, so "ABC    " is stored as "ABC"
           // and counts as 3 characters against the 7-character limit.
           if (value != null) value = value.TrimEnd();
@@ -87,7 +87,7 @@ namespace dorbenor.kwestionariusze.Model
           if (value.Length > NFZLength) throw new ValueToLongException(this, "NFZ", NFZLength);
           GetEdit(record == null);
           record.NFZ = value;
-          NowyPracownikSchema.NFZAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.NFZAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -99,7 +99,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return (Soneta.Core.IPodmiotUI)GetRowReference(ref record.US); }
         set
         {
-          NowyPracownikSchema.USBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.USBeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null);
           record.US = value;
           // US is part of a key, keyInfoNowyPracownikUS. After the reference changes on an
@@ -107,7 +107,7 @@ namespace dorbenor.kwestionariusze.Model
           // this step.
           if (State != RowState.Created)
             ResyncSet(keyInfoNowyPracownikUS);
-          NowyPracownikSchema.USAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.USAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -117,7 +117,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.IdentPodatkowy; }
         set
         {
-          NowyPracownikSchema.IdentPodatkowyBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.IdentPodatkowyBeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null);
           record.IdentPodatkowy = value;
           // Changing the identifier type can make PESEL or NIP mandatory or irrelevant, so both
@@ -126,7 +126,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.PeselVeryfik((NowyPracownik)this));
           if (State != RowState.Created)
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NIPVeryfik((NowyPracownik)this));
-          NowyPracownikSchema.IdentPodatkowyAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.IdentPodatkowyAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -137,7 +137,7 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.EuVAT; }
         set
         {
-          NowyPracownikSchema.EuVATBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.EuVATBeforeEdit?.Invoke(this, ref value);
           // Trailing spaces are trimmed before the limit is checked, the same way as for NFZ.
           if (value != null) value = value.TrimEnd();
           // The limit is EuVATLength, the same constant used in the MaxLength attribute above, so
@@ -153,7 +153,7 @@ namespace dorbenor.kwestionariusze.Model
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.KwestNIPVerifier((NowyPracownik)this));
           if (State != RowState.Created)
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NIPVeryfik((NowyPracownik)this));
-          NowyPracownikSchema.EuVATAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.EuVATAfterEdit?.Invoke(this);
         }
       }
       [Category("Ogólne")]
@@ -163,14 +163,14 @@ namespace dorbenor.kwestionariusze.Model
         get { if (record == null) GetRecord(); return record.NiePosiadaPESEL; }
         set
         {
-          NowyPracownikSchema.NiePosiadaPESELBeforeEdit?.Invoke((NowyPracownikRow)this, ref value);
+          NowyPracownikSchema.NiePosiadaPESELBeforeEdit?.Invoke(this, ref value);
           GetEdit(record == null);
           record.NiePosiadaPESEL = value;
           // When the "no PESEL or NIP" flag changes on an existing row, the verifier that ties
           // this flag to the two identifiers runs again.
           if (State != RowState.Created)
             Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.BrakPeselNIPVeryfik((NowyPracownik)this));
-          NowyPracownikSchema.NiePosiadaPESELAfterEdit?.Invoke((NowyPracownikRow)this);
+          NowyPracownikSchema.NiePosiadaPESELAfterEdit?.Invoke(this);
         }
       }
 
@@ -191,13 +191,13 @@ namespace dorbenor.kwestionariusze.Model
       public sealed override AccessRights GetObjectRight()
       {
         AccessRights right = CalcObjectRight();
-        NowyPracownikSchema.OnCalcObjectRight?.Invoke((NowyPracownikRow)this, ref right);
+        NowyPracownikSchema.OnCalcObjectRight?.Invoke(this, ref right);
         return right;
       }
       protected sealed override AccessRights GetParentsObjectRight()
       {
         AccessRights right = CalcParentsObjectRight();
-        NowyPracownikSchema.OnCalcParentsObjectRight?.Invoke((NowyPracownikRow)this, ref right);
+        NowyPracownikSchema.OnCalcParentsObjectRight?.Invoke(this, ref right);
         return right;
       }
 
@@ -211,7 +211,7 @@ namespace dorbenor.kwestionariusze.Model
       protected override bool CalcReadOnly()
       {
         bool right = false;
-        NowyPracownikSchema.OnCalcReadOnly?.Invoke((NowyPracownikRow)this, ref right);
+        NowyPracownikSchema.OnCalcReadOnly?.Invoke(this, ref right);
         return right;
       }
       /// <summary>
@@ -228,32 +228,32 @@ namespace dorbenor.kwestionariusze.Model
         Session.Verifiers.Add(new NazwiskoRequiredVerifier(this));
         Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.PeselVeryfik((NowyPracownik)this));
         Session.Verifiers.Add(new dorbenor.kwestionariusze.Verifier.NIPVeryfik((NowyPracownik)this));
-        NowyPracownikSchema.OnAdded?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnAdded?.Invoke(this);
       }
       protected override void OnLoaded()
       {
         base.OnLoaded();
-        NowyPracownikSchema.OnLoaded?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnLoaded?.Invoke(this);
       }
       protected override void OnEditing()
       {
         base.OnEditing();
-        NowyPracownikSchema.OnEditing?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnEditing?.Invoke(this);
       }
       protected override void OnDeleting()
       {
         base.OnDeleting();
-        NowyPracownikSchema.OnDeleting?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnDeleting?.Invoke(this);
       }
       protected override void OnDeleted()
       {
         base.OnDeleted();
-        NowyPracownikSchema.OnDeleted?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnDeleted?.Invoke(this);
       }
       protected override void OnRepacked()
       {
         base.OnRepacked();
-        NowyPracownikSchema.OnRepacked?.Invoke((NowyPracownikRow)this);
+        NowyPracownikSchema.OnRepacked?.Invoke(this);
       }
 
       #endregion
