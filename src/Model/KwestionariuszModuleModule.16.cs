@@ -543,7 +543,7 @@ namespace dorbenor.kwestionariusze.Model
                 {
                     // A BeforeEdit handler receives the value by ref and may replace it. Trimming
                     // and the length check apply to the value as replaced.
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.SymbolBeforeEdit?.Invoke((ZaswiadczenieRow)this, ref value);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.SymbolBeforeEdit?.Invoke(this, ref value);
                     if (value != null)
                         value = value.TrimEnd();
                     // Length is measured after trimming, so "ABC" followed by 9 spaces (12 chars)
@@ -556,7 +556,7 @@ namespace dorbenor.kwestionariusze.Model
                     record.Symbol = value;
                     // AfterEdit runs only after the value is stored, and it does not run when
                     // validation throws.
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.SymbolAfterEdit?.Invoke((ZaswiadczenieRow)this);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.SymbolAfterEdit?.Invoke(this);
                 }
             }
             /// <summary>
@@ -576,14 +576,14 @@ namespace dorbenor.kwestionariusze.Model
                 }
                 set
                 {
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.DataBeforeEdit?.Invoke((ZaswiadczenieRow)this, ref value);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.DataBeforeEdit?.Invoke(this, ref value);
                     // Date.MinValue stands for "no date", which is why the Required rule is
                     // enforced here.
                     if (value == Date.MinValue)
                         throw new RequiredException(this, "Data");
                     GetEdit(record == null, false);
                     record.Data = value;
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.DataAfterEdit?.Invoke((ZaswiadczenieRow)this);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.DataAfterEdit?.Invoke(this);
                 }
             }
             /// <summary>
@@ -640,7 +640,7 @@ namespace dorbenor.kwestionariusze.Model
                 {
                     // The handler may replace the workflow. The null check below applies to the
                     // replaced value.
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.WFWorkflowBeforeEdit?.Invoke((ZaswiadczenieRow)this, ref value);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.WFWorkflowBeforeEdit?.Invoke(this, ref value);
                     GetEdit(record == null, false);
                     if (value == null)
                     {
@@ -659,7 +659,7 @@ namespace dorbenor.kwestionariusze.Model
                     }
                     // AfterEdit runs after the resync, so handlers already see the row under its
                     // new workflow keys.
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.WFWorkflowAfterEdit?.Invoke((ZaswiadczenieRow)this);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.WFWorkflowAfterEdit?.Invoke(this);
                 }
             }
             /// <summary>
@@ -678,14 +678,14 @@ namespace dorbenor.kwestionariusze.Model
                 }
                 set
                 {
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.StatusKwestionariuszaBeforeEdit?.Invoke((ZaswiadczenieRow)this, ref value);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.StatusKwestionariuszaBeforeEdit?.Invoke(this, ref value);
                     // No key uses the status, so unlike the WFWorkflow setter no resync is needed
                     // here.
                     GetEdit(record == null, false);
                     record.StatusKwestionariusza = value;
                     // Status changes run no validation of their own. Only BeforeEdit handlers can
                     // reject or alter the value.
-                    KwestionariuszModuleModule.ZaswiadczenieSchema.StatusKwestionariuszaAfterEdit?.Invoke((ZaswiadczenieRow)this);
+                    KwestionariuszModuleModule.ZaswiadczenieSchema.StatusKwestionariuszaAfterEdit?.Invoke(this);
                 }
             }
         }
