@@ -630,7 +630,7 @@ namespace dorbenor.kwestionariusze.Model {
         set {
           // The before-edit hook runs first and may replace the value by ref, so trimming and the
           // length check apply to what the hook returns, not to what the caller passed.
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.SymbolBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.SymbolBeforeEdit?.Invoke(this, ref value);
           if ((value != null)) {
             // Trailing spaces are dropped before the length test, so "ABC       " is stored as
             // "ABC" and passes even though it was longer than 10 characters on input.
@@ -643,7 +643,7 @@ namespace dorbenor.kwestionariusze.Model {
           }
           this.GetEdit((this.record == null), false);
           this.record.Symbol = value;
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.SymbolAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.SymbolAfterEdit?.Invoke(this);
         }
       }
       
@@ -659,7 +659,7 @@ namespace dorbenor.kwestionariusze.Model {
           return this.record.Data;
         }
         set {
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.DataBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.DataBeforeEdit?.Invoke(this, ref value);
           // Date.MinValue stands for an unset date; rejecting it is how the Required attribute on
           // Data is enforced when the value is assigned.
           if ((value == Soneta.Types.Date.MinValue)) {
@@ -667,7 +667,7 @@ namespace dorbenor.kwestionariusze.Model {
           }
           this.GetEdit((this.record == null), false);
           this.record.Data = value;
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.DataAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.DataAfterEdit?.Invoke(this);
         }
       }
       
@@ -708,7 +708,7 @@ namespace dorbenor.kwestionariusze.Model {
           return ((Soneta.Workflow.WFWorkflow)(this.GetRowReference(ref this.record.WFWorkflow)));
         }
         set {
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.WFWorkflowBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.WFWorkflowBeforeEdit?.Invoke(this, ref value);
           this.GetEdit((this.record == null), false);
           // The null check comes after GetEdit, so the row is already switched into edit mode when
           // a null workflow is rejected.
@@ -724,7 +724,7 @@ namespace dorbenor.kwestionariusze.Model {
             this.ResyncSet(KwestionariuszModuleModule.keyInfoWyrejestrRodzinyWgPracownikWfWorkflow);
             this.ResyncSet(KwestionariuszModuleModule.keyInfoWyrejestrRodzinyWgPracownikDefinicjaWfWorkflow);
           }
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.WFWorkflowAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.WFWorkflowAfterEdit?.Invoke(this);
         }
       }
       
@@ -739,10 +739,10 @@ namespace dorbenor.kwestionariusze.Model {
           return this.record.StatusKwestionariusza;
         }
         set {
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaBeforeEdit?.Invoke(this, ref value);
           this.GetEdit((this.record == null), false);
           this.record.StatusKwestionariusza = value;
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.StatusKwestionariuszaAfterEdit?.Invoke(this);
         }
       }
       
@@ -757,14 +757,14 @@ namespace dorbenor.kwestionariusze.Model {
           return ((dorbenor.kwestionariusze.core.Model.PrzyczynaAkt)(this.GetRowReference(ref this.record.PrzyczynaAkt)));
         }
         set {
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.PrzyczynaAktBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.PrzyczynaAktBeforeEdit?.Invoke(this, ref value);
           this.GetEdit((this.record == null), false);
           this.record.PrzyczynaAkt = value;
           // Only the PrzyczynaAkt key uses this field, so it is the one resynced.
           if ((this.State != RowState.Detached)) {
             this.ResyncSet(KwestionariuszModuleModule.keyInfoWyrejestrRodzinyPrzyczynaAkt);
           }
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.PrzyczynaAktAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.PrzyczynaAktAfterEdit?.Invoke(this);
         }
       }
       
@@ -781,10 +781,10 @@ namespace dorbenor.kwestionariusze.Model {
           return this.record.Komentarz;
         }
         set {
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzBeforeEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)), ref value);
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzBeforeEdit?.Invoke(this, ref value);
           this.GetEdit((this.record == null), false);
           this.record.Komentarz = value;
-          KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzAfterEdit?.Invoke(((dorbenor.kwestionariusze.Model.KwestionariuszModuleModule.WyrejestrRodzinyRow)(this)));
+          KwestionariuszModuleModule.WyrejestrRodzinySchema.KomentarzAfterEdit?.Invoke(this);
         }
       }
     }
