@@ -615,55 +615,55 @@ namespace dorbenor.kwestionariusze.Model
       {
         // Delegate.Combine returns value itself when the field is still null, and leaves the field
         // unchanged when value is null. The first registration therefore needs no special case.
-        SymbolBeforeEdit = (RowDelegate<OswiadczenieZlecRow, string>)Delegate.Combine(SymbolBeforeEdit, (Delegate)value);
+        SymbolBeforeEdit = (RowDelegate<OswiadczenieZlecRow, string>)Delegate.Combine(SymbolBeforeEdit, value);
       }
       public static void AddSymbolAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        SymbolAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(SymbolAfterEdit, (Delegate)value);
+        SymbolAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(SymbolAfterEdit, value);
       }
       public static void AddDataBeforeEdit(RowDelegate<OswiadczenieZlecRow, Date> value)
       {
-        DataBeforeEdit = (RowDelegate<OswiadczenieZlecRow, Date>)Delegate.Combine(DataBeforeEdit, (Delegate)value);
+        DataBeforeEdit = (RowDelegate<OswiadczenieZlecRow, Date>)Delegate.Combine(DataBeforeEdit, value);
       }
       public static void AddDataAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        DataAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(DataAfterEdit, (Delegate)value);
+        DataAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(DataAfterEdit, value);
       }
       public static void AddWFWorkflowBeforeEdit(RowDelegate<OswiadczenieZlecRow, Soneta.Workflow.WFWorkflow> value)
       {
-        WFWorkflowBeforeEdit = (RowDelegate<OswiadczenieZlecRow, Soneta.Workflow.WFWorkflow>)Delegate.Combine(WFWorkflowBeforeEdit, (Delegate)value);
+        WFWorkflowBeforeEdit = (RowDelegate<OswiadczenieZlecRow, Soneta.Workflow.WFWorkflow>)Delegate.Combine(WFWorkflowBeforeEdit, value);
       }
       public static void AddWFWorkflowAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        WFWorkflowAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(WFWorkflowAfterEdit, (Delegate)value);
+        WFWorkflowAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(WFWorkflowAfterEdit, value);
       }
       public static void AddStatusKwestionariuszaBeforeEdit(RowDelegate<OswiadczenieZlecRow, StatusKwestionariusza> value)
       {
-        StatusKwestionariuszaBeforeEdit = (RowDelegate<OswiadczenieZlecRow, StatusKwestionariusza>)Delegate.Combine(StatusKwestionariuszaBeforeEdit, (Delegate)value);
+        StatusKwestionariuszaBeforeEdit = (RowDelegate<OswiadczenieZlecRow, StatusKwestionariusza>)Delegate.Combine(StatusKwestionariuszaBeforeEdit, value);
       }
       public static void AddStatusKwestionariuszaAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        StatusKwestionariuszaAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(StatusKwestionariuszaAfterEdit, (Delegate)value);
+        StatusKwestionariuszaAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(StatusKwestionariuszaAfterEdit, value);
       }
       public static void AddPrzyczynaAktBeforeEdit(RowDelegate<OswiadczenieZlecRow, PrzyczynaAkt> value)
       {
-        PrzyczynaAktBeforeEdit = (RowDelegate<OswiadczenieZlecRow, PrzyczynaAkt>)Delegate.Combine(PrzyczynaAktBeforeEdit, (Delegate)value);
+        PrzyczynaAktBeforeEdit = (RowDelegate<OswiadczenieZlecRow, PrzyczynaAkt>)Delegate.Combine(PrzyczynaAktBeforeEdit, value);
       }
       public static void AddPrzyczynaAktAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        PrzyczynaAktAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(PrzyczynaAktAfterEdit, (Delegate)value);
+        PrzyczynaAktAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(PrzyczynaAktAfterEdit, value);
       }
       public static void AddKomentarzBeforeEdit(RowDelegate<OswiadczenieZlecRow, MemoText> value)
       {
-        KomentarzBeforeEdit = (RowDelegate<OswiadczenieZlecRow, MemoText>)Delegate.Combine(KomentarzBeforeEdit, (Delegate)value);
+        KomentarzBeforeEdit = (RowDelegate<OswiadczenieZlecRow, MemoText>)Delegate.Combine(KomentarzBeforeEdit, value);
       }
       public static void AddKomentarzAfterEdit(RowDelegate<OswiadczenieZlecRow> value)
       {
-        KomentarzAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(KomentarzAfterEdit, (Delegate)value);
+        KomentarzAfterEdit = (RowDelegate<OswiadczenieZlecRow>)Delegate.Combine(KomentarzAfterEdit, value);
       }
       public static void AddHistoriaKomentarzyBeforeEdit(RowDelegate<OswiadczenieZlecRow, MemoText> value)
       {
-        HistoriaKomentarzyBeforeEdit = (RowDelegate<OswiadczenieZlecRow, MemoText>)Delegate.Combine(HistoriaKomentarzyBeforeEdit, (Delegate)value);
+        HistoriaKomentarzyBeforeEdit = (RowDelegate<OswiadczenieZlecRow, MemoText>)Delegate.Combine(HistoriaKomentarzyBeforeEdit, value);
       }
       #endregion
 

@@ -30,11 +30,11 @@ namespace dorbenor.kwestionariusze.Model
   {
     public static partial class ZaswiadczenieSchema
     {
-      public static void AddOnCalcObjectRight(RowAccessRightsDelegate<ZaswiadczenieRow> value) => OnCalcObjectRight = (RowAccessRightsDelegate<ZaswiadczenieRow>) Delegate.Combine((Delegate) OnCalcObjectRight, (Delegate) value);
+      public static void AddOnCalcObjectRight(RowAccessRightsDelegate<ZaswiadczenieRow> value) => OnCalcObjectRight = (RowAccessRightsDelegate<ZaswiadczenieRow>) Delegate.Combine(OnCalcObjectRight, value);
 
-      public static void AddOnCalcParentsObjectRight(RowAccessRightsDelegate<ZaswiadczenieRow> value) => OnCalcParentsObjectRight = (RowAccessRightsDelegate<ZaswiadczenieRow>) Delegate.Combine((Delegate) OnCalcParentsObjectRight, (Delegate) value);
+      public static void AddOnCalcParentsObjectRight(RowAccessRightsDelegate<ZaswiadczenieRow> value) => OnCalcParentsObjectRight = (RowAccessRightsDelegate<ZaswiadczenieRow>) Delegate.Combine(OnCalcParentsObjectRight, value);
 
-      public static void AddOnCalcReadOnly(RowReadOnlyDelegate<ZaswiadczenieRow> value) => OnCalcReadOnly = (RowReadOnlyDelegate<ZaswiadczenieRow>) Delegate.Combine((Delegate) OnCalcReadOnly, (Delegate) value);
+      public static void AddOnCalcReadOnly(RowReadOnlyDelegate<ZaswiadczenieRow> value) => OnCalcReadOnly = (RowReadOnlyDelegate<ZaswiadczenieRow>) Delegate.Combine(OnCalcReadOnly, value);
     }
 
     public abstract class KosztPrzychodTable : GuidedTable

@@ -27,39 +27,39 @@ namespace dorbenor.kwestionariusze.Model {
         // stays attached and they run in registration order. Adding the same handler twice makes
         // it run twice. The assignment is not atomic, so concurrent registrations can lose a
         // handler.
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.KwotaPrzychoduAfterEdit = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.KwotaPrzychoduAfterEdit, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.KwotaPrzychoduAfterEdit = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.KwotaPrzychoduAfterEdit, value);
       }
 
       public static void AddOnLoaded(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
         // Same multicast rule as the other Add methods: handlers accumulate and are never
         // replaced.
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnLoaded = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnLoaded, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnLoaded = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnLoaded, value);
       }
 
       public static void AddOnAdded(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnAdded = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnAdded, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnAdded = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnAdded, value);
       }
 
       public static void AddOnEditing(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnEditing = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnEditing, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnEditing = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnEditing, value);
       }
 
       public static void AddOnDeleting(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleting = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleting, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleting = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleting, value);
       }
 
       public static void AddOnDeleted(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleted = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleted, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleted = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnDeleted, value);
       }
 
       public static void AddOnRepacked(RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnRepacked = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnRepacked, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnRepacked = (RowDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnRepacked, value);
       }
 
       /// <summary>
@@ -68,12 +68,12 @@ namespace dorbenor.kwestionariusze.Model {
       /// </summary>
       public static void AddOnCalcObjectRight(RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcObjectRight = (RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcObjectRight, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcObjectRight = (RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcObjectRight, value);
       }
 
       public static void AddOnCalcParentsObjectRight(RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcParentsObjectRight = (RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcParentsObjectRight, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcParentsObjectRight = (RowAccessRightsDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcParentsObjectRight, value);
       }
 
       /// <summary>
@@ -82,7 +82,7 @@ namespace dorbenor.kwestionariusze.Model {
       /// </summary>
       public static void AddOnCalcReadOnly(RowReadOnlyDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow> value)
       {
-        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcReadOnly = (RowReadOnlyDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine((Delegate)KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcReadOnly, (Delegate)value);
+        KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcReadOnly = (RowReadOnlyDelegate<KwestionariuszModuleModule.OswiadczePrzychodRow>)Delegate.Combine(KwestionariuszModuleModule.OswiadczePrzychodSchema.OnCalcReadOnly, value);
       }
     }
 
