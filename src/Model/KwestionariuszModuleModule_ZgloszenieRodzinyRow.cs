@@ -56,8 +56,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 	/// </summary>
 	void initializer()
 	{
-		Soneta.Business.SubRow subRow1 = (Soneta.Business.SubRow)Numer;
-		subRow1.AssignParent(this, @"Numer");
+		((Soneta.Business.SubRow)Numer).AssignParent(this, @"Numer");
 	}
 	[System.ComponentModel.Description(@"Informacje o numerze kwestionariusza")]
 	[System.ComponentModel.Category(@"Ogólne")]
