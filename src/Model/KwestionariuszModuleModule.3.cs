@@ -781,7 +781,7 @@ namespace dorbenor.kwestionariusze.Model
           // The memo object is created lazily on first read, so the getter never returns null even
           // for a record that has no comment yet.
           if (@record.Komentarz == null) @record.Komentarz = CreateMemoText("Komentarz");
-          return (MemoText)@record.Komentarz;
+          return @record.Komentarz;
         }
         set
         {
@@ -800,7 +800,7 @@ namespace dorbenor.kwestionariusze.Model
           if (@record == null) GetRecord();
           // Same lazy creation as Komentarz, under its own storage name.
           if (@record.HistoriaKomentarzy == null) @record.HistoriaKomentarzy = CreateMemoText("HistoriaKomentarzy");
-          return (MemoText)@record.HistoriaKomentarzy;
+          return @record.HistoriaKomentarzy;
         }
         set
         {
