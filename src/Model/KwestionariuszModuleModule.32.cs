@@ -492,7 +492,7 @@ public partial class KwestionariuszModuleModule : Soneta.Business.Module
             get
             {
                 if (this.record == null) this.GetRecord();
-                return (bool)this.record.Zgoda;
+                return this.record.Zgoda;
             }
             set
             {
