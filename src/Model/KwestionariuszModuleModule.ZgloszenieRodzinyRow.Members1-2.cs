@@ -108,7 +108,7 @@ public abstract partial class ZgloszenieRodzinyRow : GuidedRow, Soneta.Business.
 				value = value.TrimEnd();
 			// The length is checked after trailing spaces are trimmed, so a 12-character symbol
 			// ending in 3 spaces passes as 9 characters.
-			if (value.Length > SymbolLength)
+			if (value != null && value.Length > SymbolLength)
 				throw new Soneta.Business.ValueToLongException(this, @"Symbol", SymbolLength);
 			// GetEdit runs only after validation, so a rejected value leaves the row out of edit
 			// mode.
