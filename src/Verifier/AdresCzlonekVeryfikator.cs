@@ -20,11 +20,11 @@ namespace dorbenor.kwestionariusze.Verifier
         /// i picks the family-member slot whose "lives at home" flag and fields are read in
         /// Sprawdzac.
         /// </summary>
-        public AdresCzlonekVeryfikator(ZgloszenieRodziny kwestionariusz, Adres adres,int i) : base(kwestionariusz)
+        public AdresCzlonekVeryfikator(ZgloszenieRodziny kwestionariusz, Adres adres,int numer) : base(kwestionariusz)
         {
             Kwestionariusz = kwestionariusz;
             Adres = adres;
-            numer = i;
+            this.numer = numer;
         }
 
         public override string Description { get { return Strings.VerAdres; } }

@@ -30,11 +30,11 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            var doWys = Row;
+            var kwestionariusz = Row;
 
-            if (doWys is NowyPracownik)
+            if (kwestionariusz is NowyPracownik)
             {
-                var p = (NowyPracownik)doWys;
+                var p = (NowyPracownik)kwestionariusz;
 
                 // With a PESEL expected, either the PESEL or another document type must be given.
                 if (p.NiePosiadaPESEL == false)
@@ -77,9 +77,9 @@ namespace dorbenor.kwestionariusze.Verifier
                 return true;
             }
             // Same rules as for NowyPracownik, applied to ZmianaDanych.
-            if (doWys is ZmianaDanych)
+            if (kwestionariusz is ZmianaDanych)
             {
-                var p = (ZmianaDanych)doWys;
+                var p = (ZmianaDanych)kwestionariusz;
 
                 if (p.NiePosiadaPESEL == false)
                 {
@@ -118,9 +118,9 @@ namespace dorbenor.kwestionariusze.Verifier
             }
 
             // Same rules again for OswiadczenieZlec.
-            if (doWys is OswiadczenieZlec)
+            if (kwestionariusz is OswiadczenieZlec)
             {
-                var p = (OswiadczenieZlec)doWys;
+                var p = (OswiadczenieZlec)kwestionariusz;
 
                 if (p.NiePosiadaPESEL == false)
                 {

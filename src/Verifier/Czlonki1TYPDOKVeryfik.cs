@@ -42,9 +42,9 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
 
-            ZgloszenieRodziny e = Row;
+            ZgloszenieRodziny zgloszenie = Row;
             // A missing row has nothing to check, so it passes.
-            if (e == null)
+            if (zgloszenie == null)
                 return true; // Brak pracownika = brak wymagań
 
             // A non-null row also passes, so this check never reports a problem.

@@ -36,23 +36,23 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             #region VER_BirthDateVerifier
-            ZgloszenieRodziny e = Row;
-            if (e == null)
+            ZgloszenieRodziny zgloszenie = Row;
+            if (zgloszenie == null)
                 return true; // Brak pracownika = brak wymagań
             // Member 2 counts as empty only when every field holds its empty value: Date.Empty for
             // dates, "" for text and 0 for the numeric fields. A null string is not equal to "",
             // so it does not count as empty here.
-            if (e.DataZgloszenia2 == Date.Empty &&
-                e.Imie2 == "" &&
-                e.Nazwisko2 == "" &&
-                e.DataUro2 == Date.Empty &&
-                e.PESEL2 == "" &&
-                e.InnyTypDok2 == 0 &&
-                e.NumerInnyDok2 == "" &&
-                e.StPokrewienstwa2 == 0 &&
-                e.StNiepl2 == 0 )
+            if (zgloszenie.DataZgloszenia2 == Date.Empty &&
+                zgloszenie.Imie2 == "" &&
+                zgloszenie.Nazwisko2 == "" &&
+                zgloszenie.DataUro2 == Date.Empty &&
+                zgloszenie.PESEL2 == "" &&
+                zgloszenie.InnyTypDok2 == 0 &&
+                zgloszenie.NumerInnyDok2 == "" &&
+                zgloszenie.StPokrewienstwa2 == 0 &&
+                zgloszenie.StNiepl2 == 0 )
                 {
-                e.Adres1.IsEmpty();
+                zgloszenie.Adres1.IsEmpty();
                     return true;
                      // Wszystkie pola puste
                 }

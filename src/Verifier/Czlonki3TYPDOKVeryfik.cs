@@ -36,24 +36,24 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             #region VER_BirthDateVerifier
-            ZgloszenieRodziny e = Row;
-            if (e == null)
+            ZgloszenieRodziny zgloszenie = Row;
+            if (zgloszenie == null)
                 return true; // Brak pracownika = brak wymagań
 
             // Member 3 counts as empty only when every field holds its empty value: Date.Empty for
             // dates, "" for text and 0 for the numeric fields. A null string is not equal to "",
             // so it does not count as empty here.
-            if (e.DataZgloszenia3 == Date.Empty &&
-                e.Imie3 == "" &&
-                e.Nazwisko3 == "" &&
-                e.DataUro3 == Date.Empty &&
-                e.PESEL3 == "" &&
-                e.InnyTypDok3 == 0 &&
-                e.NumerInnyDok3 == "" &&
-                e.StPokrewienstwa3 == 0 &&
-                e.StNiepl3 == 0)
+            if (zgloszenie.DataZgloszenia3 == Date.Empty &&
+                zgloszenie.Imie3 == "" &&
+                zgloszenie.Nazwisko3 == "" &&
+                zgloszenie.DataUro3 == Date.Empty &&
+                zgloszenie.PESEL3 == "" &&
+                zgloszenie.InnyTypDok3 == 0 &&
+                zgloszenie.NumerInnyDok3 == "" &&
+                zgloszenie.StPokrewienstwa3 == 0 &&
+                zgloszenie.StNiepl3 == 0)
             {
-                e.Adres2.IsEmpty();
+                zgloszenie.Adres2.IsEmpty();
                 return true;
                  // Wszystkie pola puste
             }

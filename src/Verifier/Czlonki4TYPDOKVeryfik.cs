@@ -36,24 +36,24 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             #region VER_BirthDateVerifier
-            ZgloszenieRodziny e = Row;
-            if (e == null)
+            ZgloszenieRodziny zgloszenie = Row;
+            if (zgloszenie == null)
                 return true; // Brak pracownika = brak wymagań
 
             // Member 4 counts as empty only when every field holds its empty value: Date.Empty for
             // dates, "" for text and 0 for the numeric fields. A null string is not equal to "",
             // so it does not count as empty here.
-            if (e.DataZgloszenia4 == Date.Empty &&
-                e.Imie4 == "" &&
-                e.Nazwisko4 == "" &&
-                e.DataUro4 == Date.Empty &&
-                e.PESEL4 == "" &&
-                e.InnyTypDok4 ==0 &&
-                e.NumerInnyDok4 == "" &&
-                e.StPokrewienstwa4 == 0 &&
-                e.StNiepl4 == 0)
+            if (zgloszenie.DataZgloszenia4 == Date.Empty &&
+                zgloszenie.Imie4 == "" &&
+                zgloszenie.Nazwisko4 == "" &&
+                zgloszenie.DataUro4 == Date.Empty &&
+                zgloszenie.PESEL4 == "" &&
+                zgloszenie.InnyTypDok4 ==0 &&
+                zgloszenie.NumerInnyDok4 == "" &&
+                zgloszenie.StPokrewienstwa4 == 0 &&
+                zgloszenie.StNiepl4 == 0)
             {
-                e.Adres3.IsEmpty();
+                zgloszenie.Adres3.IsEmpty();
                 return true;
                  // Wszystkie pola puste
             }

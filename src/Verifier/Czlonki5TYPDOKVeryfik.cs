@@ -36,24 +36,24 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             #region VER_BirthDateVerifier
-            ZgloszenieRodziny e = Row;
-            if (e == null)
+            ZgloszenieRodziny zgloszenie = Row;
+            if (zgloszenie == null)
                 return true; // Brak pracownika = brak wymagań
 
             // Member 5 counts as empty only when every field holds its empty value: Date.Empty for
             // dates, "" for text and 0 for the numeric fields. A null string is not equal to "",
             // so it does not count as empty here.
-            if (e.DataZgloszenia5 == Date.Empty &&
-                e.Imie5 == "" &&
-                e.Nazwisko5 == "" &&
-                e.DataUro5 == Date.Empty &&
-                e.PESEL5 == "" &&
-                e.InnyTypDok5 == 0 &&
-                e.NumerInnyDok5 == "" &&
-                e.StPokrewienstwa5 == 0 &&
-                e.StNiepl5 == 0)
+            if (zgloszenie.DataZgloszenia5 == Date.Empty &&
+                zgloszenie.Imie5 == "" &&
+                zgloszenie.Nazwisko5 == "" &&
+                zgloszenie.DataUro5 == Date.Empty &&
+                zgloszenie.PESEL5 == "" &&
+                zgloszenie.InnyTypDok5 == 0 &&
+                zgloszenie.NumerInnyDok5 == "" &&
+                zgloszenie.StPokrewienstwa5 == 0 &&
+                zgloszenie.StNiepl5 == 0)
             {
-                e.Adres4.IsEmpty();
+                zgloszenie.Adres4.IsEmpty();
                 return true; 
                  // Wszystkie pola puste
             }

@@ -63,15 +63,15 @@ namespace dorbenor.kwestionariusze.Verifier
 
             // The last allowed end date is the day before the birthday. Example: born 2021-03-15
             // allows an end date up to 2025-03-14.
-            var odSwiadczenia = uprawnienia.DataUrDziecka.AddYears(4);
-            if ((odSwiadczenia.AddDays(-1) < uprawnienia.DataDoObowiazywaniaSwiadczenia) && uprawnienia.Definicja.TypUprawnieniaRodz == TypUprawnieniaRodz.Wariant2)
+            var granicaWieku = uprawnienia.DataUrDziecka.AddYears(4);
+            if ((granicaWieku.AddDays(-1) < uprawnienia.DataDoObowiazywaniaSwiadczenia) && uprawnienia.Definicja.TypUprawnieniaRodz == TypUprawnieniaRodz.Wariant2)
             {
                 DynamicDesc = Strings.Ver_DataUrDziecka;
                 return false;
             }
 
-            odSwiadczenia = uprawnienia.DataUrDziecka.AddYears(8);
-            if ((odSwiadczenia.AddDays(-1) < uprawnienia.DataDoObowiazywaniaSwiadczenia) && uprawnienia.Definicja.TypUprawnieniaRodz == TypUprawnieniaRodz.Wariant4)
+            granicaWieku = uprawnienia.DataUrDziecka.AddYears(8);
+            if ((granicaWieku.AddDays(-1) < uprawnienia.DataDoObowiazywaniaSwiadczenia) && uprawnienia.Definicja.TypUprawnieniaRodz == TypUprawnieniaRodz.Wariant4)
             {
                 DynamicDesc = Strings.Ver_DataUrDziecka8lat;
                 return false;

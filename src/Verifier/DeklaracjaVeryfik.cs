@@ -18,14 +18,14 @@ namespace dorbenor.kwestionariusze.Verifier
     /// </summary>
     public class DeklaracjaVeryfik : RowVerifier<DeklaracjaOpieki>
     {
-        DeklaracjaOpieki ao;
+        DeklaracjaOpieki deklaracja;
         private String DynamicDesc;
         private const String Dni = "dni";
         private const String Godziny = "godz";
 
         public DeklaracjaVeryfik(DeklaracjaOpieki row) : base(row)
         {
-            ao = row;
+            deklaracja = row;
         }
 
         public override string Description
@@ -46,7 +46,7 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            var row = ao;
+            var row = deklaracja;
             // For Wariant1, only the limit type has to be chosen.
             if (row.Definicja.TypDeklaracjiOpieki == enums.TypDeklaracjiOpieki.Wariant1)
             {

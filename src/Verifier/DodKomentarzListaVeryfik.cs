@@ -26,10 +26,10 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            var doWys = (Zaswiadczenie)kwestionariusz;
+            var zaswiadczenie = (Zaswiadczenie)kwestionariusz;
             // A null comment is not equal to "", so it passes this check. Only an empty string
             // fails.
-            if (doWys.StandardZas == true && doWys.ListaMsc == ListaMsc.inne && doWys.DodKomenatarz == "")
+            if (zaswiadczenie.StandardZas == true && zaswiadczenie.ListaMsc == ListaMsc.inne && zaswiadczenie.DodKomenatarz == "")
                 return false;
 
             return true;

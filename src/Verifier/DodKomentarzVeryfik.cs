@@ -25,9 +25,9 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            var doWys = (Zaswiadczenie)kwestionariusz;
+            var zaswiadczenie = (Zaswiadczenie)kwestionariusz;
             // Only an empty-string comment fails, and null passes.
-            if (doWys.StandardZas == true && doWys.ListaMsc == enums.ListaMsc.inne && doWys.DodKomenatarz == "")
+            if (zaswiadczenie.StandardZas == true && zaswiadczenie.ListaMsc == enums.ListaMsc.inne && zaswiadczenie.DodKomenatarz == "")
                 return false;
 
             return true;

@@ -50,7 +50,7 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             DeklaracjaOpieki deklaracja = (DeklaracjaOpieki)kwestionariusz;
-            PracHistoria x = deklaracja.Pracownik[Date.Now];
+            PracHistoria pracHistoria = deklaracja.Pracownik[Date.Now];
 
             int poziomSwiadczenia = 0;
             if (deklaracja.Definicja.TypDeklaracjiOpieki == TypDeklaracjiOpieki.Wariant1)
@@ -60,9 +60,9 @@ namespace dorbenor.kwestionariusze.Verifier
                 poziomSwiadczenia = MaxIloscDni;
 
                 // odjecie dni wykorzystanych
-                if (x.Opiekunczy188BO.Data.Year == Date.Now.Year)
+                if (pracHistoria.Opiekunczy188BO.Data.Year == Date.Now.Year)
                 {
-                    poziomSwiadczenia = poziomSwiadczenia - x.Opiekunczy188BO.UPoprzednich;
+                    poziomSwiadczenia = poziomSwiadczenia - pracHistoria.Opiekunczy188BO.UPoprzednich;
                 }
 
                 // For Wariant1, IloscDni acts as a choice: 0 means 1 day and anything else means
@@ -81,7 +81,7 @@ namespace dorbenor.kwestionariusze.Verifier
             {
                 // The two branches give the same starting limit. Without a contract, the used days
                 // are never subtracted.
-                if (x.Etat.Okres.From == Date.Empty)
+                if (pracHistoria.Etat.Okres.From == Date.Empty)
                 {
                     poziomSwiadczenia = MaxIloscDni;
                 }
@@ -91,9 +91,9 @@ namespace dorbenor.kwestionariusze.Verifier
                     poziomSwiadczenia = MaxIloscDni;
 
                     // odjecie dni wykorzystanych
-                    if (x.Opiekunczy188BO.Data.Year == Date.Now.Year)
+                    if (pracHistoria.Opiekunczy188BO.Data.Year == Date.Now.Year)
                     {
-                        poziomSwiadczenia = poziomSwiadczenia - x.Opiekunczy188BO.UPoprzednich;
+                        poziomSwiadczenia = poziomSwiadczenia - pracHistoria.Opiekunczy188BO.UPoprzednich;
                     }
                 }
                 

@@ -50,13 +50,13 @@ namespace dorbenor.kwestionariusze.Verifier
         protected override bool IsValid()
         {
             DeklaracjaOpieki deklaracja = (DeklaracjaOpieki)kwestionariusz;
-            PracHistoria x = deklaracja.Pracownik[Date.Now];
+            PracHistoria pracHistoria = deklaracja.Pracownik[Date.Now];
 
             double poziomSwiadczenia = 0;
             if (deklaracja.Definicja.TypDeklaracjiOpieki == TypDeklaracjiOpieki.Wariant1)
             {
 
-                if (x.Etat.Okres.From == Date.Empty)
+                if (pracHistoria.Etat.Okres.From == Date.Empty)
                 { 
                     // Without a contract period, the full 16 hours applies and the balance is not
                     // subtracted.
@@ -66,13 +66,13 @@ namespace dorbenor.kwestionariusze.Verifier
                 { 
                     // Example: a fraction of 0.5 gives 8 hours, and with 3 hours already used the
                     // limit is 5. Only whole Hours are subtracted, so minutes are dropped.
-                    poziomSwiadczenia = x.Etat.Zaszeregowanie.Wymiar.Value * MaxIloscGodzin;
+                    poziomSwiadczenia = pracHistoria.Etat.Zaszeregowanie.Wymiar.Value * MaxIloscGodzin;
                     // odjecie godzin wykorzystanych
-                    if (x.Opiekunczy188BO.Data.Year == Date.Now.Year)
+                    if (pracHistoria.Opiekunczy188BO.Data.Year == Date.Now.Year)
                     {
-                        if (!x.Opiekunczy188BO.UPoprzednichGodz.IsEmptyOrZero())
+                        if (!pracHistoria.Opiekunczy188BO.UPoprzednichGodz.IsEmptyOrZero())
                         {
-                            poziomSwiadczenia = poziomSwiadczenia - x.Opiekunczy188BO.UPoprzednichGodz.Hours;
+                            poziomSwiadczenia = poziomSwiadczenia - pracHistoria.Opiekunczy188BO.UPoprzednichGodz.Hours;
                         }
                     }
                 }
@@ -91,19 +91,19 @@ namespace dorbenor.kwestionariusze.Verifier
             if (deklaracja.Definicja.TypDeklaracjiOpieki == TypDeklaracjiOpieki.Wariant2)
             {
 
-                if (x.Etat.Okres.From == Date.Empty)
+                if (pracHistoria.Etat.Okres.From == Date.Empty)
                 {
                     poziomSwiadczenia = MaxIloscGodzin;
                 }
                 else
                 {
-                    poziomSwiadczenia = x.Etat.Zaszeregowanie.Wymiar.Value * MaxIloscGodzin;
+                    poziomSwiadczenia = pracHistoria.Etat.Zaszeregowanie.Wymiar.Value * MaxIloscGodzin;
                     // odjecie godzin wykorzystanych
-                    if (x.Opiekunczy188BO.Data.Year == Date.Now.Year)
+                    if (pracHistoria.Opiekunczy188BO.Data.Year == Date.Now.Year)
                     {
-                        if (!x.Opiekunczy188BO.UPoprzednichGodz.IsEmptyOrZero())
+                        if (!pracHistoria.Opiekunczy188BO.UPoprzednichGodz.IsEmptyOrZero())
                         {
-                            poziomSwiadczenia = poziomSwiadczenia - x.Opiekunczy188BO.UPoprzednichGodz.Hours;
+                            poziomSwiadczenia = poziomSwiadczenia - pracHistoria.Opiekunczy188BO.UPoprzednichGodz.Hours;
                         }
                     }
                 }

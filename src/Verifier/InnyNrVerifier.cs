@@ -27,11 +27,11 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            var doWys = Row;
+            var kwestionariusz = Row;
 
-            if (doWys is NowyPracownik)
+            if (kwestionariusz is NowyPracownik)
             {
-                var p = (NowyPracownik)doWys;
+                var p = (NowyPracownik)kwestionariusz;
 
                 // Without a PESEL this verifier does not apply. The citizenship data is checked
                 // elsewhere.
@@ -50,9 +50,9 @@ namespace dorbenor.kwestionariusze.Verifier
 
                 return true;
             }
-            if (doWys is ZmianaDanych)
+            if (kwestionariusz is ZmianaDanych)
             {
-                var p = (ZmianaDanych)doWys;
+                var p = (ZmianaDanych)kwestionariusz;
 
                 if (p.NiePosiadaPESEL == true)
                 {
@@ -67,9 +67,9 @@ namespace dorbenor.kwestionariusze.Verifier
                 return true;
             }
 
-            if (doWys is OswiadczenieZlec)
+            if (kwestionariusz is OswiadczenieZlec)
             {
-                var p = (OswiadczenieZlec)doWys;
+                var p = (OswiadczenieZlec)kwestionariusz;
 
                 if (p.NiePosiadaPESEL == true)
                 {

@@ -38,17 +38,17 @@ namespace dorbenor.kwestionariusze.Verifier
             
             if (obj is NowyPracownik)
             {
-                var Agreg = (NowyPracownik)obj;
+                var Nowy = (NowyPracownik)obj;
 
                 // A row flagged as having no PESEL is exempt from this check.
-                if (Agreg.NiePosiadaPESEL)
+                if (Nowy.NiePosiadaPESEL)
                 {
                     return true;
                 }
 
                 // An empty PESEL with no other document type chosen means there is no identity at
                 // all.
-                if (Agreg.PESEL == "" && Agreg.InnyTypDok == KodRodzajuDokumentu.Brak)
+                if (Nowy.PESEL == "" && Nowy.InnyTypDok == KodRodzajuDokumentu.Brak)
                 {
                     Desc = Strings.Ver_PeselVeryfik;
                     return false;
@@ -56,7 +56,7 @@ namespace dorbenor.kwestionariusze.Verifier
 
                 // A document type without its number is rejected with a separate message, so the
                 // user knows which field to fill.
-                if (Agreg.PESEL == "" && Agreg.InnyTypDok != KodRodzajuDokumentu.Brak && Agreg.NumerInnyDok == "")
+                if (Nowy.PESEL == "" && Nowy.InnyTypDok != KodRodzajuDokumentu.Brak && Nowy.NumerInnyDok == "")
                 {
                     Desc = Strings.Ver_InnyNrVerifier;
                     return false;

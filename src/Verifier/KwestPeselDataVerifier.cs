@@ -33,14 +33,14 @@ namespace dorbenor.kwestionariusze.Verifier
 
             if (obj is NowyPracownik)
             {
-                var Agreg = (NowyPracownik)obj;
+                var Nowy = (NowyPracownik)obj;
 
                 // The date is compared only when the PESEL itself passes the checksum test. An
                 // empty or invalid PESEL falls through and passes here, leaving that case to the
                 // PESEL verifiers.
-                if (PeselTools.Test(Agreg.PESEL))
+                if (PeselTools.Test(Nowy.PESEL))
                 {
-                    return PeselTools.Test(Agreg.PESEL, Agreg.Urodzony);
+                    return PeselTools.Test(Nowy.PESEL, Nowy.Urodzony);
                 }
             }
 

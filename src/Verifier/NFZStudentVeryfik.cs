@@ -17,10 +17,10 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // Only an exact empty string fails. Students never need a branch.
-            if (ubp.Student == false && ubp.NFZ == "")
+            if (zlecenie.Student == false && zlecenie.NFZ == "")
             {
                 Desc = Strings.Ver_NFZ;
                 return false;

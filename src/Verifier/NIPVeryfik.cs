@@ -35,10 +35,10 @@ namespace dorbenor.kwestionariusze.Verifier
 
             if (obj is NowyPracownik)
             {
-                NowyPracownik Agreg = (NowyPracownik)obj;
+                NowyPracownik Nowy = (NowyPracownik)obj;
 
                 // Rows flagged as having no PESEL pass before any tax identifier test runs.
-                if (Agreg.NiePosiadaPESEL)
+                if (Nowy.NiePosiadaPESEL)
                 {
                     return true;
                 }
@@ -46,7 +46,7 @@ namespace dorbenor.kwestionariusze.Verifier
                 // When the PESEL is chosen as the tax ID, it must be present unless a taxpayer
                 // number type is given. Example: Pesel chosen, PESEL "" and type Brak fails; the
                 // same row with any other type passes.
-                if (Agreg.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.Pesel && Agreg.PESEL == "" && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.Pesel && Nowy.PESEL == "" && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_PeselVeryfik;
                     return false;
@@ -54,13 +54,13 @@ namespace dorbenor.kwestionariusze.Verifier
 
                 // The same rule for NIP: an empty EuVAT is accepted only when a taxpayer number
                 // type is set.
-                if (Agreg.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.NIP && Agreg.EuVAT == "" && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.NIP && Nowy.EuVAT == "" && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_NIPVeryfik;
                     return false;
                 }
 
-                if (Agreg.NiePosiadaPESEL && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.NiePosiadaPESEL && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_RodzajDokuVeryfik;
                     return false;

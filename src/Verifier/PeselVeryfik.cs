@@ -31,17 +31,17 @@ namespace dorbenor.kwestionariusze.Verifier
 
             if (obj is NowyPracownik)
             {
-                NowyPracownik Agreg = (NowyPracownik)obj;
+                NowyPracownik Nowy = (NowyPracownik)obj;
 
                 // Rows without a PESEL skip all the tax identifier checks below.
-                if (Agreg.NiePosiadaPESEL)
+                if (Nowy.NiePosiadaPESEL)
                 {
                     return true;
                 }
 
                 // A PESEL chosen as the tax ID may be empty only when a taxpayer number type is
                 // set on Obywatelstwo.
-                if (Agreg.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.Pesel && Agreg.PESEL=="" && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.Pesel && Nowy.PESEL=="" && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_PeselVeryfik;
                     return false;
@@ -49,13 +49,13 @@ namespace dorbenor.kwestionariusze.Verifier
 
                 // The same rule for NIP, tested after the PESEL rule, so a row has at most one of
                 // the two messages.
-                if (Agreg.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.NIP && Agreg.EuVAT == "" && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.IdentPodatkowy == IdentyfikatorPodatkowyPracownika.NIP && Nowy.EuVAT == "" && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_NIPVeryfik;
                     return false;
                 }
 
-                if (Agreg.NiePosiadaPESEL && Agreg.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
+                if (Nowy.NiePosiadaPESEL && Nowy.Obywatelstwo.RodzajNumeruPodatnika == KodRodzajNumeruPodatnika.Brak)
                 {
                     Desc = Strings.Ver_RodzajDokuVeryfik;
                     return false;

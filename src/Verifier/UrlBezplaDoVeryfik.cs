@@ -18,23 +18,23 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // The checks run in order so the message names exactly what is missing: both dates,
             // then the start, then the end.
-            if(ubp.UrlBezpla && ubp.UrlBezplaOd == Date.Empty && ubp.UrlBezplaDo == Date.Empty)
+            if(zlecenie.UrlBezpla && zlecenie.UrlBezplaOd == Date.Empty && zlecenie.UrlBezplaDo == Date.Empty)
             {
                 Desc = Strings.Ver_UrlBezpla;
                 return false;
             }
 
-            if(ubp.UrlBezpla && ubp.UrlBezplaOd == Date.Empty)
+            if(zlecenie.UrlBezpla && zlecenie.UrlBezplaOd == Date.Empty)
             {
                 Desc = Strings.Ver_UrlBezplaOd;
                 return false;
             }
 
-            if (ubp.UrlBezpla && ubp.UrlBezplaDo == Date.Empty)
+            if (zlecenie.UrlBezpla && zlecenie.UrlBezplaDo == Date.Empty)
             {
                 Desc = Strings.Ver_UrlBezplaDo;
                 return false;

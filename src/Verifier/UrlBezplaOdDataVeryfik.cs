@@ -18,10 +18,10 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // Only applies while UrlBezpla is set. Equal dates (one-day leave) pass.
-            if(ubp.UrlBezpla && ubp.UrlBezplaOd > ubp.UrlBezplaDo)
+            if(zlecenie.UrlBezpla && zlecenie.UrlBezplaOd > zlecenie.UrlBezplaDo)
             {
                 Desc = Strings.Ver_DoData;
                 return false;

@@ -18,10 +18,10 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // Only applies while UrlWych is set. Equal dates (one-day leave) pass.
-            if(ubp.UrlWych && ubp.UrlWychOd > ubp.UrlWychDo)
+            if(zlecenie.UrlWych && zlecenie.UrlWychOd > zlecenie.UrlWychDo)
             {
                 Desc = Strings.Ver_DoData;
                 return false;

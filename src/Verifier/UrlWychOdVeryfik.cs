@@ -18,23 +18,23 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // The checks run in order so the message names exactly what is missing: both dates,
             // then the start, then the end.
-            if(ubp.UrlWych && ubp.UrlWychOd == Date.Empty && ubp.UrlWychDo == Date.Empty)
+            if(zlecenie.UrlWych && zlecenie.UrlWychOd == Date.Empty && zlecenie.UrlWychDo == Date.Empty)
             {
                 Desc = Strings.Ver_UrlWychVeryfik;
                 return false;
             }
 
-            if(ubp.UrlWych && ubp.UrlWychOd == Date.Empty)
+            if(zlecenie.UrlWych && zlecenie.UrlWychOd == Date.Empty)
             {
                 Desc = Strings.Ver_UrlWychOdVeryfik;
                 return false;
             }
 
-            if (ubp.UrlWych && ubp.UrlWychDo == Date.Empty)
+            if (zlecenie.UrlWych && zlecenie.UrlWychDo == Date.Empty)
             {
                 Desc = Strings.Ver_UrlWychDoVeryfik;
                 return false;

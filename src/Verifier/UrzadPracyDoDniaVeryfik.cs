@@ -17,11 +17,11 @@ namespace dorbenor.kwestionariusze.Verifier
 
         protected override bool IsValid()
         {
-            OswiadczenieZlec ubp = (OswiadczenieZlec)kwestionariusz;
+            OswiadczenieZlec zlecenie = (OswiadczenieZlec)kwestionariusz;
 
             // It fires only when the date changes, so setting the flag alone does not run this
             // check.
-            if(ubp.UrzadPracy && ubp.UrzadPracyDoDnia == Date.Empty)
+            if(zlecenie.UrzadPracy && zlecenie.UrzadPracyDoDnia == Date.Empty)
             {
                 return false;
             }

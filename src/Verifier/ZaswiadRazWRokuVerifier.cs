@@ -40,16 +40,16 @@ namespace dorbenor.kwestionariusze.Verifier
             // Only completed certificates count toward the yearly limit.
             RowCondition rq = new FieldCondition.Equal("StatusKwestionariusza", enums.StatusKwestionariusza.Zaakceptowany);
             // Takes the last completed certificate for this employee, or null if none.
-            var zz = KwestionariuszModuleModule.GetInstance(kwestionariusz.Session).ZaswiadZatPrzy.WgPracownik[kwestionariusz.Pracownik][rq].LastOrDefault();
-            var ValidTo = true;
+            var ostatnieZaswiadczenie = KwestionariuszModuleModule.GetInstance(kwestionariusz.Session).ZaswiadZatPrzy.WgPracownik[kwestionariusz.Pracownik][rq].LastOrDefault();
+            var poprawne = true;
 
-            if (zz != null)
+            if (ostatnieZaswiadczenie != null)
             {
                 // Within one year inclusive fails. Example: new date 2024-05-10, last 2024-05-10
                 // one year earlier (2023-05-10) still blocks.
-                if (kwestionariusz.Data.AddYears(-1) <= zz.Data)
+                if (kwestionariusz.Data.AddYears(-1) <= ostatnieZaswiadczenie.Data)
                 {
-                    ValidTo = false;
+                    poprawne = false;
                 }
             }
 
@@ -57,10 +57,10 @@ namespace dorbenor.kwestionariusze.Verifier
             // excluded so it does not block.
             if (kwestionariusz.Data.AddYears(-1) <= kwestionariusz.Pracownik.Features.GetDate("Zaswiadczenie zat przywilej") && kwestionariusz.Pracownik.Features.GetDate("Zaswiadczenie zat przywilej") != Date.Empty)
             {
-                ValidTo = false;
+                poprawne = false;
             }
 
-            return ValidTo;
+            return poprawne;
         }
 
         public override VerifierType Type => VerifierType.Cell;
