@@ -182,8 +182,8 @@ namespace dorbenor.kwestionariusze.Notifications
             object path;
             // Report descriptors are resolved to their underlying row, so template paths are
             // evaluated against the data row rather than the wrapper.
-            if (row is IEmailReportPathDescriptor path1)
-                path = path1.RowForPathDescriptor;
+            if (row is IEmailReportPathDescriptor descriptor)
+                path = descriptor.RowForPathDescriptor;
             else
                 path = row;
             // Without the mail module licence, only standard templates may be applied. Any other

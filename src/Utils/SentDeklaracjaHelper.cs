@@ -85,11 +85,11 @@ public class SentDeklaracjaHelper
 		return false;
 	}
 
-	public static void SaveOnDisk(Stream streamW)
+	public static void SaveOnDisk(Stream stream)
 	{
 		using FileStream fileOutputStream = File.Create(Path.Combine(Path.GetTempPath(), "TEST_123.pdf"));
-		streamW.Seek(0L, SeekOrigin.Begin);
-		CoreTools.StreamCopy(streamW, (Stream)(object)fileOutputStream);
+		stream.Seek(0L, SeekOrigin.Begin);
+		CoreTools.StreamCopy(stream, (Stream)(object)fileOutputStream);
 		fileOutputStream.Flush();
 	}
 

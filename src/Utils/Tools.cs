@@ -43,13 +43,13 @@ namespace dorbenor.kwestionariusze.Utils
         /// configured; otherwise returns silently. A send failure is always logged, and rethrown
         /// only when throws is true.
         /// </summary>
-        public static void SendMail(Session session, Pracownik pracowik, string subject, string body, string mailHr = "", bool throws = false, bool isHtml = true)
+        public static void SendMail(Session session, Pracownik pracownik, string subject, string body, string mailHr = "", bool throws = false, bool isHtml = true)
         {
             var confModule = BusinessModule.GetInstance(session);
-            bool mail = false;
+            bool poprawnyEmail = false;
             string adres = "";
 
-            Pracownik pr = pracowik;
+            Pracownik pr = pracownik;
             // A null employee means no recipient can be resolved, so nothing is sent.
             if (pr == null)
                 return;
@@ -69,13 +69,13 @@ namespace dorbenor.kwestionariusze.Utils
             }
 
             if (EnovaMail.TestMail(adres))
-                mail = true;
+                poprawnyEmail = true;
 
             // An empty SMTP server setting is treated as "mail not configured".
             bool skonfigurowanoDoWysylanychMaili = (confModule.Config.Mail.SMTPServer != string.Empty);
 
             //sprawdzanie czy pracownik ma poprawny email i czy w bazie skonfigurowane jest wysyłanie maili
-            if (!mail || !skonfigurowanoDoWysylanychMaili)
+            if (!poprawnyEmail || !skonfigurowanoDoWysylanychMaili)
             {
                 return;
             }
@@ -112,7 +112,7 @@ namespace dorbenor.kwestionariusze.Utils
         public static void SendMailWithAttachment(Session session, Pracownik pracownik, IKwestionariusz kwestionariusz, string kwestionariuszSymbol)
         {
             var confModule = BusinessModule.GetInstance(session);
-            var mail = false;
+            var poprawnyEmail = false;
             var adres = "";
 
             Pracownik pr = pracownik;
@@ -132,12 +132,12 @@ namespace dorbenor.kwestionariusze.Utils
             }
 
             if (EnovaMail.TestMail(adres))
-                mail = true;
+                poprawnyEmail = true;
 
-            bool sMailServer = (confModule.Config.Mail.SMTPServer != string.Empty);
+            bool skonfigurowanoDoWysylanychMaili = (confModule.Config.Mail.SMTPServer != string.Empty);
 
             //sprawdzanie czy pracownik ma poprawny email i czy w bazie skonfigurowane jest wysyłanie maili
-            if (!mail || !sMailServer)
+            if (!poprawnyEmail || !skonfigurowanoDoWysylanychMaili)
             {
                 return;
             }
@@ -201,9 +201,9 @@ namespace dorbenor.kwestionariusze.Utils
                 return;
             }
 
-            bool sMailServer = confModule.Config.Mail.SMTPServer != string.Empty;
+            bool skonfigurowanoDoWysylanychMaili = confModule.Config.Mail.SMTPServer != string.Empty;
             //sprawdzanie czy w bazie skonfigurowane jest wysyłanie maili
-            if (!sMailServer)
+            if (!skonfigurowanoDoWysylanychMaili)
             {
                 return;
             }

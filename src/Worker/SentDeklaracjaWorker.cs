@@ -88,11 +88,11 @@ namespace dorbenor.kwestionariusze.Worker
         {
             try
             {
-                bool bDaneKontNaPrac = false;
+                bool poprawnyEmail = false;
                 // Contact data comes from today's employee history, not from the history at the
                 // declaration date.
-                var zPrac = SentDeklaracja.Pracownik[Date.Today];
-                var email = GetEmailFromKontakt(zPrac);
+                var pracHistoria = SentDeklaracja.Pracownik[Date.Today];
+                var email = GetEmailFromKontakt(pracHistoria);
 
                 if (email == null)
                 {
@@ -101,16 +101,16 @@ namespace dorbenor.kwestionariusze.Worker
                 }
 
                 if (EnovaMail.TestMail(email))
-                    bDaneKontNaPrac = true;
+                    poprawnyEmail = true;
 
                 // An empty SMTP server name rejects sending before any mail object is built.
-                var tst = BusinessModule.GetInstance(ses).Config.Mail.SMTPServer != string.Empty;
-                if (bDaneKontNaPrac == false || tst == false)
+                var skonfigurowanoDoWysylanychMaili = BusinessModule.GetInstance(ses).Config.Mail.SMTPServer != string.Empty;
+                if (poprawnyEmail == false || skonfigurowanoDoWysylanychMaili == false)
                 {
                     Trace.WriteLine($"Niepoprawny mail {SentDeklaracja.Pracownik} badź niepoprawnie skonfigurowany SMTPServer ", "Bledy wysylania deklaracji");
                     return false;
                 }
-                var email1 = new EnovaMail(ses);
+                var wysMail = new EnovaMail(ses);
                 _szablonEmail = null;
 
                 // Both templates must be set even though only one is used. The exception is caught
@@ -129,18 +129,18 @@ namespace dorbenor.kwestionariusze.Worker
                     _szablonEmail = KwestionaConfig.GetKwestionaConfig(ses).SzablonSentDeklaracjaIMIR;
 
 
-                email1.AddTo(email);
-                email1.AddSubject(_szablonEmail.Temat.Format(SentDeklaracja));
-                email1.AddBody((string)_szablonEmail.Tresc.Format(SentDeklaracja));
+                wysMail.AddTo(email);
+                wysMail.AddSubject(_szablonEmail.Temat.Format(SentDeklaracja));
+                wysMail.AddBody((string)_szablonEmail.Tresc.Format(SentDeklaracja));
 
                 foreach (var item in SentDeklaracja.Deklaracja.Attachments)
                 {
-                    email1.AddAttachment(item);
+                    wysMail.AddAttachment(item);
                 }
 
                 // The body is sent as HTML, so the template's Tresc is expected to contain markup.
-                email1.IsHtmlMail(true);
-                email1.SendMail();
+                wysMail.IsHtmlMail(true);
+                wysMail.SendMail();
 
                 return true;
             }
@@ -186,10 +186,10 @@ namespace dorbenor.kwestionariusze.Worker
             // The contact type is found by this exact name and must exist under it in the
             // database.
             var prywEmailKontakt = core.RodzajeKontaktow.WgNazwa["Prywatny adres e-mail"];
-            RowCondition boolParameter = new FieldCondition.Equal("Domyslny", true);
+            RowCondition tylkoDomyslny = new FieldCondition.Equal("Domyslny", true);
             // Only the contact marked Domyslny is used; when there is none, null is returned and
             // the send is skipped.
-            return core.DaneKnt.WgHost[pracHistoria, prywEmailKontakt][boolParameter].FirstOrDefault()?.Kontakt;
+            return core.DaneKnt.WgHost[pracHistoria, prywEmailKontakt][tylkoDomyslny].FirstOrDefault()?.Kontakt;
         }
     }
 }
