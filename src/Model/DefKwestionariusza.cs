@@ -351,14 +351,14 @@ namespace dorbenor.kwestionariusze.Model
             condition &= (RowCondition)new FieldCondition.Equal("Parent.Name", (object)"Business");
             CfgNode cfgNode1 = this.Session.Get<BusinessModule>().CfgNodes.WgParent[condition].Cast<CfgNode>().FirstOrDefault<CfgNode>();
             List<CfgNode> list = this.Session.Get<BusinessModule>().CfgNodes.WgParent[cfgNode1].ToList<CfgNode>();
-            List<DefRola> sprawdzenie = new List<DefRola>();
+            List<DefRola> role = new List<DefRola>();
             foreach (CfgNode cfgNode2 in list)
             {
                 var r = new DefRola() { RolaName = cfgNode2.Name, RolaGuid = (Guid)cfgNode2.Guid };
-                sprawdzenie.Add(r);
+                role.Add(r);
             }
 
-            return (object)sprawdzenie;
+            return (object)role;
         }
 
         public string DomyślnaNumeracja

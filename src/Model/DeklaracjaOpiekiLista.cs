@@ -66,33 +66,33 @@ namespace dorbenor.kwestionariusze.Model
                 // Limit definitions are looked up by their exact name, so renaming the definition
                 // breaks this lookup.
                 var definicjalimitu = kalend.DefinicjeLimitow.WgNazwy["Opieka nad zdrowym dzieckiem (dni)"];
-                var dek = new LimitNieobecnosciStd(Pracownik, definicjalimitu);
-                kalend.LimNieobecnosci.AddRow(dek);
+                var dni = new LimitNieobecnosciStd(Pracownik, definicjalimitu);
+                kalend.LimNieobecnosci.AddRow(dni);
 
                 // The option becomes the limit value: Jeden gives 1, Dwa gives 2, anything else
                 // gives 0.
                 switch (IloscDni)
                 {
                     case IloscDni.Jeden:
-                        dek.Limit = 1;
+                        dni.Limit = 1;
                         break;
                     case IloscDni.Dwa:
-                        dek.Limit = 2;
+                        dni.Limit = 2;
                         break;
                     default:
-                        dek.Limit = 0;
+                        dni.Limit = 0;
                         break;
                 }
 
                 // The limit covers the whole calendar year of the declaration date. A declaration
                 // dated mid-year still covers January 1 to December 31.
-                dek.Okres = new FromTo(Data.FirstDayYear(), Data.LastDayYear());
-                dek.Przelicz();
+                dni.Okres = new FromTo(Data.FirstDayYear(), Data.LastDayYear());
+                dni.Przelicz();
 
                 // After recalculation, a change of exactly -1 is reset to 0.
-                if (1 == dek.Zmiana * -1)
+                if (1 == dni.Zmiana * -1)
                 {
-                    dek.Zmiana = 0;
+                    dni.Zmiana = 0;
                 }
             }
             if (TypOpieki == RodzajLimituOp188.LimitGodzin)

@@ -244,24 +244,24 @@ namespace dorbenor.kwestionariusze.Model
         }
         public object GetListOddziałNfz()
         {
-            List<OddziałNFZ> odddzial =new List<OddziałNFZ>();
+            List<OddziałNFZ> oddzialy =new List<OddziałNFZ>();
             PracHistoria ph = this.Pracownik[this.Data];
             if (ph == null)
-                return odddzial;
+                return oddzialy;
 
-            var x = ph.OddzialNFZ.GetListOddział().DataSource as OddziałNFZ[];
+            var listaOddzialow = ph.OddzialNFZ.GetListOddział().DataSource as OddziałNFZ[];
             // The list is not null-checked, so a DataSource that is not an OddziałNFZ array throws
             // here.
-            foreach (var by in x)
+            foreach (var oddzial in listaOddzialow)
             {
                 // Branch code 17B is left out of the selectable list, but it can still be resolved
                 // by OddziałNfz if it is already stored.
-                if (by.Kod != "17B")
+                if (oddzial.Kod != "17B")
                 {
-                    odddzial.Add(by);
+                    oddzialy.Add(oddzial);
                 }
             }
-            return new EnumerableItem("",odddzial,new string[] {"Kod", "Nazwa"}) { ComboBox=false };
+            return new EnumerableItem("",oddzialy,new string[] {"Kod", "Nazwa"}) { ComboBox=false };
         }
         public object GetListPrzyczynaAkt()
         {
@@ -454,8 +454,8 @@ namespace dorbenor.kwestionariusze.Model
                 // The update day is derived from the questionnaire date rather than taken as
                 // today, so the history record being edited depends on
                 // Tools.WyznaczDzienAktualizacjiP.
-                Date dataModyfiacji = Tools.WyznaczDzienAktualizacjiP(this.Data);
-                PracHistoria pracHistoria = this.Pracownik[dataModyfiacji];
+                Date dataModyfikacji = Tools.WyznaczDzienAktualizacjiP(this.Data);
+                PracHistoria pracHistoria = this.Pracownik[dataModyfikacji];
                 Aktualizuj(pracHistoria);
                 scope.Commit();
                 // Acceptance writes to the history record valid on the update day and to every

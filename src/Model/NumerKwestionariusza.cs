@@ -28,10 +28,10 @@ namespace dorbenor.kwestionariusze.Model
             {
                 return;
             }
-            string text = LiczSymbol(symbol, wniosek);
-            if (text != null)
+            string nowySymbol = LiczSymbol(symbol, wniosek);
+            if (nowySymbol != null)
             {
-                SetSymbol(wniosek, text);
+                SetSymbol(wniosek, nowySymbol);
             }
         }
         private static void SetSymbol(IDokument wniosek, string value)
@@ -61,15 +61,15 @@ namespace dorbenor.kwestionariusze.Model
         private static string RemoveDupSlash(string ss)
         {
             int i = 0;
-            bool flag = false;
+            bool poprzedniSlash = false;
             ss = ss.Replace('\\', '/');
             while (i < ss.Length)
             {
                 if (ss[i] == '/')
                 {
-                    if (!flag)
+                    if (!poprzedniSlash)
                     {
-                        flag = true;
+                        poprzedniSlash = true;
                         i++;
                     }
                     else
@@ -81,7 +81,7 @@ namespace dorbenor.kwestionariusze.Model
                 }
                 else
                 {
-                    flag = false;
+                    poprzedniSlash = false;
                     i++;
                 }
             }
@@ -98,38 +98,38 @@ namespace dorbenor.kwestionariusze.Model
             {
                 return null;
             }
-            string text = "";
-            foreach (string text2 in (IEnumerable)numeracja)
+            string wynik = "";
+            foreach (string skladnik in (IEnumerable)numeracja)
             {
-                string text3 = "";
-                if (text2 != "")
+                string czesc = "";
+                if (skladnik != "")
                 {
-                    if (text2[0] == '*')
+                    if (skladnik[0] == '*')
                     {
-                        text3 = "*";
+                        czesc = "*";
                     }
                     else
                     {
                         // A part of the form "expr:n" evaluates expr on the document, and n sets
                         // the width applied to integer results.
-                        string[] array = text2.Split(':');
-                        object obj = Tools.Execute(wniosek, array[0]);
-                        text3 = ((obj == null) ? "" : obj.ToString());
-                        if (array.Length > 1 && text3 != "" && obj is int)
+                        string[] array = skladnik.Split(':');
+                        object wartosc = Tools.Execute(wniosek, array[0]);
+                        czesc = ((wartosc == null) ? "" : wartosc.ToString());
+                        if (array.Length > 1 && czesc != "" && wartosc is int)
                         {
-                            int num = int.Parse(array[1]);
+                            int szerokosc = int.Parse(array[1]);
                             // Integers are left-padded with zeros or cut to their last n digits,
                             // so 7 with width 3 gives "007" and 12345 gives "345".
-                            text3 = ((text3.Length <= num) ? text3.PadLeft(num, '0') : text3.Substring(text3.Length - num, num));
+                            czesc = ((czesc.Length <= szerokosc) ? czesc.PadLeft(szerokosc, '0') : czesc.Substring(czesc.Length - szerokosc, szerokosc));
                         }
                     }
                 }
-                if (!(text3 == ""))
+                if (!(czesc == ""))
                 {
-                    text = ((text != "") ? (text + "/" + text3) : text3);
+                    wynik = ((wynik != "") ? (wynik + "/" + czesc) : czesc);
                 }
             }
-            return text;
+            return wynik;
         }
     }
 }

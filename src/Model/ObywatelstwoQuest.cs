@@ -229,15 +229,15 @@ namespace dorbenor.kwestionariusze.Model
                 // either of the two root types.
                 if (this.Parent.Root is ZmianaDanych && this.NumerPodatnika == "" && this.ZmianaDanych.InnyTypDok == KodRodzajuDokumentu.Paszport)
                 {
-                  string Oswiadczenie = this.ZmianaDanych.NumerInnyDok;
+                  string numerDokumentu = this.ZmianaDanych.NumerInnyDok;
 
-                  this.NumerPodatnika = Oswiadczenie;
+                  this.NumerPodatnika = numerDokumentu;
                 }
                 if (this.Parent.Root is OswiadczenieZlec && this.NumerPodatnika == "" && this.OswiadczenieZlec.InnyTypDok == KodRodzajuDokumentu.Paszport)
                 {
-                  string Oswiadczenie = this.OswiadczenieZlec.NumerInnyDok;
+                  string numerDokumentu = this.OswiadczenieZlec.NumerInnyDok;
 
-                  this.NumerPodatnika = Oswiadczenie;
+                  this.NumerPodatnika = numerDokumentu;
                 }
                 break;
             }

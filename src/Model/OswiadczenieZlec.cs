@@ -64,11 +64,11 @@ namespace dorbenor.kwestionariusze.Model
             {
                 throw new Exception("Brak definicji wniosku");
             }
-            var s = new OswiadczenieZlec(def, pracownik);
-            kwe.OswiadczeniaZlec.AddRow(s);
+            var oswiadczenie = new OswiadczenieZlec(def, pracownik);
+            kwe.OswiadczeniaZlec.AddRow(oswiadczenie);
             // WFWorkflow is assigned after AddRow, once the row is attached to the table.
-            s.WFWorkflow = workflow;
-            return s;
+            oswiadczenie.WFWorkflow = workflow;
+            return oswiadczenie;
         }
 
         public SubTable Attachments => base.Attachments;

@@ -86,12 +86,12 @@ namespace dorbenor.kwestionariusze.Model
             if (wniosek == null)
                 return true;
 
-            dorbenor.kwestionariusze.core.Model.PowiadomienieKwest powiadomieniekwestionariusze = GetPowiadomienie(wniosek, krok, odbiorca);
-            if (powiadomieniekwestionariusze == null)
+            dorbenor.kwestionariusze.core.Model.PowiadomienieKwest powiadomienie = GetPowiadomienie(wniosek, krok, odbiorca);
+            if (powiadomienie == null)
                 return true;
 
             // A blocked notification definition suppresses sending.
-            if (powiadomieniekwestionariusze.Zablokowana)
+            if (powiadomienie.Zablokowana)
                 return true;
 
             switch (odbiorca)
@@ -105,7 +105,7 @@ namespace dorbenor.kwestionariusze.Model
                         return true;
                     break;
                 case OperatorKwestWorkflow.SpecjalistaHR:
-                    if (powiadomieniekwestionariusze.AdresEmailHr == "")
+                    if (powiadomienie.AdresEmailHr == "")
                         return true;
                     break;
                 case OperatorKwestWorkflow.Kierownik:
@@ -167,21 +167,21 @@ namespace dorbenor.kwestionariusze.Model
             IKwestionariusz wniosek = (IKwestionariusz)WFWorkflowExtensions.WgWFWorkflow(workflow);
             if (wniosek == null)
                 return;
-            dorbenor.kwestionariusze.core.Model.PowiadomienieKwest powiadomienieKwestionariuszw = GetPowiadomienie(wniosek, krok, odbiorca);
-            if (powiadomienieKwestionariuszw == null)
+            dorbenor.kwestionariusze.core.Model.PowiadomienieKwest powiadomienie = GetPowiadomienie(wniosek, krok, odbiorca);
+            if (powiadomienie == null)
                 return;
 
             // With no subject template, the subject falls back to "step - recipient".
-            args.Subject = string.IsNullOrEmpty(powiadomienieKwestionariuszw.Temat) ?
-              $"{powiadomienieKwestionariuszw.Krok} - {powiadomienieKwestionariuszw.Operator}" : PathDescriptorInfo.Format(powiadomienieKwestionariuszw.Temat, wniosek);
-            args.Body = PathDescriptorInfo.Format(powiadomienieKwestionariuszw.Tresc, wniosek);
+            args.Subject = string.IsNullOrEmpty(powiadomienie.Temat) ?
+              $"{powiadomienie.Krok} - {powiadomienie.Operator}" : PathDescriptorInfo.Format(powiadomienie.Temat, wniosek);
+            args.Body = PathDescriptorInfo.Format(powiadomienie.Tresc, wniosek);
             switch (odbiorca)
             {
                 case OperatorKwestWorkflow.Pracownik:
                     args.To = wniosek.Pracownik.EMAIL;
                     break;
                 case OperatorKwestWorkflow.SpecjalistaHR:
-                    args.To = powiadomienieKwestionariuszw.AdresEmailHr;
+                    args.To = powiadomienie.AdresEmailHr;
                     break;
                 case OperatorKwestWorkflow.Kierownik:
                     Pracownik kierownik = StrukturaWniosek.DomyslnyKierownik(wniosek.Pracownik, TypStruktury.Wynagrodzeniowa);
@@ -191,11 +191,11 @@ namespace dorbenor.kwestionariusze.Model
                     break;
             }
 
-            if (!powiadomienieKwestionariuszw.CzyZalacznikPdf)
+            if (!powiadomienie.CzyZalacznikPdf)
                 return;
 
             BusinessModule module = BusinessModule.GetInstance(wniosek.Session);
-            foreach (Attachment attachment in powiadomienieKwestionariuszw.Attachments)
+            foreach (Attachment attachment in powiadomienie.Attachments)
             {
                 // Skips generation once the form already has a PDF named after the employee code,
                 // so repeated notifications do not attach it again.

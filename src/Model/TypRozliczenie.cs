@@ -137,15 +137,15 @@ namespace dorbenor.kwestionariusze.Model
 				Date dzienAktualizacji = dorbenor.kwestionariusze.Utils.Tools.WyznaczDzienAktualizacjiP(this.Data);
 
 				PracHistoria pracHistoria = null;
-				PracHistoria wSql = Pracownik[dzienAktualizacji];
+				PracHistoria pracHistoriaWDniu = Pracownik[dzienAktualizacji];
 
 				// An existing history record is reused only if it starts exactly on the update
 				// day; otherwise a new record is split off from that day.
-				if (wSql != null)
+				if (pracHistoriaWDniu != null)
 				{
-					if (wSql.Aktualnosc.From == dzienAktualizacji)
+					if (pracHistoriaWDniu.Aktualnosc.From == dzienAktualizacji)
 					{
-						pracHistoria = wSql;
+						pracHistoria = pracHistoriaWDniu;
 					}
 				}
 

@@ -124,35 +124,35 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         public UIElement GetFiltersWorker()
         {
-            Context cx = Context.Empty.Clone(Session);
-            this.ZasFilter = new ZasFilter(cx.Login, this);
+            Context context = Context.Empty.Clone(Session);
+            this.ZasFilter = new ZasFilter(context.Login, this);
 
-            var se = new StackContainer();
+            var stackContainer = new StackContainer();
             int num = 0;
 
             var rowContainer = new RowContainer();
             rowContainer.DataContext = "{ZasFilter}";
-            var ccA = new CommandElement();
-            ccA.Name = "Command" + num;
-            ccA.CaptionHtml = "Dodaj załącznik";
-            ccA.MethodName = "Go";
-            ccA.Width = "60";
-            rowContainer.Elements.Add(ccA);
+            var commandElement = new CommandElement();
+            commandElement.Name = "Command" + num;
+            commandElement.CaptionHtml = "Dodaj załącznik";
+            commandElement.MethodName = "Go";
+            commandElement.Width = "60";
+            rowContainer.Elements.Add(commandElement);
             // The 1x1 Data field is tied to the command through TagInfo "AttachTo:Command0", so a
             // file picked there goes to ZasFilter.FieldUpdated.
             if (!ZasFilter.DisableFilePreselection)
             {
-                var ccB = new FieldElement();
-                ccB.CaptionHtml = "";
-                ccB.EditValue = "{Data}";
-                ccB.TagInfo = "AttachTo:Command" + num;
-                ccB.Width = "1";
-                ccB.Height = "1";
-                rowContainer.Elements.Add(ccB);
+                var fieldElement = new FieldElement();
+                fieldElement.CaptionHtml = "";
+                fieldElement.EditValue = "{Data}";
+                fieldElement.TagInfo = "AttachTo:Command" + num;
+                fieldElement.Width = "1";
+                fieldElement.Height = "1";
+                rowContainer.Elements.Add(fieldElement);
             }
-            se.Elements.Add(rowContainer);
+            stackContainer.Elements.Add(rowContainer);
 
-            return se;
+            return stackContainer;
         }
 
         #region Actions

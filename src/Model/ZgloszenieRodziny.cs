@@ -59,16 +59,16 @@ namespace dorbenor.kwestionariusze.Model
             KwestionariuszModuleModule mod = KwestionariuszModuleModule.GetInstance(workflow.Session);
 
             var lista_typDefWniosku = dorbenor.kwestionariusze.core.Model.StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session).DefKwestionary;
-            DefKwestionariusza definicojaKwestionariusza = lista_typDefWniosku.WgDefWfWorkflow[workflow.WorkflowDefinition];
+            DefKwestionariusza definicjaKwestionariusza = lista_typDefWniosku.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
 
-            if (definicojaKwestionariusza == null)
+            if (definicjaKwestionariusza == null)
             {
                 throw new Exception("Brak definicji wniosku");
             }
 
             // The row is added to the table before the workflow link is set.
-            var newKwestionariusz = new ZgloszenieRodziny(definicojaKwestionariusza, pracownik);
+            var newKwestionariusz = new ZgloszenieRodziny(definicjaKwestionariusza, pracownik);
             mod.ZgloszeniaRodz.AddRow(newKwestionariusz);
 
             //define link

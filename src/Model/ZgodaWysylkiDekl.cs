@@ -42,7 +42,7 @@ namespace dorbenor.kwestionariusze.Model
 
         public static IRow Generuj(WFWorkflow workflow,Pracownik pracownik)
         {
-             KwestionariuszModuleModule columnObj = KwestionariuszModuleModule.GetInstance(workflow.Session);  
+             KwestionariuszModuleModule modul = KwestionariuszModuleModule.GetInstance(workflow.Session);  
              KwestionariuszCoreModule kwestionariuszCore = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session);
             // The form definition is found by the workflow's definition; without one, no form can
             // be created for this workflow.
@@ -52,7 +52,7 @@ namespace dorbenor.kwestionariusze.Model
             throw new Exception("Brak definicji wniosku");
         }
                     ZgodaWysylkiDekl deklaracja = new ZgodaWysylkiDekl(def, pracownik);
-                     columnObj.ZgodyWysylkiDekl.AddRow(deklaracja);
+                     modul.ZgodyWysylkiDekl.AddRow(deklaracja);
         // The workflow link is set only after AddRow, so the row already belongs to the table when
         // the link is stored.
         deklaracja.WFWorkflow = workflow;
@@ -125,8 +125,8 @@ namespace dorbenor.kwestionariusze.Model
         public string ArtykulZgodaWysylkaMaila
         {
             get {
-                string linkLink = KwestionaConfig.GetKwestionaConfig(this.Session).LinkArtykolZgodaWysylkiDekl;
-                return "<a href=\"" + linkLink + "\" >article</a>" ;
+                string link = KwestionaConfig.GetKwestionaConfig(this.Session).LinkArtykolZgodaWysylkiDekl;
+                return "<a href=\"" + link + "\" >article</a>" ;
                 }
         }
     #region KwestionariuszInterface
@@ -203,15 +203,15 @@ namespace dorbenor.kwestionariusze.Model
                 {
                     // The employee's history record is taken as of the form's Data, so the contact
                     // is attached to the record valid on the form date, not today.
-                    PracHistoria pracownikLocal  = this.Pracownik[this.Data];
-                     CoreModule core = CoreModule.GetInstance(pracownikLocal.Session);
+                    PracHistoria pracHistoria  = this.Pracownik[this.Data];
+                     CoreModule core = CoreModule.GetInstance(pracHistoria.Session);
 
                      // The contact kind is looked up by its exact display name; if no kind carries
                      // this name, rodzaj is null and the lookup and add below use a null kind.
                      RodzajKontaktu rodzaj = core.RodzajeKontaktow.WgNazwa["Prywatny adres e-mail"];
                     
                     //Usuń wszystkie, aby nie było dublowanie
-                   foreach (var del in core.DaneKnt.WgHost[pracownikLocal,rodzaj].Where(d => d.Domyslny == true))
+                   foreach (var del in core.DaneKnt.WgHost[pracHistoria,rodzaj].Where(d => d.Domyslny == true))
                    {
                         // Only default entries of this kind are removed, so non-default private
                         // addresses stay; this keeps at most one default private address after the
@@ -223,15 +223,15 @@ namespace dorbenor.kwestionariusze.Model
                     if(Zgoda == true)
                     {
                          //i dodaj nowy
-                        DaneKontaktowe add = new DaneKontaktowe();
-                        core.DaneKnt.AddRow(add);
-                        add.Host = pracownikLocal;
-                        add.Rodzaj = rodzaj;
+                        DaneKontaktowe nowyKontakt = new DaneKontaktowe();
+                        core.DaneKnt.AddRow(nowyKontakt);
+                        nowyKontakt.Host = pracHistoria;
+                        nowyKontakt.Rodzaj = rodzaj;
                         // PrywatnyEmail is copied as is; an empty address is still saved as the
                         // default contact.
-                        add.Kontakt = this.PrywatnyEmail;
-                        add.Domyslny = true;
-                        add.Opis ="Kontakt dodany przez kwestionariusz w celu wysyłki deklaracji PIT11/IMIR";
+                        nowyKontakt.Kontakt = this.PrywatnyEmail;
+                        nowyKontakt.Domyslny = true;
+                        nowyKontakt.Opis ="Kontakt dodany przez kwestionariusz w celu wysyłki deklaracji PIT11/IMIR";
                     }
                     
 

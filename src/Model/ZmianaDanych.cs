@@ -68,10 +68,10 @@ namespace dorbenor.kwestionariusze.Model
     {
       // Throws when the workflow has no form definition; a definition with an unknown change type
       // yields null.
-      DefKwestionariusza row = workflow.Session.GetKwestionariuszCore().DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
-      if (row == null)
+      DefKwestionariusza definicja = workflow.Session.GetKwestionariuszCore().DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
+      if (definicja == null)
         throw new Exception("Brak definicji wniosku");
-      switch (row.TypZmianyDanych)
+      switch (definicja.TypZmianyDanych)
       {
         case TypZmianyDanych.WszystkieDane:
           return (IRow) dorbenor.kwestionariusze.Model.ZmianaDanychWszystkieDane.ZmianaDanychGeneruj(workflow, pracownik);

@@ -27,7 +27,7 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         public static IRow ZmianaDanychGeneruj(WFWorkflow workflow, Pracownik pracownik)
         {
-            KwestionariuszModuleModule tablekwestionariusz = KwestionariuszModuleModule.GetInstance(workflow.Session);
+            KwestionariuszModuleModule modul = KwestionariuszModuleModule.GetInstance(workflow.Session);
 
             DefKwestionariusza def = workflow.Session.GetKwestionariuszCore().DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
@@ -39,7 +39,7 @@ namespace dorbenor.kwestionariusze.Model
             ZmianaDanychOgraniczoneDane zmianydanychograniczone = new ZmianaDanychOgraniczoneDane(def, pracownik);
             // The row is added to the table before WFWorkflow is set, so the link is assigned on a
             // row that already belongs to the session.
-            tablekwestionariusz.ZmianyDanych.AddRow(zmianydanychograniczone);
+            modul.ZmianyDanych.AddRow(zmianydanychograniczone);
             zmianydanychograniczone.WFWorkflow = workflow;
 
             return zmianydanychograniczone;

@@ -27,7 +27,7 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         public static IRow ZmianaDanychGeneruj(WFWorkflow workflow, Pracownik pracownik)
         {
-            KwestionariuszModuleModule tablekwestionariusz = KwestionariuszModuleModule.GetInstance(workflow.Session);
+            KwestionariuszModuleModule modul = KwestionariuszModuleModule.GetInstance(workflow.Session);
 
             DefKwestionariusza def = workflow.Session.GetKwestionariuszCore().DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
@@ -37,7 +37,7 @@ namespace dorbenor.kwestionariusze.Model
             }
 
             ZmianaDanychWszystkieDane zmianydanychogolne = new ZmianaDanychWszystkieDane(def, pracownik);
-            tablekwestionariusz.ZmianyDanych.AddRow(zmianydanychogolne);
+            modul.ZmianyDanych.AddRow(zmianydanychogolne);
             zmianydanychogolne.WFWorkflow = workflow;
 
             return zmianydanychogolne;
