@@ -23,7 +23,7 @@ public class SentDeklaracjaHelper
 	{
 		foreach (Soneta.Business.Db.Attachment attachment in ((GuidedRow)deklaracja).Attachments)
 		{
-			((Row)(object)attachment).Delete();
+			attachment.Delete();
 		}
 	}
 
@@ -33,12 +33,12 @@ public class SentDeklaracjaHelper
 	/// </summary>
 	public static string GetNameAttachment(Soneta.Deklaracje.Deklaracja deklaracja)
 	{
-		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
-		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
+		Pracownik pracownik = (Pracownik)deklaracja.Podmiot;
+		if (deklaracja.Typ == TypDeklaracji.PIT11)
 		{
 			return $"{pracownik.Kod}_PIT11_{deklaracja.Rok}.pdf";
 		}
-		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
+		if (deklaracja.Typ == TypDeklaracji.IMIR)
 		{
 			return $"{pracownik.Kod}_ZUS IMIR_{deklaracja.Rok}.pdf";
 		}
@@ -52,16 +52,16 @@ public class SentDeklaracjaHelper
 	/// </summary>
 	public static string GetEncrypt(Soneta.Deklaracje.Deklaracja deklaracja, out SposobHaslowania sposobHaslowania)
 	{
-		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
-		if (((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL != "")
+		Pracownik pracownik = (Pracownik)deklaracja.Podmiot;
+		if (pracownik[deklaracja.Data].PESEL != "")
 		{
 			sposobHaslowania = SposobHaslowania.Pesel;
-			return ((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL;
+			return pracownik[deklaracja.Data].PESEL;
 		}
-		if (((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer != "")
+		if (pracownik[deklaracja.Data].Dokument.SeriaNumer != "")
 		{
 			sposobHaslowania = SposobHaslowania.SeriaNumer;
-			return ((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer;
+			return pracownik[deklaracja.Data].Dokument.SeriaNumer;
 		}
 		sposobHaslowania = SposobHaslowania.Tajne;
 		return "<FALLBACK_PASSWORD>";
@@ -73,12 +73,12 @@ public class SentDeklaracjaHelper
 	/// </summary>
 	public static bool JestPeselNumerSeria(Soneta.Deklaracje.Deklaracja deklaracja)
 	{
-		Pracownik pracownik = (Pracownik)(object)((DeklaracjaRow)deklaracja).Podmiot;
-		if (((PracHistoriaRow)pracownik[((DeklaracjaRow)deklaracja).Data]).PESEL != "")
+		Pracownik pracownik = (Pracownik)deklaracja.Podmiot;
+		if (pracownik[deklaracja.Data].PESEL != "")
 		{
 			return true;
 		}
-		if (((DokumentOsobyRow)pracownik[((DeklaracjaRow)deklaracja).Data].Dokument).SeriaNumer != "")
+		if (pracownik[deklaracja.Data].Dokument.SeriaNumer != "")
 		{
 			return true;
 		}
@@ -89,7 +89,7 @@ public class SentDeklaracjaHelper
 	{
 		using FileStream fileOutputStream = File.Create(Path.Combine(Path.GetTempPath(), "TEST_123.pdf"));
 		stream.Seek(0L, SeekOrigin.Begin);
-		CoreTools.StreamCopy(stream, (Stream)(object)fileOutputStream);
+		CoreTools.StreamCopy(stream, fileOutputStream);
 		fileOutputStream.Flush();
 	}
 
@@ -99,12 +99,12 @@ public class SentDeklaracjaHelper
 	/// </summary>
 	public static string GetNameRaport(Soneta.Deklaracje.Deklaracja deklaracja)
 	{
-		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
+		if (deklaracja.Typ == TypDeklaracji.PIT11)
 		{
-			string raport = ((DeklaracjaRow)deklaracja).Wersja.ToString().Substring(6, 2);
+			string raport = deklaracja.Wersja.ToString().Substring(6, 2);
 			return "pit_11_" + raport + ".aspx";
 		}
-		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
+		if (deklaracja.Typ == TypDeklaracji.IMIR)
 		{
 			return "rmua_dorbenor.aspx";
 		}
@@ -115,15 +115,14 @@ public class SentDeklaracjaHelper
 	{
 		// Copies only the first declaration attachment; FirstOrDefault gives null when there is
 		// none, and the next line then throws.
-		Soneta.Business.Db.Attachment sourceAttachment = Enumerable.FirstOrDefault(Enumerable.Cast<Soneta.Business.Db.Attachment>((System.Collections.IEnumerable)((GuidedRow)sentTextDeklar.SentDeklaracja.Deklaracja).Attachments));
-		Stream attachmentStream = ((AttachmentRow)sourceAttachment).SaveToStream();
+		Soneta.Business.Db.Attachment sourceAttachment = ((GuidedRow)sentTextDeklar.SentDeklaracja.Deklaracja).Attachments.Cast<Soneta.Business.Db.Attachment>().FirstOrDefault();
+		Stream attachmentStream = sourceAttachment.SaveToStream();
 		// The row must be added to the Attachments table before LoadFromStream fills its content.
-		Soneta.Business.Db.Attachment attachment = new Soneta.Business.Db.Attachment((GuidedRow)(object)sentTextDeklar, (AttachmentType)1);
-		((AttachmentRow)attachment).Name = ((AttachmentRow)sourceAttachment).Name;
-		Soneta.Business.Db.Attachment attachment2 = attachment;
-		((Table)BusinessModule.GetInstance((ISessionable)((Row)sentTextDeklar).Session).Attachments).AddRow((Row)(object)attachment2);
+		Soneta.Business.Db.Attachment attachment = new Soneta.Business.Db.Attachment(sentTextDeklar, AttachmentType.RP);
+		attachment.Name = sourceAttachment.Name;
+		BusinessModule.GetInstance(sentTextDeklar.Session).Attachments.AddRow(attachment);
 		// The stream is rewound because SaveToStream may leave its position at the end.
 		attachmentStream.Seek(0L, SeekOrigin.Begin);
-		attachment2.LoadFromStream(attachmentStream);
+		attachment.LoadFromStream(attachmentStream);
 	}
 }

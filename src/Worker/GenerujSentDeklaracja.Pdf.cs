@@ -49,9 +49,9 @@ namespace dorbenor.kwestionariusze.Worker
 
                 SentDeklaracjaHelper.ClearAttachment(_deklaracja);
                 // As in SentDeklaracjaHelper.CopyAttachment: the row is added before its content is loaded.
-                Attachment attachment = new Attachment((GuidedRow)(object)_deklaracja, (AttachmentType)1);
+                Attachment attachment = new Attachment(_deklaracja, AttachmentType.RP);
                 attachment.Name = nazwaPliku;
-                ((Table)BusinessModule.GetInstance(session).Attachments).AddRow((Row)(object)attachment);
+                BusinessModule.GetInstance(session).Attachments.AddRow(attachment);
                 pdf.Seek(0L, SeekOrigin.Begin);
                 attachment.LoadFromStream(pdf);
 

@@ -131,7 +131,7 @@ namespace dorbenor.kwestionariusze.Worker
 
                 wysMail.AddTo(email);
                 wysMail.AddSubject(_szablonEmail.Temat.Format(SentDeklaracja));
-                wysMail.AddBody((string)_szablonEmail.Tresc.Format(SentDeklaracja));
+                wysMail.AddBody(_szablonEmail.Tresc.Format(SentDeklaracja));
 
                 foreach (var item in SentDeklaracja.Deklaracja.Attachments)
                 {
@@ -175,7 +175,7 @@ namespace dorbenor.kwestionariusze.Worker
             var prac = SentDeklaracja.Pracownik[Date.Today];
             sentTxtDekl.Email = GetEmailFromKontakt(prac);
             sentTxtDekl.Temat = _szablonEmail.Temat.Format(SentDeklaracja);
-            sentTxtDekl.Tresc.Add((string)_szablonEmail.Tresc.Format(SentDeklaracja));
+            sentTxtDekl.Tresc.Add(_szablonEmail.Tresc.Format(SentDeklaracja));
 
             SentDeklaracjaHelper.CopyAttachment(sentTxtDekl);            
         }
