@@ -42,7 +42,7 @@ namespace dorbenor.kwestionariusze.Notifications
                     // typed by hand does not survive a change of account.
                     base.Od = (MemoText)MailHelper.RenderAddress(value.Nazwa);
                     if (!KontoPocztowe.NazwaNadawcy.IsNullOrEmpty())
-                        base.Od = base.Od = $"\"{(string)KontoPocztowe.NazwaNadawcy}\" {(string)Od}";
+                        base.Od = base.Od = $"\"{KontoPocztowe.NazwaNadawcy}\" {(string)Od}";
 
                     // The custom calculator is created again on each set. If the account has no
                     // algorithm, this call is skipped.
@@ -214,12 +214,9 @@ namespace dorbenor.kwestionariusze.Notifications
                 if (taskAttachment.Send)
 
                 {
-                    string TempTitle = taskAttachment.Name;
-
-                    Attachment saveAttachment;
-                    saveAttachment = new Attachment(this, AttachmentType.File)
+                    Attachment saveAttachment = new Attachment(this, AttachmentType.File)
                     {
-                        Name = TempTitle
+                        Name = taskAttachment.Name
                     };
 
                     // The row is added to the table before its content is loaded, so the

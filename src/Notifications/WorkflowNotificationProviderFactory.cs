@@ -32,7 +32,7 @@ public class WorkflowNotificationProviderFactory
 		{
 			throw new ArgumentException();
 		}
-		if (((OgólneLeaf)StaticsZadaniaModule.GetZadania(((ISessionable)template).Session).Config.Ogólne).WysylkaPowiadomienZKontOperatorow)
+		if (StaticsZadaniaModule.GetZadania(((ISessionable)template).Session).Config.Ogólne.WysylkaPowiadomienZKontOperatorow)
 		{
 			return new EmailNotificationProvider();
 		}
@@ -54,7 +54,7 @@ public class WorkflowNotificationProviderFactory
 		/// </summary>
 		private static IKwestionariusz GetWniosek(WFWorkflow workflow)
 		{
-			KwestionariuszModuleModule module = KwestionariuszModuleModule.GetInstance(((Row)workflow).Session);
+			KwestionariuszModuleModule module = KwestionariuszModuleModule.GetInstance(workflow.Session);
 			IKwestionariusz wniosek = null;
 			wniosek = module.DeklaracjeOpieki.WgWFWorkflow[workflow];
 			if (wniosek == null)
@@ -85,14 +85,14 @@ public class WorkflowNotificationProviderFactory
 			IKwestionariusz wniosek = GetWniosek(WFWorkflow);
 			if (wniosek != null)
 			{
-				SubTable<Soneta.Business.Db.Attachment> attachments = ((AttachmentTable)BusinessModule.GetInstance((ISessionable)((ISessionable)wniosek).Session).Attachments).WgParent[(IGuidedRow)wniosek];
-				if (Enumerable.Count<Soneta.Business.Db.Attachment>((IEnumerable<Soneta.Business.Db.Attachment>)attachments) == 1)
+				SubTable<Soneta.Business.Db.Attachment> attachments = BusinessModule.GetInstance(wniosek.Session).Attachments.WgParent[(IGuidedRow)wniosek];
+				if (attachments.Count() == 1)
 				{
 					foreach (Soneta.Business.Db.Attachment attachment in attachments)
 					{
-						if (((AttachmentRow)attachment).Send)
+						if (attachment.Send)
 						{
-							enovaMail.AddAttachment(((AttachmentRow)attachment).SaveToStream(), ((AttachmentRow)attachment).Name);
+							enovaMail.AddAttachment(attachment.SaveToStream(), attachment.Name);
 						}
 					}
 				}
@@ -108,11 +108,11 @@ public class WorkflowNotificationProviderFactory
 			// Recipients, subject and body are template paths resolved against parameters.Data; a
 			// template of any other type sends nothing.
 			EnovaMail mail = new EnovaMail(parameters.Session);
-			mail.AddTo(PathDescriptorInfo.Format((string)((SzablonEmailRow)szablon).DO, parameters.Data));
-			mail.AddToCC(PathDescriptorInfo.Format((string)((SzablonEmailRow)szablon).DW, parameters.Data));
-			mail.AddToBCC(PathDescriptorInfo.Format((string)((SzablonEmailRow)szablon).UDW, parameters.Data));
-			mail.AddSubject(PathDescriptorInfo.Format(((SzablonEmailRow)szablon).Temat, parameters.Data));
-			mail.AddBody(PathDescriptorInfo.Format((string)((SzablonEmailRow)szablon).Tresc, parameters.Data), true);
+			mail.AddTo(PathDescriptorInfo.Format((string)szablon.DO, parameters.Data));
+			mail.AddToCC(PathDescriptorInfo.Format((string)szablon.DW, parameters.Data));
+			mail.AddToBCC(PathDescriptorInfo.Format((string)szablon.UDW, parameters.Data));
+			mail.AddSubject(PathDescriptorInfo.Format(szablon.Temat, parameters.Data));
+			mail.AddBody(PathDescriptorInfo.Format((string)szablon.Tresc, parameters.Data), true);
 			CopyAttachments(mail);
 			mail.SendMail();
 		}
