@@ -52,9 +52,9 @@ namespace dorbenor.kwestionariusze.Model
     {
       // All three address rows are created up front so the address getters below normally find
       // them and do not open their own transactions.
-      CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Zameldowania));
-      CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Zamieszkania));
-      CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Korespondencyjnego));
+      CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Zameldowania));
+      CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Zamieszkania));
+      CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Korespondencyjnego));
       this.Data = Date.Now;
       // Copying needs Data set first, because the employee's history row is looked up by that
       // date.
@@ -74,11 +74,11 @@ namespace dorbenor.kwestionariusze.Model
       switch (definicja.TypZmianyDanych)
       {
         case TypZmianyDanych.WszystkieDane:
-          return (IRow) dorbenor.kwestionariusze.Model.ZmianaDanychWszystkieDane.ZmianaDanychGeneruj(workflow, pracownik);
+          return dorbenor.kwestionariusze.Model.ZmianaDanychWszystkieDane.ZmianaDanychGeneruj(workflow, pracownik);
         case TypZmianyDanych.OgraniczoneDane:
-          return (IRow) dorbenor.kwestionariusze.Model.ZmianaDanychOgraniczoneDane.ZmianaDanychGeneruj(workflow, pracownik);
+          return dorbenor.kwestionariusze.Model.ZmianaDanychOgraniczoneDane.ZmianaDanychGeneruj(workflow, pracownik);
         default:
-          return (IRow) null;
+          return null;
       }
     }
 
@@ -140,15 +140,15 @@ namespace dorbenor.kwestionariusze.Model
       {
         // A missing address row is created on demand in its own committed transaction, so reading
         // this property can write to the database.
-        if (CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Zameldowania] == null)
+        if (CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Zameldowania] == null)
         {
           using (ITransaction transaction = this.Session.Logout(true))
           {
-            CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Zameldowania));
+            CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Zameldowania));
             transaction.Commit();
           }
         }
-        return CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Zameldowania].Adres;
+        return CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Zameldowania].Adres;
       }
     }
 
@@ -156,15 +156,15 @@ namespace dorbenor.kwestionariusze.Model
     {
       get
       {
-        if (CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Zamieszkania] == null)
+        if (CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Zamieszkania] == null)
         {
           using (ITransaction transaction = this.Session.Logout(true))
           {
-            CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Zamieszkania));
+            CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Zamieszkania));
             transaction.Commit();
           }
         }
-        return CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Zamieszkania].Adres;
+        return CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Zamieszkania].Adres;
       }
     }
 
@@ -174,15 +174,15 @@ namespace dorbenor.kwestionariusze.Model
     {
       get
       {
-        if (CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Korespondencyjnego] == null)
+        if (CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Korespondencyjnego] == null)
         {
           using (ITransaction transaction = this.Session.Logout(true))
           {
-            CoreModule.GetInstance(this).Adresy.AddRow((Row) new AdresExt((IAdresHost) this, RodzajAdresu.Korespondencyjnego));
+            CoreModule.GetInstance(this).Adresy.AddRow(new AdresExt(this, RodzajAdresu.Korespondencyjnego));
             transaction.Commit();
           }
         }
-        return CoreModule.GetInstance(this).Adresy.WgHost[(IAdresHost) this, RodzajAdresu.Korespondencyjnego].Adres;
+        return CoreModule.GetInstance(this).Adresy.WgHost[this, RodzajAdresu.Korespondencyjnego].Adres;
       }
     }
 
@@ -190,7 +190,7 @@ namespace dorbenor.kwestionariusze.Model
 
     public object GetListKrajJegoWyd()
     {
-      return (object) CoreModule.GetInstance(this).KrajeTbl.WgNazwa.Select<KrajTbl, string>((Func<KrajTbl, string>) (kt => kt.Kod2)).ToArray<string>();
+      return CoreModule.GetInstance(this).KrajeTbl.WgNazwa.Select(kt => kt.Kod2).ToArray();
     }
 
     [Caption("Narodowy Fundusz Zdrowia")]
@@ -200,7 +200,7 @@ namespace dorbenor.kwestionariusze.Model
       {
         // A missing history row gives null; so does a code that is not in the list.
         OddziałNFZ[] dataSource = (OddziałNFZ[]) this.Pracownik[this.Data]?.OddzialNFZ.GetListOddział().DataSource;
-        return dataSource != null ? ((IEnumerable<OddziałNFZ>) dataSource).FirstOrDefault<OddziałNFZ>((Func<OddziałNFZ, bool>) (x => x.Kod == this.NFZ)) : (OddziałNFZ) null;
+        return dataSource != null ? dataSource.FirstOrDefault(x => x.Kod == this.NFZ) : null;
       }
       // Assigning null throws, because the code is read from the value without a check.
       set => this.NFZ = value.Kod;
@@ -211,14 +211,14 @@ namespace dorbenor.kwestionariusze.Model
       List<OddziałNFZ> oddziałNfzList = new List<OddziałNFZ>();
       PracHistoria pracHistoria = this.Pracownik[this.Data];
       if (pracHistoria == null)
-        return (object) oddziałNfzList;
+        return oddziałNfzList;
       foreach (OddziałNFZ oddziałNfz in (OddziałNFZ[]) pracHistoria.OddzialNFZ.GetListOddział().DataSource)
       {
         // The "17B" branch is kept out of the choices offered on the form.
         if (oddziałNfz.Kod != "17B")
           oddziałNfzList.Add(oddziałNfz);
       }
-      return (object) new EnumerableItem("", (System.Collections.IEnumerable) oddziałNfzList, new string[2]
+      return new EnumerableItem("", oddziałNfzList, new string[2]
       {
         "Kod",
         "Nazwa"
@@ -230,8 +230,8 @@ namespace dorbenor.kwestionariusze.Model
 
     public object GetListPrzyczynaAkt()
     {
-      PrzyczynaAkt[] array = ((IEnumerable<PrzyczynaDef>) this.Session.GetKwestionariuszCore().PrzyczynyDef.WgDefinicja[this.Definicja]).Select<PrzyczynaDef, PrzyczynaAkt>((Func<PrzyczynaDef, PrzyczynaAkt>) (x => x.PrzyczynaAkt)).ToArray<PrzyczynaAkt>();
-      return (object) new EnumerableItem("", (System.Collections.IEnumerable) array, new string[1]
+      PrzyczynaAkt[] array = this.Session.GetKwestionariuszCore().PrzyczynyDef.WgDefinicja[this.Definicja].Select(x => x.PrzyczynaAkt).ToArray();
+      return new EnumerableItem("", array, new string[1]
       {
         "NazwaV"
       })
@@ -313,7 +313,7 @@ namespace dorbenor.kwestionariusze.Model
         };
         // The caption depends on whether the registered address is shown and on the employee's UI
         // culture; any culture other than pl-PL gets English.
-        return !this.Definicja.NiewidocznyAdresZameldowania ? (((WebUserInfoWorker) userInfoWorker).UICulture.Name == "pl-PL" ? "Adres zamieszkania jeśli inny niż powyżej" : "Residence address if different than above") : (((WebUserInfoWorker) userInfoWorker).UICulture.Name == "pl-PL" ? "Adres zamieszkania" : "Residence address");
+        return !this.Definicja.NiewidocznyAdresZameldowania ? (userInfoWorker.UICulture.Name == "pl-PL" ? "Adres zamieszkania jeśli inny niż powyżej" : "Residence address if different than above") : (userInfoWorker.UICulture.Name == "pl-PL" ? "Adres zamieszkania" : "Residence address");
       }
     }
 
@@ -454,7 +454,7 @@ namespace dorbenor.kwestionariusze.Model
             // PracHistorie table before the reason is set, so the reason is stored on a row the
             // session tracks.
             ph = this.Pracownik.Historia.Update(dataAkt);
-            KadryModule.GetInstance(this.Session).PracHistorie.AddRow((Row)ph);
+            KadryModule.GetInstance(this.Session).PracHistorie.AddRow(ph);
             ((IUpdateReason)ph).UpdateReason = PrzyczynaAkt.Nazwa;
           }
         }
@@ -468,7 +468,7 @@ namespace dorbenor.kwestionariusze.Model
         // Every history row that starts after the chosen one is overwritten with the same form
         // data, so an approved change is not hidden by a later dated record. Rows starting on or
         // before the chosen date, other than the chosen one, stay untouched.
-        foreach (PracHistoria x in ((IEnumerable<PracHistoria>)this.Pracownik.Historia).Where<PracHistoria>((Func<PracHistoria, bool>)(x => x.Aktualnosc.From > ph.Aktualnosc.From)))
+        foreach (PracHistoria x in this.Pracownik.Historia.Where(x => x.Aktualnosc.From > ph.Aktualnosc.From))
         {
           this.Aktualizuj(x);
           t.Commit();
@@ -567,7 +567,6 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         public bool CzyAktualizacja()
         {
-            bool czyAktualizacja = false;
             Date dt = Tools.WyznaczDzienAktualizacji(Data);
             var ph = Pracownik[dt];
             if (Nazwisko != ph.Nazwisko)
@@ -602,7 +601,7 @@ namespace dorbenor.kwestionariusze.Model
                 return true;
             else if(Obywatelstwo.NumerPodatnika != ph.Obywatelstwo.NumerPodatnika)
                 return true;
-            return czyAktualizacja;
+            return false;
 
         }
         #region Implementacja Interfejsu IKwestionariuszOdrzucenie
