@@ -131,14 +131,13 @@ namespace dorbenor.kwestionariusze.Model
             base.KodKrajuDokumentu = value;
             if (this.KodKrajuDokumentu == "")
               return;
-            string str1 = Adres.NazwaKraju(this.KodKrajuDokumentu, (Soneta.Business.ISessionable) this);
-            if (str1 == "")
+            string nazwaKraju = Adres.NazwaKraju(this.KodKrajuDokumentu, this);
+            if (nazwaKraju == "")
               return;
-            string str2 = str1;
             // A country name is cut to 26 characters before it is stored.
-            if (str2.Length > 26)
-              str2 = str2.Substring(0, 26);
-            base.KrajDokumentu = str2;
+            if (nazwaKraju.Length > KrajDokumentuLength)
+              nazwaKraju = nazwaKraju.Substring(0, KrajDokumentuLength);
+            base.KrajDokumentu = nazwaKraju;
           }
         }
 
@@ -154,15 +153,14 @@ namespace dorbenor.kwestionariusze.Model
             base.KrajDokumentu = value;
             if (this.KrajDokumentu == "")
               return;
-            string str1 = Adres.KodKrajuWgNazwy(this.KrajDokumentu, (Soneta.Business.ISessionable) this);
-            if (str1 == "")
+            string kodKraju = Adres.KodKrajuWgNazwy(this.KrajDokumentu, this);
+            if (kodKraju == "")
               return;
-            string str2 = str1;
             // A looked-up code is cut to two characters. Each setter assigns the base field of the
             // other, so the pair never calls back into itself.
-            if (str2.Length > 2)
-              str2 = str2.Substring(0, 2);
-            base.KodKrajuDokumentu = str2;
+            if (kodKraju.Length > KodKrajuDokumentuLength)
+              kodKraju = kodKraju.Substring(0, KodKrajuDokumentuLength);
+            base.KodKrajuDokumentu = kodKraju;
           }
         }
 
@@ -200,7 +198,7 @@ namespace dorbenor.kwestionariusze.Model
           set
           {
             if (this.DataZmiany == Date.Empty)
-              throw new Soneta.Business.ReadOnlyException((Soneta.Business.IRow) this, (object) this.PodstawaPrawnaZmiany);
+              throw new Soneta.Business.ReadOnlyException(this, this.PodstawaPrawnaZmiany);
             base.PodstawaPrawnaZmiany = value;
           }
         }
