@@ -21,22 +21,22 @@ public class DataUr_PDA_Veryfik : RowVerifier
 	public override VerifierType Type => VerifierType.Error;
 
 	public DataUr_PDA_Veryfik(IKwestionariusz row)
-		: base((IRow)row)
+		: base(row)
 	{
 		kwestionariusz = row;
 	}
 
 	protected override bool IsAccept(object data, string property, VerifierAction action)
 	{
-		return data == (object)base.Row;
+		return data == base.Row;
 	}
 
 	protected override bool IsValid()
 	{
-		ZmianaDanych zd = (ZmianaDanych)(object)kwestionariusz;
+		ZmianaDanych zd = (ZmianaDanych)kwestionariusz;
 		// The check applies only when the definition's RequiredPDA is false, so a definition with
 		// RequiredPDA set skips it.
-		if (!((KwestionariuszCoreModule.DefKwestionariuszaRow)zd.Definicja).RequiredPDA && zd.Urodzony == Soneta.Types.Date.Empty)
+		if (!zd.Definicja.RequiredPDA && zd.Urodzony == Soneta.Types.Date.Empty)
 		{
 			return false;
 		}

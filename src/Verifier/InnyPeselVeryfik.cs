@@ -19,7 +19,7 @@ namespace dorbenor.kwestionariusze.Verifier
         /// <summary>
         /// Bound to the PESEL column, so the message is shown against that field.
         /// </summary>
-        public InnyPeselVeryfik(IKwestionariusz row) : base((IRow)row, "PESEL")
+        public InnyPeselVeryfik(IKwestionariusz row) : base(row, "PESEL")
         {
 
         }

@@ -22,21 +22,21 @@ public class NFZ_PDA_Veryfik : RowVerifier
 	public override VerifierType Type => VerifierType.Error;
 
 	public NFZ_PDA_Veryfik(IKwestionariusz row)
-		: base((IRow)row)
+		: base(row)
 	{
 		kwestionariusz = row;
 	}
 
 	protected override bool IsAccept(object data, string property, VerifierAction action)
 	{
-		return data == (object)base.Row;
+		return data == base.Row;
 	}
 
 	protected override bool IsValid()
 	{
-		ZmianaDanych zd = (ZmianaDanych)(object)kwestionariusz;
+		ZmianaDanych zd = (ZmianaDanych)kwestionariusz;
 		// The check applies only when RequiredPDA is false; an empty string counts as missing.
-		if (!((KwestionariuszCoreModule.DefKwestionariuszaRow)zd.Definicja).RequiredPDA && zd.NFZ == "")
+		if (!zd.Definicja.RequiredPDA && zd.NFZ == "")
 		{
 			return false;
 		}

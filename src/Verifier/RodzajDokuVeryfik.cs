@@ -36,7 +36,7 @@ public class RodzajDokuVeryfik : RowVerifier
 	{
 		if (data == base.Row)
 		{
-			return property == "RodzajNumeruPodatnika";
+			return property == PropName;
 		}
 		return false;
 	}

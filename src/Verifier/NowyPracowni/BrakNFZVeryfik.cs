@@ -21,7 +21,7 @@ public class BrakNFZVeryfik : RowVerifier
 	public override VerifierType Type => VerifierType.Error;
 
 	public BrakNFZVeryfik(IKwestionariusz row)
-		: base((IRow)row)
+		: base(row)
 	{
 		kwestionariusz = row;
 	}
@@ -30,7 +30,7 @@ public class BrakNFZVeryfik : RowVerifier
 	{
 		if (data == base.Row)
 		{
-			return property == "NFZ";
+			return property == PropName;
 		}
 		return false;
 	}

@@ -21,7 +21,7 @@ public class BrakUSVeryfik : RowVerifier
 	public override VerifierType Type => VerifierType.Error;
 
 	public BrakUSVeryfik(IKwestionariusz row)
-		: base((IRow)row)
+		: base(row)
 	{
 		kwestionariusz = row;
 	}
@@ -30,7 +30,7 @@ public class BrakUSVeryfik : RowVerifier
 	{
 		if (data == base.Row)
 		{
-			return property == "US";
+			return property == PropName;
 		}
 		return false;
 	}
