@@ -318,8 +318,8 @@ namespace dorbenor.kwestionariusze.Model
                 {
                     // Rola must parse as a Guid and match an existing configuration node,
                     // otherwise this throws.
-                    var cfgNode = (CfgNode)this.Session.Get<BusinessModule>().CfgNodes[new Guid(this.Rola)];
-                    var role = new DefRola() { RolaGuid = (Guid)cfgNode.Guid, RolaName = cfgNode.Name };
+                    var cfgNode = this.Session.Get<BusinessModule>().CfgNodes[new Guid(this.Rola)];
+                    var role = new DefRola() { RolaGuid = cfgNode.Guid, RolaName = cfgNode.Name };
                     this._rolaKwest = role;
                 }
                 else
@@ -348,17 +348,17 @@ namespace dorbenor.kwestionariusze.Model
         public object GetListRolaKwest()
         {
             RowCondition condition = new FieldCondition.Equal("Name", "Roles");
-            condition &= (RowCondition)new FieldCondition.Equal("Parent.Name", (object)"Business");
+            condition &= new FieldCondition.Equal("Parent.Name", "Business");
             CfgNode cfgNode1 = this.Session.Get<BusinessModule>().CfgNodes.WgParent[condition].Cast<CfgNode>().FirstOrDefault<CfgNode>();
             List<CfgNode> list = this.Session.Get<BusinessModule>().CfgNodes.WgParent[cfgNode1].ToList<CfgNode>();
             List<DefRola> role = new List<DefRola>();
             foreach (CfgNode cfgNode2 in list)
             {
-                var r = new DefRola() { RolaName = cfgNode2.Name, RolaGuid = (Guid)cfgNode2.Guid };
+                var r = new DefRola() { RolaName = cfgNode2.Name, RolaGuid = cfgNode2.Guid };
                 role.Add(r);
             }
 
-            return (object)role;
+            return role;
         }
 
         public string DomyślnaNumeracja

@@ -126,12 +126,11 @@ namespace dorbenor.kwestionariusze.Model
         public RodzajLimituOp188[] GetListTypOpieki()
         {
             // Brak is left out, so the user can only choose days or hours.
-            var edit = new[]
+            return new[]
             {
                 RodzajLimituOp188.LimitDni,
                 RodzajLimituOp188.LimitGodzin
             };
-            return edit;
         }
 
 
@@ -146,7 +145,7 @@ namespace dorbenor.kwestionariusze.Model
         {
             // Updates the record current on the declaration date and every later record, so later
             // history keeps the choice. Earlier records are left alone.
-            var col = ((KadryModule.PracownikRow)Pracownik).Historia.Where(x => x.Aktualnosc.From >= PracHistoria.Aktualnosc.From);
+            var col = Pracownik.Historia.Where(x => x.Aktualnosc.From >= PracHistoria.Aktualnosc.From);
             foreach (var pracHistoria in col)
             {
                 // Brak matches no case, which leaves the history unchanged.

@@ -99,7 +99,7 @@ namespace dorbenor.kwestionariusze.Model
                 return null;
             }
             string wynik = "";
-            foreach (string skladnik in (IEnumerable)numeracja)
+            foreach (string skladnik in numeracja)
             {
                 string czesc = "";
                 if (skladnik != "")

@@ -324,8 +324,7 @@ namespace dorbenor.kwestionariusze.Utils
             // The culture comes from the logged-in web user's employee, not from the employee
             // passed in; with no such employee it is Polish.
             Pracownik zalogowanyPracownik = pracownik.Session.Login.WebUserInstance?.Host as Pracownik;
-            var worker = zalogowanyPracownik == null ? CoreTools.CulturePL : new PracownikWebUserInfoWorker { Pracownik = zalogowanyPracownik }.UICulture;
-            return worker;
+            return zalogowanyPracownik == null ? CoreTools.CulturePL : new PracownikWebUserInfoWorker { Pracownik = zalogowanyPracownik }.UICulture;
         }
     }
 }
