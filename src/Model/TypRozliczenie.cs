@@ -44,10 +44,10 @@ namespace dorbenor.kwestionariusze.Model
 		{
 
 			var session = workflow.Session;
-			var tab = KwestionariuszModuleModule.GetInstance(session);
-			var defKwest = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
-			var modul = defKwest.DefKwestionary;
-			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)modul;
+			var modul = KwestionariuszModuleModule.GetInstance(session);
+			var kwestCore = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
+			var definicje = kwestCore.DefKwestionary;
+			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)definicje;
 			var defGenerator = tabDef.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
 			if (defGenerator == null)
@@ -56,7 +56,7 @@ namespace dorbenor.kwestionariusze.Model
 			}
 
 			var wniosek = new TypRozliczenie(defGenerator, pracownik);
-			tab.TypRozliczenia.AddRow(wniosek);
+			modul.TypRozliczenia.AddRow(wniosek);
 			// The workflow is linked only after the row has been added to the table.
 			wniosek.WFWorkflow = workflow;
 			return wniosek;

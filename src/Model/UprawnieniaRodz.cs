@@ -41,9 +41,9 @@ namespace dorbenor.kwestionariusze.Model
 		public static IRow Generuj(WFWorkflow workflow, Pracownik pracownik)
 		{
 			var session = workflow.Session;
-			var defKwest = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
-			var modul = defKwest.DefKwestionary;
-			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)modul;
+			var kwestCore = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
+			var definicje = kwestCore.DefKwestionary;
+			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)definicje;
 			var defGenerator = tabDef.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
 			if (defGenerator == null)

@@ -50,14 +50,14 @@ namespace dorbenor.kwestionariusze.Model
 		/// </summary>
 		public static IRow Generuj(WFWorkflow workflow, Pracownik pracownik)
         {
-            var value = KwestionariuszModuleModule.GetInstance(workflow.Session);
+            var modul = KwestionariuszModuleModule.GetInstance(workflow.Session);
             var definicja = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session).DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
             if (definicja == null)
                 throw new Exception("Brak definicji wniosku");
             var kwestionariusz = new WyrejestrRodziny(definicja, pracownik);
             // The row is added to its table before WFWorkflow is assigned, so the link is set on a
             // row that already belongs to the session.
-            value.WyrejestrRodz.AddRow(kwestionariusz);
+            modul.WyrejestrRodz.AddRow(kwestionariusz);
             kwestionariusz.WFWorkflow = workflow;
             return kwestionariusz;
         }

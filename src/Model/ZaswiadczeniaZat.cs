@@ -61,12 +61,12 @@ namespace dorbenor.kwestionariusze.Model
 		/// </summary>
 		public static IRow Generuj(WFWorkflow workflow, Pracownik pracownik)
         {
-            var value = KwestionariuszModuleModule.GetInstance(workflow.Session);
+            var modul = KwestionariuszModuleModule.GetInstance(workflow.Session);
             var definicja = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session).DefKwestionary.WgDefWfWorkflow[workflow.WorkflowDefinition];
             if (definicja == null)
                 throw new Exception("Brak definicji wniosku");
             var kwestionariusz = new ZaswiadczenieZat(definicja, pracownik);
-            value.ZaswiadczeniaZat.AddRow(kwestionariusz);
+            modul.ZaswiadczeniaZat.AddRow(kwestionariusz);
             kwestionariusz.WFWorkflow = workflow;
             return kwestionariusz;
         }
