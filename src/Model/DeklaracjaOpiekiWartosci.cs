@@ -85,7 +85,7 @@ namespace dorbenor.kwestionariusze.Model
                 KalendModule.GetInstance(Session).LimNieobecnosci.AddRow(limit);
                 // The limit starts at 2 days and is recalculated so that the hour fields are
                 // filled before being compared with the requested hours.
-                limit.Limit = 2;                                 // to jest 2 dni lub 16 godzin  automatycznie w Limicie, przeliczam to na limit godzin 2 dni * 8 godzin
+                limit.Limit = MaksIloscDni;                      // to jest 2 dni lub 16 godzin  automatycznie w Limicie, przeliczam to na limit godzin 2 dni * 8 godzin
                 limit.Okres = new FromTo(Data.FirstDayYear(), Data.LastDayYear());
                 limit.Przelicz();
 
