@@ -63,7 +63,7 @@ namespace dorbenor.kwestionariusze.Model
         IDefinicjaDokumentu IDokument.Definicja => Definicja;
         public string IDokumentNumerPelny => this.Numer.NumerPelny;
         
-         private bool _wyrazamZgodnie { get; set; }
+         private bool _wyrazamZgode { get; set; }
     private bool _niewyrazamZgody { get; set; }
    
     /// <summary>
@@ -73,16 +73,16 @@ namespace dorbenor.kwestionariusze.Model
     /// </summary>
     public bool WyrazamZgode {
         get { 
-              _wyrazamZgodnie = this.Zgoda ;
-              return _wyrazamZgodnie; 
+              _wyrazamZgode = this.Zgoda ;
+              return _wyrazamZgode; 
         }
         set {
             // Any change of the choice clears PrywatnyEmail, so an address typed under consent
             // never survives a switch to refusal and back.
-            if(value != _wyrazamZgodnie)
+            if(value != _wyrazamZgode)
             {
                 _niewyrazamZgody = false;
-                _wyrazamZgodnie = true;
+                _wyrazamZgode = true;
                 PrywatnyEmail = "";
 
             }
@@ -100,7 +100,7 @@ namespace dorbenor.kwestionariusze.Model
             if(value != _niewyrazamZgody)
             {
                 _niewyrazamZgody  = true;
-                _wyrazamZgodnie = false;
+                _wyrazamZgode = false;
                 PrywatnyEmail = "";
 
             }

@@ -20,13 +20,13 @@ namespace dorbenor.kwestionariusze.Verifier
             {
                 // Returns the message set by the last failing check. It is null before any
                 // failure.
-                return GetKomuikat();
+                return GetKomunikat();
             }
         }
 
         private string Komunikat { get; set; }
 
-        private string GetKomuikat()
+        private string GetKomunikat()
         {
             return Komunikat;
         }
