@@ -15,10 +15,10 @@ namespace dorbenor.kwestionariusze.Verifier
     {
         private readonly Adres adres;
         private readonly OswiadczenieZlec oswiadczenieZlec;
-        public AdresPitOsVeryfikator(Adres ad, OswiadczenieZlec zm) : base(ad)
+        public AdresPitOsVeryfikator(Adres ad, OswiadczenieZlec zlecenie) : base(ad)
         {
             adres = ad;
-            oswiadczenieZlec = zm;
+            oswiadczenieZlec = zlecenie;
         }
 
         public override string Description { get { return Strings.VerAdres; } }

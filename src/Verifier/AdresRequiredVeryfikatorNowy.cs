@@ -14,10 +14,10 @@ namespace dorbenor.kwestionariusze.Verifier
     {
         private readonly Adres adres;
         private readonly NowyPracownik nowyPracownik;
-        public AdresRequiredVeryfikatorNowy(Adres ad, NowyPracownik zm) : base(ad)
+        public AdresRequiredVeryfikatorNowy(Adres ad, NowyPracownik nowy) : base(ad)
         {
             adres = ad;
-            nowyPracownik = zm;
+            nowyPracownik = nowy;
         }
         public override string Description { get { return Strings.VerAdres; } }
 
