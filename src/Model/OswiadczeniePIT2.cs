@@ -198,15 +198,15 @@ namespace dorbenor.kwestionariusze.Model
             PracHistoria pracHistoriaPrev = this.Pracownik[this.Data];
             Soneta.Types.Date dzienAktualizacji = dorbenor.kwestionariusze.Utils.Tools.WyznaczDzienAktualizacjiP(this.Data);
             // Counts the employee's payslips whose payroll period contains the statement date.
-            int wyplatyPracownikaCount = ((Soneta.Kadry.KadryModule.PracownikRow)this.Pracownik).Wyplaty.Where<Soneta.Place.Wyplata>((System.Func<Soneta.Place.Wyplata, bool>) (x => ((Soneta.Place.PlaceModule.WyplataRow)x).ListaPlac.Okres.Contains(this.Data))).Count<Soneta.Place.Wyplata>();
+            int wyplatyPracownikaCount = this.Pracownik.Wyplaty.Where(x => x.ListaPlac.Okres.Contains(this.Data)).Count();
             if ((new Soneta.Types.FromTo(pracHistoriaPrev.Etat.Okres.From, pracHistoriaPrev.Etat.Okres.From.LastDayMonth())).Contains(this.Data) && wyplatyPracownikaCount == 0)
             {
               prac = pracHistoriaPrev;
             }
             else
             {
-              prac = ((Soneta.Kadry.KadryModule.PracownikRow)this.Pracownik).Historia.Update(dzienAktualizacji);
-              ((Soneta.Kadry.KadryModule.PracHistorieTable)this.Session.GetKadry().PracHistorie).AddRow((Soneta.Business.Row)prac);
+              prac = this.Pracownik.Historia.Update(dzienAktualizacji);
+              this.Session.GetKadry().PracHistorie.AddRow(prac);
               ((IUpdateReason)prac).UpdateReason = "Oświadczenie PIT2";
             }
 
@@ -216,7 +216,7 @@ namespace dorbenor.kwestionariusze.Model
 
             // History records that start later than the edited one are also given the multiplier,
             // so later periods carry the change forward.
-            foreach (PracHistoria prac2 in ((Soneta.Kadry.KadryModule.PracownikRow)Pracownik).Historia.Where<PracHistoria>((System.Func<PracHistoria, bool>)(x => x.Aktualnosc.From > prac.Aktualnosc.From)))
+            foreach (PracHistoria prac2 in Pracownik.Historia.Where(x => x.Aktualnosc.From > prac.Aktualnosc.From))
             {
                 this.Aktualizuj(prac2);
                 transaction.Commit();
@@ -238,7 +238,7 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         private void Aktualizuj(PracHistoria pracHistoria)
         {
-            ((Soneta.Kadry.KadryModule.PracHistoriaRow)pracHistoria).Podatki.UlgaMnoznik = 1m;
+            pracHistoria.Podatki.UlgaMnoznik = 1m;
         }
         public void AkcjaOdrzuc()
         {

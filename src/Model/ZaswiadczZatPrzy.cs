@@ -110,7 +110,7 @@ namespace dorbenor.kwestionariusze.Model
         /// Submitting fails when ZaswiadRazWRokuVerifier reports an error, which enforces one
         /// employment certificate per year.
         /// </summary>
-        public void WalidacjaDoAkceptacji() { this.Session.Verifiers.Add((Soneta.Business.Verifier)new ZaswiadRazWRokuVerifier(this));
+        public void WalidacjaDoAkceptacji() { this.Session.Verifiers.Add(new ZaswiadRazWRokuVerifier(this));
                     this.Session.Verifiers.VerifyAllErrors(); }
 
         public void AkcjaDoPoprawy()
@@ -130,7 +130,7 @@ namespace dorbenor.kwestionariusze.Model
                 // A comment is required for correction only when the definition shows comments.
                 if (Definicja.WyswietlanieKomentarzy)
                 {
-                    this.Session.Verifiers.Add((Soneta.Business.Verifier)new KomentarzVerifier(this));
+                    this.Session.Verifiers.Add(new KomentarzVerifier(this));
                     this.Session.Verifiers.VerifyAllErrors();
                 }
         }
@@ -166,7 +166,7 @@ namespace dorbenor.kwestionariusze.Model
             // Rejection requires a comment only when the definition shows comments.
             if (Definicja.WyswietlanieKomentarzy)
             {
-                this.Session.Verifiers.Add((Soneta.Business.Verifier)new KomentarzVerifier(this));
+                this.Session.Verifiers.Add(new KomentarzVerifier(this));
                 this.Session.Verifiers.VerifyAllErrors();
             }
         }

@@ -190,7 +190,7 @@ namespace dorbenor.kwestionariusze.Model
                 // returning for correction needs no comment.
                 if (Definicja.WyswietlanieKomentarzy)
                 {
-                    this.Session.Verifiers.Add((Soneta.Business.Verifier)new KomentarzVerifier(this));
+                    this.Session.Verifiers.Add(new KomentarzVerifier(this));
                     this.Session.Verifiers.VerifyAllErrors();
                 }
         }
@@ -227,7 +227,7 @@ namespace dorbenor.kwestionariusze.Model
             // comments are shown.
             if (Definicja.WyswietlanieKomentarzy)
             {
-                this.Session.Verifiers.Add((Soneta.Business.Verifier)new KomentarzVerifier(this));
+                this.Session.Verifiers.Add(new KomentarzVerifier(this));
                 this.Session.Verifiers.VerifyAllErrors();
             }
         }
