@@ -29,7 +29,7 @@ namespace dorbenor.kwestionariusze.Model
 		{
 			// The creation date also picks the history day that Prac reads and that acceptance
 			// writes.
-			this.Data = (Date)Date.Now;
+			this.Data = Date.Now;
 			this.CopyFromPracownik();
 			KwestionariuszExt.RecalcNumber(this);
 			base.OnAdded();

@@ -27,7 +27,7 @@ namespace dorbenor.kwestionariusze.Model
 		#region Event Handlers
 		protected override void OnAdded()
 		{
-			this.Data = (Date)Date.Now;
+			this.Data = Date.Now;
 			this.CopyFromPracownik();
 			KwestionariuszExt.RecalcNumber(this);
 			base.OnAdded();

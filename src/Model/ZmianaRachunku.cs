@@ -41,7 +41,7 @@ namespace dorbenor.kwestionariusze.Model
         /// </summary>
         protected override void OnAdded()
         {
-            Data = (Date)Date.Now;
+            Data = Date.Now;
             DataStart = Date.Today;          
             KwestionariuszExt.RecalcNumber(this);
             base.OnAdded();
