@@ -97,9 +97,9 @@ namespace dorbenor.kwestionariusze.Model
         {
             get
             {
-                Date tmpData = Tools.WyznaczDzienAktualizacjiP(Data);
+                Date dzienAktualizacji = Tools.WyznaczDzienAktualizacjiP(Data);
                 string typKosztow;
-                switch (Pracownik[tmpData].Podatki.KosztyRodzaj)
+                switch (Pracownik[dzienAktualizacji].Podatki.KosztyRodzaj)
                 {
                     case RodzajKosztowUzyskania.Jeden20:
                         typKosztow = Strings.KosztyJedenStosPracy;
@@ -129,8 +129,8 @@ namespace dorbenor.kwestionariusze.Model
         {
             get
             {
-                Date tmpData = Tools.WyznaczDzienAktualizacjiP(Data);
-                return Pracownik[tmpData];
+                Date dzienAktualizacji = Tools.WyznaczDzienAktualizacjiP(Data);
+                return Pracownik[dzienAktualizacji];
             }
         }
 

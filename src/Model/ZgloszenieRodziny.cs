@@ -58,8 +58,8 @@ namespace dorbenor.kwestionariusze.Model
         {
             KwestionariuszModuleModule mod = KwestionariuszModuleModule.GetInstance(workflow.Session);
 
-            var lista_typDefWniosku = dorbenor.kwestionariusze.core.Model.StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session).DefKwestionary;
-            DefKwestionariusza definicjaKwestionariusza = lista_typDefWniosku.WgDefWfWorkflow[workflow.WorkflowDefinition];
+            var definicje = dorbenor.kwestionariusze.core.Model.StaticsKwestionariuszCoreModule.GetKwestionariuszCore(workflow.Session).DefKwestionary;
+            DefKwestionariusza definicjaKwestionariusza = definicje.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
 
             if (definicjaKwestionariusza == null)
