@@ -29,7 +29,7 @@ namespace dorbenor.kwestionariusze.Model
 		{
 			// The creation date also picks the history day that Prac reads and that acceptance
 			// writes.
-			this.Data = (Date)Date.Now;
+			this.Data = Date.Now;
 			this.CopyFromPracownik();
 			KwestionariuszExt.RecalcNumber(this);
 			base.OnAdded();
@@ -44,10 +44,10 @@ namespace dorbenor.kwestionariusze.Model
 		{
 
 			var session = workflow.Session;
-			var tab = KwestionariuszModuleModule.GetInstance(session);
-			var defKwest = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
-			var modul = defKwest.DefKwestionary;
-			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)modul;
+			var modul = KwestionariuszModuleModule.GetInstance(session);
+			var kwestCore = StaticsKwestionariuszCoreModule.GetKwestionariuszCore(session);
+			var definicje = kwestCore.DefKwestionary;
+			var tabDef = (KwestionariuszCoreModule.DefKwestionariuszaTable)definicje;
 			var defGenerator = tabDef.WgDefWfWorkflow[workflow.WorkflowDefinition];
 
 			if (defGenerator == null)
@@ -56,7 +56,7 @@ namespace dorbenor.kwestionariusze.Model
 			}
 
 			var wniosek = new TypRozliczenie(defGenerator, pracownik);
-			tab.TypRozliczenia.AddRow(wniosek);
+			modul.TypRozliczenia.AddRow(wniosek);
 			// The workflow is linked only after the row has been added to the table.
 			wniosek.WFWorkflow = workflow;
 			return wniosek;
@@ -137,15 +137,15 @@ namespace dorbenor.kwestionariusze.Model
 				Date dzienAktualizacji = dorbenor.kwestionariusze.Utils.Tools.WyznaczDzienAktualizacjiP(this.Data);
 
 				PracHistoria pracHistoria = null;
-				PracHistoria wSql = Pracownik[dzienAktualizacji];
+				PracHistoria pracHistoriaWDniu = Pracownik[dzienAktualizacji];
 
 				// An existing history record is reused only if it starts exactly on the update
 				// day; otherwise a new record is split off from that day.
-				if (wSql != null)
+				if (pracHistoriaWDniu != null)
 				{
-					if (wSql.Aktualnosc.From == dzienAktualizacji)
+					if (pracHistoriaWDniu.Aktualnosc.From == dzienAktualizacji)
 					{
-						pracHistoria = wSql;
+						pracHistoria = pracHistoriaWDniu;
 					}
 				}
 
