@@ -118,7 +118,7 @@ public class SentDeklaracjaHelper
 		Soneta.Business.Db.Attachment sourceAttachment = ((GuidedRow)sentTextDeklar.SentDeklaracja.Deklaracja).Attachments.Cast<Soneta.Business.Db.Attachment>().FirstOrDefault();
 		Stream attachmentStream = sourceAttachment.SaveToStream();
 		// The row must be added to the Attachments table before LoadFromStream fills its content.
-		Soneta.Business.Db.Attachment attachment = new Soneta.Business.Db.Attachment(sentTextDeklar, AttachmentType.RP);
+		Soneta.Business.Db.Attachment attachment = new Soneta.Business.Db.Attachment(sentTextDeklar, (AttachmentType)1);
 		attachment.Name = sourceAttachment.Name;
 		BusinessModule.GetInstance(sentTextDeklar.Session).Attachments.AddRow(attachment);
 		// The stream is rewound because SaveToStream may leave its position at the end.
