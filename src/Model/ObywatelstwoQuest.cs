@@ -71,7 +71,7 @@ namespace dorbenor.kwestionariusze.Model
 
             // Defaults to "polskie" only when the name is empty and bit 16 of the root status is
             // clear.
-            if ((this.Root.Status & RowStatus.Loading) == 0 && string.IsNullOrEmpty(base.Nazwa))
+            if (((int)this.Root.Status & 16) == 0 && string.IsNullOrEmpty(base.Nazwa))
                 this.Nazwa = ObywatelstwoQuest.Polskie;
         }
 
