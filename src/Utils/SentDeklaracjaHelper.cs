@@ -34,11 +34,11 @@ public class SentDeklaracjaHelper
 	public static string GetNameAttachment(Soneta.Deklaracje.Deklaracja deklaracja)
 	{
 		Pracownik pracownik = (Pracownik)deklaracja.Podmiot;
-		if (deklaracja.Typ == TypDeklaracji.PIT11)
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
 		{
 			return $"{pracownik.Kod}_PIT11_{deklaracja.Rok}.pdf";
 		}
-		if (deklaracja.Typ == TypDeklaracji.IMIR)
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
 		{
 			return $"{pracownik.Kod}_ZUS IMIR_{deklaracja.Rok}.pdf";
 		}
@@ -99,12 +99,12 @@ public class SentDeklaracjaHelper
 	/// </summary>
 	public static string GetNameRaport(Soneta.Deklaracje.Deklaracja deklaracja)
 	{
-		if (deklaracja.Typ == TypDeklaracji.PIT11)
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 1100)
 		{
 			string raport = deklaracja.Wersja.ToString().Substring(6, 2);
 			return "pit_11_" + raport + ".aspx";
 		}
-		if (deklaracja.Typ == TypDeklaracji.IMIR)
+		if ((int)((DeklaracjaRow)deklaracja).Typ == 5400)
 		{
 			return "rmua_dorbenor.aspx";
 		}
