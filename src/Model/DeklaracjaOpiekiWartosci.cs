@@ -131,7 +131,8 @@ namespace dorbenor.kwestionariusze.Model
         }
 
         /// <summary>
-        /// Acceptance runs the same steps as confirmation, including creating the limit.
+        /// The first commit saves the limit, and the second saves the status change made by the
+        /// base acceptance.
         /// </summary>
         public void AkcjaZaakceptuj()
         {
@@ -140,7 +141,7 @@ namespace dorbenor.kwestionariusze.Model
                 DodajLimit();       // automatycznie tworzy zabranie z limitu jak zatwierdzę
 
                 t.Commit();
-                base.AkcjaPotwierdz();
+                base.AkcjaZaakceptuj();
                 t.Commit();
             }
         }

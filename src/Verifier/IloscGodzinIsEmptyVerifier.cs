@@ -20,8 +20,8 @@ using Soneta.Web.Tools.Dynamic;
 namespace dorbenor.kwestionariusze.Verifier
 {
     /// <summary>
-    /// Row verifier on IloscGodzin requiring a non-zero hours count outside Wariant1. The result
-    /// does not depend on the limit type chosen.
+    /// Row verifier on IloscGodzin requiring a non-zero hours count outside Wariant1 when the
+    /// limit type is hours.
     /// </summary>
     public class IloscGodzinIsEmptyVerifier : RowVerifier
     {
@@ -53,8 +53,9 @@ namespace dorbenor.kwestionariusze.Verifier
                 return true;
             }
             // An int's ToString is never empty, so in effect this rejects only zero. Negative
-            // values pass here.
-            if (string.IsNullOrEmpty(deklaracja.IloscGodzinInt.ToString()) || (deklaracja.IloscGodzinInt.ToString() == "0"))
+            // values pass here, and so does any value when the limit type is days.
+            if ((string.IsNullOrEmpty(deklaracja.IloscGodzinInt.ToString()) || (deklaracja.IloscGodzinInt.ToString() == "0"))
+                && deklaracja.TypOpieki == RodzajLimituOp188.Godziny)
             {
                 return false;
             }
